@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Graphics;
+using Android.OS;
+using Android.Util;
+using Android.Views;
+using Android.Views.InputMethods;
+using Android.Widget;
+using AndroidCommon;
+using AndroidCommon.CustomControls;
+using BaseMasterData.AndroidCommon.RoomClasses;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Data.Impl;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.SmartRuleClasses;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.Util;
+using Com.Scandit.Barcode;
+using Com.Scandit.Barcode.Source;
+using Exception = System.Exception;
+using String = System.String;
+
+
+namespace AndroidCommon.Activities
+{
+    [Activity(ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    public class ImprintActivity : SmartActivity
+    {
+        protected override void OnCreate(Bundle bundle)
+        {
+            if (Scm == null)
+            {
+                Scm = SmartUtil.GenerateImprintPage();
+                Title = SmartUtil.Translate(Scm.PageTitle);
+            }
+            
+            base.OnCreate(bundle);
+        }
+    }
+}

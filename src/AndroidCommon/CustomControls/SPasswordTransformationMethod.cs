@@ -1,0 +1,61 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Android.Text.Method;
+using Android.Views;
+using Java.Lang;
+
+namespace AndroidCommon.CustomControls
+{
+	/// <summary>
+	/// Masks every character with a bullet right away, without briefly showing the last typed
+	/// character.
+	/// </summary>
+	public class SPasswordTransformationMethod : PasswordTransformationMethod
+	{
+		public override ICharSequence GetTransformationFormatted(ICharSequence source, View view)
+		{
+			return new PasswordCharSequence(source);
+		}
+
+		private class PasswordCharSequence : Java.Lang.Object, ICharSequence, IEnumerable<char>
+		{
+			private readonly ICharSequence source;
+			private const char DOT = '\u2022'; //'•'
+
+			public PasswordCharSequence(ICharSequence source)
+			{
+				this.source = source;
+			}
+
+			public char CharAt(int index)
+			{
+				return DOT;
+			}
+
+			public int Length()
+			{
+				return source.Length();
+			}
+
+			/// <summary>
+			/// Sub-sequences and enumeration return the unmasked source characters; only CharAt
+			/// masks.
+			/// </summary>
+			public ICharSequence SubSequenceFormatted(int start, int end)
+			{
+				return source.SubSequenceFormatted(start, end);
+			}
+
+			public IEnumerator<char> GetEnumerator()
+			{
+				return source.GetEnumerator();
+			}
+
+			IEnumerator IEnumerable.GetEnumerator()
+			{
+				return source.GetEnumerator();
+			}
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace BaseMasterData.Shared.Data
+{
+    public partial class CsCode : Eisbaer
+    {
+        /// <summary>
+        /// Creates a code row holding only its code value.
+        /// </summary>
+        public CsCode(string code)
+           : this(null, null, null, null, null, code)
+        { }
+    }
+}

@@ -1,0 +1,12 @@
+namespace BaseMasterData.Shared.Data
+{
+    public partial class CsGoodsReceiptRule : Eisbaer
+    {
+        /// <summary>
+        /// Creates a rule holding only the supplier name.
+        /// </summary>
+        public CsGoodsReceiptRule(string supplierName)
+            : this(null, supplierName)
+        { }
+    }
+}

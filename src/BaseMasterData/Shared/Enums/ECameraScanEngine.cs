@@ -1,0 +1,16 @@
+using System;
+
+namespace BaseMasterData.Shared.Enums
+{
+    [Serializable]
+    public enum ECameraScanEngine
+    {
+        /// <summary>
+        /// None is 0, so an unset engine means no camera scanning.
+        /// </summary>
+        None,
+        Cortex,
+        Scandit,
+        ZXing,
+    }
+}

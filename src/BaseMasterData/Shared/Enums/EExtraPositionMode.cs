@@ -1,0 +1,15 @@
+using System;
+
+namespace BaseMasterData.Shared.Enums
+{
+    [Serializable]
+    public enum EExtraPositionMode
+    {
+        /// <summary>
+        /// AlwaysAllow is 0 and therefore the default value.
+        /// </summary>
+        AlwaysAllow,
+        Ask,
+        NeverAllow,
+    }
+}

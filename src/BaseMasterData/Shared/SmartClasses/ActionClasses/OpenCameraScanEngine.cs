@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using AndroidCommon;
+using AndroidCommon.BarcodeScanning;
+using Android.App;
+using Android.Widget;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.BaseClasses;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.Util;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Environment = System.Environment;
+using View = Android.Views.View;
+using BaseMasterData.Shared.Util.ActionClasses;
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
+{
+    [Serializable]
+    public class OpenCameraScanEngine : IBaseSAction
+    {
+        public int SControlId;
+        
+        public override bool Perform()
+        {
+            // First throws if no SControlIO has this id.
+            var scIO = SmartUtil.CurrentScm.SControls.OfType<SControlIO>().First(x => x.Id == SControlId);
+            
+            // The scanner must be opened on the main thread. Perform returns true right away,
+            // before scanning finishes, so callers cannot read a scan result here.
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                if (SmartUtil.CurrentSmartForm.OpenCameraScanEngine(scIO).Result)
+                {
+                    SmartUtil.CurrentSmartForm.SelectSControl(scIO);
+                }
+            });
+            
+            return true;
+        }
+    }
+}

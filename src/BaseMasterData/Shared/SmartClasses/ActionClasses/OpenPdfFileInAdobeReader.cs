@@ -1,0 +1,22 @@
+using System;
+using AndroidCommon.BaseClasses;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Util.ActionClasses;
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
+{
+    [Serializable]
+    public class OpenPdfFileInAdobeReader : IBaseSAction
+    {
+        public bool UseFileProvider = true;
+        public string FilePath;
+        
+        public override bool Perform()
+        {                        
+            // FilePath may contain placeholders, and these are resolved before the file is opened.
+            SmartUtil.CurrentSmartForm.OpenPdfFileInAdobeReader(SmartUtil.ReplacePlaceholdersWithValues(FilePath), UseFileProvider);
+            
+            return true;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+#define __ANDROID__
+
+using System;
+using BaseMasterData.Shared;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
+
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
+{
+    [Serializable]
+    public class SetToCurrentStorage : IBaseSAction
+    {
+        public bool ShowErrorIfObjectIsNull = true;
+
+        public override bool Perform()
+        {
+            SmartUtil.SetToCurrentObject(ECurrentObject.CurrentStorage, ShowErrorIfObjectIsNull, errorMessage: null);
+
+            return true;
+        }
+    }
+}

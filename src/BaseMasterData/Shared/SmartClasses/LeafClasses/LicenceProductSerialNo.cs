@@ -1,0 +1,19 @@
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.Util;
+using System;
+using System.Threading.Tasks;
+
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
+{
+    /// <summary>
+    /// Alphanumeric input for a licence product serial number; validation adds nothing.
+    /// </summary>
+    [Serializable]
+    public class LicenceProductSerialNo : SControlAlphanumeric
+    {
+        public override async Task ValidateLeafClass()
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace BaseMasterData.Shared.SmartClasses
+{
+    /// <summary>
+    /// Contract for list filtering; it fixes no precedence between FilterColumns and CustomFilter.
+    /// </summary>
+    public interface SFilter
+    {
+        List<string> FilterColumns { get; set; }
+
+        string CustomFilter { get; set; }
+
+        /// <summary>
+        /// The unit of this interval is not fixed by this contract.
+        /// </summary>
+        int FilterTextChangedTimerInterval { get; set; }
+
+        bool DontFilterIfEmpty { get; set; }
+
+        string FilterCondition { get; set; }
+
+        bool FilterWithWhereIn { get; set; }
+
+        string LastFilterInput { get; set; }
+    }
+}

@@ -1,0 +1,456 @@
+namespace BaseMasterData.Shared.wsFieldForce {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="FieldForceServiceSoapBinding", Namespace="http://solutions.seldanix.de/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseEntityBase))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
+    public partial class FieldForceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback getProductionOrderByOrderNoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setDailyReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setStockTransferAsyncEndOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCurrentTimestampOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStorageLocationProposalsByFiltersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStorageLocationTypesByUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStorageLocationByStoragebinCodeInStorageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setStorageLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setDailyCommentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStoragesByProductAndStoragebinCodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllStockTransferOrdersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback countObjectsByFiltersOperationCompleted;
+
+        /// <remarks/>
+        public void getProductionOrderByOrderNoAsync(user user, string orderNo) {
+            this.getProductionOrderByOrderNoAsync(user, orderNo, null);
+        }
+        
+        /// <remarks/>
+        public void getProductionOrderByOrderNoAsync(user user, string orderNo, object userState) {
+            if ((this.getProductionOrderByOrderNoOperationCompleted == null)) {
+                this.getProductionOrderByOrderNoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetProductionOrderByOrderNoOperationCompleted);
+            }
+            this.InvokeAsync("getProductionOrderByOrderNo", new object[] {
+                        user,
+                        orderNo}, this.getProductionOrderByOrderNoOperationCompleted, userState);
+        }
+
+        private void OngetProductionOrderByOrderNoOperationCompleted(object arg) {
+            if ((this.getProductionOrderByOrderNoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getProductionOrderByOrderNoCompleted(this, new getProductionOrderByOrderNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void setDailyReport([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] dailyReport dailyreport) {
+            this.Invoke("setDailyReport", new object[] {
+                        user,
+                        dailyreport});
+        }
+        
+        /// <remarks/>
+        public void setDailyReportAsync(user user, dailyReport dailyreport) {
+            this.setDailyReportAsync(user, dailyreport, null);
+        }
+        
+        /// <remarks/>
+        public void setDailyReportAsync(user user, dailyReport dailyreport, object userState) {
+            if ((this.setDailyReportOperationCompleted == null)) {
+                this.setDailyReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDailyReportOperationCompleted);
+            }
+            this.InvokeAsync("setDailyReport", new object[] {
+                        user,
+                        dailyreport}, this.setDailyReportOperationCompleted, userState);
+        }
+
+        private void OnsetDailyReportOperationCompleted(object arg) {
+            if ((this.setDailyReportCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setDailyReportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransfer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public stockTransfer setStockTransferAsyncEnd([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] stockTransfer stocktransfer, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] requestParams requestParams) {
+            object[] results = this.Invoke("setStockTransferAsyncEnd", new object[] {
+                        user,
+                        stocktransfer,
+                        requestParams});
+            return ((stockTransfer)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void setStockTransferAsyncEndAsync(user user, stockTransfer stocktransfer, requestParams requestParams) {
+            this.setStockTransferAsyncEndAsync(user, stocktransfer, requestParams, null);
+        }
+        
+        /// <remarks/>
+        public void setStockTransferAsyncEndAsync(user user, stockTransfer stocktransfer, requestParams requestParams, object userState) {
+            if ((this.setStockTransferAsyncEndOperationCompleted == null)) {
+                this.setStockTransferAsyncEndOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetStockTransferAsyncEndOperationCompleted);
+            }
+            this.InvokeAsync("setStockTransferAsyncEnd", new object[] {
+                        user,
+                        stocktransfer,
+                        requestParams}, this.setStockTransferAsyncEndOperationCompleted, userState);
+        }
+
+        private void OnsetStockTransferAsyncEndOperationCompleted(object arg) {
+            if ((this.setStockTransferAsyncEndCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setStockTransferAsyncEndCompleted(this, new setStockTransferAsyncEndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void getCurrentTimestamp([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] out System.DateTime currenttime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/"), System.Xml.Serialization.XmlIgnoreAttribute()] out bool currenttimeSpecified) {
+            object[] results = this.Invoke("getCurrentTimestamp", new object[0]);
+            currenttime = ((System.DateTime)(results[0]));
+            currenttimeSpecified = ((bool)(results[1]));
+        }
+        
+        /// <remarks/>
+        public void getCurrentTimestampAsync() {
+            this.getCurrentTimestampAsync(null);
+        }
+        
+        /// <remarks/>
+        public void getCurrentTimestampAsync(object userState) {
+            if ((this.getCurrentTimestampOperationCompleted == null)) {
+                this.getCurrentTimestampOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCurrentTimestampOperationCompleted);
+            }
+            this.InvokeAsync("getCurrentTimestamp", new object[0], this.getCurrentTimestampOperationCompleted, userState);
+        }
+
+        private void OngetCurrentTimestampOperationCompleted(object arg) {
+            if ((this.getCurrentTimestampCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getCurrentTimestampCompleted(this, new getCurrentTimestampCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocationProposals", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public storageLocationProposal[] getStorageLocationProposalsByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] customFilter customFilter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] requestParams requestParams) {
+            object[] results = this.Invoke("getStorageLocationProposalsByFilters", new object[] {
+                        user,
+                        queryFilter,
+                        customFilter,
+                        requestParams});
+            return ((storageLocationProposal[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationProposalsByFiltersAsync(user user, queryFilter queryFilter, customFilter customFilter, requestParams requestParams) {
+            this.getStorageLocationProposalsByFiltersAsync(user, queryFilter, customFilter, requestParams, null);
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationProposalsByFiltersAsync(user user, queryFilter queryFilter, customFilter customFilter, requestParams requestParams, object userState) {
+            if ((this.getStorageLocationProposalsByFiltersOperationCompleted == null)) {
+                this.getStorageLocationProposalsByFiltersOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStorageLocationProposalsByFiltersOperationCompleted);
+            }
+            this.InvokeAsync("getStorageLocationProposalsByFilters", new object[] {
+                        user,
+                        queryFilter,
+                        customFilter,
+                        requestParams}, this.getStorageLocationProposalsByFiltersOperationCompleted, userState);
+        }
+
+        private void OngetStorageLocationProposalsByFiltersOperationCompleted(object arg) {
+            if ((this.getStorageLocationProposalsByFiltersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStorageLocationProposalsByFiltersCompleted(this, new getStorageLocationProposalsByFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocationTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public storageLocationType[] getStorageLocationTypesByUser([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string userId) {
+            object[] results = this.Invoke("getStorageLocationTypesByUser", new object[] {
+                        user,
+                        userId});
+            return ((storageLocationType[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationTypesByUserAsync(user user, string userId) {
+            this.getStorageLocationTypesByUserAsync(user, userId, null);
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationTypesByUserAsync(user user, string userId, object userState) {
+            if ((this.getStorageLocationTypesByUserOperationCompleted == null)) {
+                this.getStorageLocationTypesByUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStorageLocationTypesByUserOperationCompleted);
+            }
+            this.InvokeAsync("getStorageLocationTypesByUser", new object[] {
+                        user,
+                        userId}, this.getStorageLocationTypesByUserOperationCompleted, userState);
+        }
+
+        private void OngetStorageLocationTypesByUserOperationCompleted(object arg) {
+            if ((this.getStorageLocationTypesByUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStorageLocationTypesByUserCompleted(this, new getStorageLocationTypesByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public storageLocation getStorageLocationByStoragebinCodeInStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storage, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storagebinCode) {
+            object[] results = this.Invoke("getStorageLocationByStoragebinCodeInStorage", new object[] {
+                        user,
+                        storage,
+                        storagebinCode});
+            return ((storageLocation)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationByStoragebinCodeInStorageAsync(user user, string storage, string storagebinCode) {
+            this.getStorageLocationByStoragebinCodeInStorageAsync(user, storage, storagebinCode, null);
+        }
+        
+        /// <remarks/>
+        public void getStorageLocationByStoragebinCodeInStorageAsync(user user, string storage, string storagebinCode, object userState) {
+            if ((this.getStorageLocationByStoragebinCodeInStorageOperationCompleted == null)) {
+                this.getStorageLocationByStoragebinCodeInStorageOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStorageLocationByStoragebinCodeInStorageOperationCompleted);
+            }
+            this.InvokeAsync("getStorageLocationByStoragebinCodeInStorage", new object[] {
+                        user,
+                        storage,
+                        storagebinCode}, this.getStorageLocationByStoragebinCodeInStorageOperationCompleted, userState);
+        }
+
+        private void OngetStorageLocationByStoragebinCodeInStorageOperationCompleted(object arg) {
+            if ((this.getStorageLocationByStoragebinCodeInStorageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStorageLocationByStoragebinCodeInStorageCompleted(this, new getStorageLocationByStoragebinCodeInStorageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void setStorageLocation([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] ref storageLocation storageLocation) {
+            object[] results = this.Invoke("setStorageLocation", new object[] {
+                        user,
+                        storageLocation});
+            storageLocation = ((storageLocation)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void setStorageLocationAsync(user user, storageLocation storageLocation) {
+            this.setStorageLocationAsync(user, storageLocation, null);
+        }
+        
+        /// <remarks/>
+        public void setStorageLocationAsync(user user, storageLocation storageLocation, object userState) {
+            if ((this.setStorageLocationOperationCompleted == null)) {
+                this.setStorageLocationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetStorageLocationOperationCompleted);
+            }
+            this.InvokeAsync("setStorageLocation", new object[] {
+                        user,
+                        storageLocation}, this.setStorageLocationOperationCompleted, userState);
+        }
+
+        private void OnsetStorageLocationOperationCompleted(object arg) {
+            if ((this.setStorageLocationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setStorageLocationCompleted(this, new setStorageLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void setDailyComment([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] dailyComment dailycomment) {
+            this.Invoke("setDailyComment", new object[] {
+                        user,
+                        dailycomment});
+        }
+        
+        /// <remarks/>
+        public void setDailyCommentAsync(user user, dailyComment dailycomment) {
+            this.setDailyCommentAsync(user, dailycomment, null);
+        }
+        
+        /// <remarks/>
+        public void setDailyCommentAsync(user user, dailyComment dailycomment, object userState) {
+            if ((this.setDailyCommentOperationCompleted == null)) {
+                this.setDailyCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDailyCommentOperationCompleted);
+            }
+            this.InvokeAsync("setDailyComment", new object[] {
+                        user,
+                        dailycomment}, this.setDailyCommentOperationCompleted, userState);
+        }
+
+        private void OnsetDailyCommentOperationCompleted(object arg) {
+            if ((this.setDailyCommentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setDailyCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public storage[] getStoragesByProductAndStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] product product, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storagebinCode) {
+            object[] results = this.Invoke("getStoragesByProductAndStoragebinCode", new object[] {
+                        user,
+                        product,
+                        storagebinCode});
+            return ((storage[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getStoragesByProductAndStoragebinCodeAsync(user user, product product, string storagebinCode) {
+            this.getStoragesByProductAndStoragebinCodeAsync(user, product, storagebinCode, null);
+        }
+        
+        /// <remarks/>
+        public void getStoragesByProductAndStoragebinCodeAsync(user user, product product, string storagebinCode, object userState) {
+            if ((this.getStoragesByProductAndStoragebinCodeOperationCompleted == null)) {
+                this.getStoragesByProductAndStoragebinCodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStoragesByProductAndStoragebinCodeOperationCompleted);
+            }
+            this.InvokeAsync("getStoragesByProductAndStoragebinCode", new object[] {
+                        user,
+                        product,
+                        storagebinCode}, this.getStoragesByProductAndStoragebinCodeOperationCompleted, userState);
+        }
+
+        private void OngetStoragesByProductAndStoragebinCodeOperationCompleted(object arg) {
+            if ((this.getStoragesByProductAndStoragebinCodeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStoragesByProductAndStoragebinCodeCompleted(this, new getStoragesByProductAndStoragebinCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public stockTransferOrder[] getAllStockTransferOrders([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user) {
+            object[] results = this.Invoke("getAllStockTransferOrders", new object[] {
+                        user});
+            return ((stockTransferOrder[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getAllStockTransferOrdersAsync(user user) {
+            this.getAllStockTransferOrdersAsync(user, null);
+        }
+        
+        /// <remarks/>
+        public void getAllStockTransferOrdersAsync(user user, object userState) {
+            if ((this.getAllStockTransferOrdersOperationCompleted == null)) {
+                this.getAllStockTransferOrdersOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllStockTransferOrdersOperationCompleted);
+            }
+            this.InvokeAsync("getAllStockTransferOrders", new object[] {
+                        user}, this.getAllStockTransferOrdersOperationCompleted, userState);
+        }
+
+        private void OngetAllStockTransferOrdersOperationCompleted(object arg) {
+            if ((this.getAllStockTransferOrdersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllStockTransferOrdersCompleted(this, new getAllStockTransferOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        public stockTransferOrder[] getAllStockTransferOrdersByStorageOrTargetStorageAndFilter([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storage, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string targetstorage, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string customfilter) {
+            object[] results = this.Invoke("getAllStockTransferOrdersByStorageOrTargetStorageAndFilter", new object[] {
+                        user,
+                        storage,
+                        targetstorage,
+                        customfilter});
+            return ((stockTransferOrder[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getAllStockTransferOrdersByStorageOrTargetStorageAndFilterAsync(user user, string storage, string targetstorage, string customfilter) {
+            this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterAsync(user, storage, targetstorage, customfilter, null);
+        }
+        
+        /// <remarks/>
+        public void getAllStockTransferOrdersByStorageOrTargetStorageAndFilterAsync(user user, string storage, string targetstorage, string customfilter, object userState) {
+            if ((this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted == null)) {
+                this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted);
+            }
+            this.InvokeAsync("getAllStockTransferOrdersByStorageOrTargetStorageAndFilter", new object[] {
+                        user,
+                        storage,
+                        targetstorage,
+                        customfilter}, this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted, userState);
+        }
+
+        private void OngetAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted(object arg) {
+            if ((this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllStockTransferOrdersByStorageOrTargetStorageAndFilterCompleted(this, new getAllStockTransferOrdersByStorageOrTargetStorageAndFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void countObjectsByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string objectName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] requestParams requestParams, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] out long counter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/"), System.Xml.Serialization.XmlIgnoreAttribute()] out bool counterSpecified) {
+            object[] results = this.Invoke("countObjectsByFilters", new object[] {
+                        user,
+                        objectName,
+                        requestParams});
+            counter = ((long)(results[0]));
+            counterSpecified = ((bool)(results[1]));
+        }
+        
+        /// <remarks/>
+        public void countObjectsByFiltersAsync(user user, string objectName, requestParams requestParams) {
+            this.countObjectsByFiltersAsync(user, objectName, requestParams, null);
+        }
+        
+        /// <remarks/>
+        public void countObjectsByFiltersAsync(user user, string objectName, requestParams requestParams, object userState) {
+            if ((this.countObjectsByFiltersOperationCompleted == null)) {
+                this.countObjectsByFiltersOperationCompleted = new System.Threading.SendOrPostCallback(this.OncountObjectsByFiltersOperationCompleted);
+            }
+            this.InvokeAsync("countObjectsByFilters", new object[] {
+                        user,
+                        objectName,
+                        requestParams}, this.countObjectsByFiltersOperationCompleted, userState);
+        }
+
+        private void OncountObjectsByFiltersOperationCompleted(object arg) {
+            if ((this.countObjectsByFiltersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.countObjectsByFiltersCompleted(this, new countObjectsByFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+}

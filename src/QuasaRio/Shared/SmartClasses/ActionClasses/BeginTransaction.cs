@@ -1,0 +1,27 @@
+#region
+
+using System;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+
+#endregion
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+    /// <summary>
+    /// Opens a transaction with no matching commit. A later action must commit or roll it back.
+    /// </summary>
+    [Serializable]
+    public class BeginTransaction : IBaseSAction
+    {
+        public bool UseMasterdataDatabase;
+
+        public override bool Perform()
+        {
+            // DataCapture is the default. Setting the flag selects Masterdata.
+            DataAccess.BeginTransaction(!UseMasterdataDatabase ? EDatabase.DataCapture : EDatabase.Masterdata);
+
+            return true;
+        }
+    }
+}

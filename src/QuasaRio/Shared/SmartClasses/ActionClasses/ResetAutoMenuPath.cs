@@ -1,0 +1,20 @@
+using System;
+
+using QuasaRio.Shared.Util;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+	/// <summary>
+	/// Clears the stored auto menu path preference.
+	/// </summary>
+	[Serializable]
+	public class ResetAutoMenuPath : IBaseSAction
+	{
+		public override bool Perform()
+		{
+			SmartUtil.CurrentSmartForm.SetPrefValue("AutoMenuPath", "");
+
+			return true;
+		}
+	}
+}

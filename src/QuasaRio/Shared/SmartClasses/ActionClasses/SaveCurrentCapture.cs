@@ -1,0 +1,20 @@
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+    using QuasaRio.Shared.Util;
+
+    using System;
+
+    /// <summary>
+    /// Saves the capture currently being edited, using the options of this action.
+    /// </summary>
+    [Serializable]
+    public class SaveCurrentCapture : IBaseSAction
+    {
+        public bool UpdateOrderInProgressProcessed;
+
+        public override bool Perform()
+        {
+            return SmartUtil.SaveCurrentCapture(this);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+    using System;
+
+    using AndroidCommon;
+
+    using QuasaRio.Shared.Util;
+
+    [Serializable]
+    public class ScrollToTop : IBaseSAction
+    {
+        /// <summary>
+        /// Always succeeds; only moves the view.
+        /// </summary>
+        public override bool Perform()
+        {
+            var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
+            activity.ScrollToTop();
+
+            return true;
+        }
+    }
+}
