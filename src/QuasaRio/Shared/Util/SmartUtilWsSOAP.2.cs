@@ -1,14 +1,14 @@
-	using QuasaRio.Shared.Data;
-	using QuasaRio.Shared.Enums;
-	using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
-	using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-	using QuasaRio.Shared.Webservice.SOAP;
-	using QuasaRio.Shared.wsGoodsReceipt;
-	using QuasaRio.Shared.wsInventory;
-	using QuasaRio.Shared.wsPayment;
-	using QuasaRio.Shared.wsPicking;
-	using QuasaRio.Shared.wsStandardInfo;
-	using QuasaRio.Shared.wsTransportManagement;
+	using BaseMasterData.Shared.Data;
+	using BaseMasterData.Shared.Enums;
+	using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
+	using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+	using BaseMasterData.Shared.Webservice.SOAP;
+	using BaseMasterData.Shared.wsGoodsReceipt;
+	using BaseMasterData.Shared.wsInventory;
+	using BaseMasterData.Shared.wsPayment;
+	using BaseMasterData.Shared.wsPicking;
+	using BaseMasterData.Shared.wsStandardInfo;
+	using BaseMasterData.Shared.wsTransportManagement;
 	using System;
 	using System.Collections.Generic;
 	using System.IO;
@@ -16,7 +16,7 @@
 	using System.Reflection;
 	using System.Runtime.CompilerServices;
 
-	namespace QuasaRio.Shared.Util
+	namespace BaseMasterData.Shared.Util
 	{
 		public static partial class SmartUtilWsSOAP
 		{
@@ -89,7 +89,7 @@
 				if (isChecked)
 					localOrder.Set("isChecked", true);
 
-				if (order is QuasaRio.Shared.wsPicking.picklistOrder pOrder && pOrder.picklistOrderTypeSpecified &&
+				if (order is BaseMasterData.Shared.wsPicking.picklistOrder pOrder && pOrder.picklistOrderTypeSpecified &&
 					localOrder is CsPicklistOrder plOrder)
 					plOrder.PicklistOrderType = pOrder.picklistOrderType.ToString();
 
@@ -204,27 +204,27 @@
 				}
 			}
 
-			public static QuasaRio.Shared.wsPicking.storage[] WsCheckProductStorageQuantityForDecrease(string picklistWsId)
+			public static BaseMasterData.Shared.wsPicking.storage[] WsCheckProductStorageQuantityForDecrease(string picklistWsId)
 			{
-				QuasaRio.Shared.wsPicking.customFilter customFilter = new QuasaRio.Shared.wsPicking.customFilter()
+				BaseMasterData.Shared.wsPicking.customFilter customFilter = new BaseMasterData.Shared.wsPicking.customFilter()
 				{
-					filters = new[] { new QuasaRio.Shared.wsPicking.customFilter() {property = "picklistId", @operator = "=", value1 = picklistWsId }}
+					filters = new[] { new BaseMasterData.Shared.wsPicking.customFilter() {property = "picklistId", @operator = "=", value1 = picklistWsId }}
 				};
 
-				QuasaRio.Shared.wsPicking.storage[] storageMatrix = null;
+				BaseMasterData.Shared.wsPicking.storage[] storageMatrix = null;
 				// The service fills storageMatrix through the ref parameter; it starts as null.
 				GetWsPicking(true).checkProductStorageQuantityForDecrease(PickingLoginUser, ref storageMatrix, null, customFilter);
 				return storageMatrix;
 			}
 
-			public static QuasaRio.Shared.wsPayment.customerBalance[] WsGetCustomerBalancesByCustomerId(string customerWsId)
+			public static BaseMasterData.Shared.wsPayment.customerBalance[] WsGetCustomerBalancesByCustomerId(string customerWsId)
 			{
-				QuasaRio.Shared.wsPayment.queryFilter queryFilter = new QuasaRio.Shared.wsPayment.queryFilter
+				BaseMasterData.Shared.wsPayment.queryFilter queryFilter = new BaseMasterData.Shared.wsPayment.queryFilter
 				{
 					ignoreClient = true
 				};
 
-				QuasaRio.Shared.wsPayment.customFilter customFilter = new QuasaRio.Shared.wsPayment.customFilter
+				BaseMasterData.Shared.wsPayment.customFilter customFilter = new BaseMasterData.Shared.wsPayment.customFilter
 				{
 					property = "customerId",
 					@operator = "=",
@@ -241,7 +241,7 @@
 			/// </summary>
 			public static bool WsGetInventoryInstanceById(string inventoryInstanceId)
 			{
-				QuasaRio.Shared.wsInventory.inventoryInstance i;
+				BaseMasterData.Shared.wsInventory.inventoryInstance i;
 				try
 				{
 					i = GetWsInventory(true).getInventoryInstanceById(InventoryLoginUser, inventoryInstanceId);
@@ -274,7 +274,7 @@
 				return isFinished && pdfCreating;
 			}
 
-			public static QuasaRio.Shared.wsTransportManagement.shipment[] WsGetShipmentsByFilters(QuasaRio.Shared.wsTransportManagement.queryFilter queryFilter, QuasaRio.Shared.wsTransportManagement.customFilter customFilter)
+			public static BaseMasterData.Shared.wsTransportManagement.shipment[] WsGetShipmentsByFilters(BaseMasterData.Shared.wsTransportManagement.queryFilter queryFilter, BaseMasterData.Shared.wsTransportManagement.customFilter customFilter)
 			{
 				return GetWsTransportManagement(false).getShipmentsByFilters(TransportLoginUser, queryFilter, customFilter);
 			}
@@ -287,16 +287,16 @@
 			/// </summary>
 			public static void WsPrintGoodsReceiptItems(List<CsGoodsReceiptItem> items, CsPrinter printer, int printType, int printCount)
 			{
-				QuasaRio.Shared.wsGoodsReceipt.printer printWs = new QuasaRio.Shared.wsGoodsReceipt.printer
+				BaseMasterData.Shared.wsGoodsReceipt.printer printWs = new BaseMasterData.Shared.wsGoodsReceipt.printer
 				{
 					id = int.Parse(printer.WsId),
 					idSpecified = true,
 					name = printer.Name
 				};
-				List<QuasaRio.Shared.wsGoodsReceipt.goodsReceiptItem> itemList = new List<QuasaRio.Shared.wsGoodsReceipt.goodsReceiptItem>();
+				List<BaseMasterData.Shared.wsGoodsReceipt.goodsReceiptItem> itemList = new List<BaseMasterData.Shared.wsGoodsReceipt.goodsReceiptItem>();
 				foreach (var item in items)
 				{
-					var itemWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsGoodsReceipt.goodsReceiptItem>(item, true, true);
+					var itemWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsGoodsReceipt.goodsReceiptItem>(item, true, true);
 
 					if (item.GoodsReceiptWsId != null)
 					{
@@ -309,7 +309,7 @@
 					if (!string.IsNullOrEmpty(item.OrderItemWsId))
 						itemWs.purchaseOrderItemId = item.OrderItemWsId;
 					if (!string.IsNullOrEmpty(item.ProductWsId))
-						itemWs.product = new QuasaRio.Shared.wsGoodsReceipt.product { id = item.ProductWsId };
+						itemWs.product = new BaseMasterData.Shared.wsGoodsReceipt.product { id = item.ProductWsId };
 
 					itemList.Add(itemWs);
 				}
@@ -338,16 +338,16 @@
 
 			public static void WsPrintInventoryItems(List<CsInventoryItem> items, CsPrinter printer, int printType, int printCount)
 			{
-				QuasaRio.Shared.wsInventory.printer printWs = new QuasaRio.Shared.wsInventory.printer
+				BaseMasterData.Shared.wsInventory.printer printWs = new BaseMasterData.Shared.wsInventory.printer
 				{
 					id = int.Parse(printer.WsId),
 					idSpecified = true,
 					name = printer.Name
 				};
-				List<QuasaRio.Shared.wsInventory.inventoryItem> itemList = new List<QuasaRio.Shared.wsInventory.inventoryItem>();
+				List<BaseMasterData.Shared.wsInventory.inventoryItem> itemList = new List<BaseMasterData.Shared.wsInventory.inventoryItem>();
 				foreach (var item in items)
 				{
-					var itemWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsInventory.inventoryItem>(item, true, true);
+					var itemWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsInventory.inventoryItem>(item, true, true);
 
 					if (!string.IsNullOrEmpty(item.OrderWsId))
 						itemWs.inventoryOrderId = item.OrderWsId;
@@ -381,23 +381,23 @@
 
 			public static void WsPrintPicklistItems(List<CsPicklistItem> items, CsPrinter printer, int printType, int printCount)
 			{
-				QuasaRio.Shared.wsPicking.printer printWs = new QuasaRio.Shared.wsPicking.printer
+				BaseMasterData.Shared.wsPicking.printer printWs = new BaseMasterData.Shared.wsPicking.printer
 				{
 					id = int.Parse(printer.WsId),
 					idSpecified = true,
 					name = printer.Name
 				};
-				List<QuasaRio.Shared.wsPicking.picklistItem> itemList = new List<QuasaRio.Shared.wsPicking.picklistItem>();
+				List<BaseMasterData.Shared.wsPicking.picklistItem> itemList = new List<BaseMasterData.Shared.wsPicking.picklistItem>();
 				foreach (var item in items)
 				{
-					var itemWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsPicking.picklistItem>(item, true, true);
+					var itemWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsPicking.picklistItem>(item, true, true);
 
 					if (!string.IsNullOrEmpty(item.OrderWsId))
 						itemWs.picklistOrderId = item.OrderWsId;
 					if (!string.IsNullOrEmpty(item.OrderItemWsId))
 						itemWs.picklistOrderItemId = item.OrderItemWsId;
 					if (!string.IsNullOrEmpty(item.ProductWsId))
-						itemWs.product = new QuasaRio.Shared.wsPicking.product { id = item.ProductWsId };
+						itemWs.product = new BaseMasterData.Shared.wsPicking.product { id = item.ProductWsId };
 
 					itemList.Add(itemWs);
 				}
@@ -427,7 +427,7 @@
 			/* WsStandardInfo-Anfragen *************************************/
 			public static void WsSendAttachment(WsSendLocalAttachments action, CsAttachment attachment)
 			{
-				QuasaRio.Shared.wsStandardInfo.attachment attachmentWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsStandardInfo.attachment>(attachment, true, true);
+				BaseMasterData.Shared.wsStandardInfo.attachment attachmentWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.attachment>(attachment, true, true);
 				attachmentWs.clientIdSpecified = StandardInfoLoginUser.clientSpecified;
 				attachmentWs.referenceTable = attachment.TargetType;
 				attachmentWs.referenceTableFk = attachment.TargetWsId;
@@ -459,13 +459,13 @@
 								content = new byte[bytesRead];
 								Array.Copy(bytes, content, bytesRead);
 							}
-							QuasaRio.Shared.wsStandardInfo.mediaUpload mediaUpload = new QuasaRio.Shared.wsStandardInfo.mediaUpload
+							BaseMasterData.Shared.wsStandardInfo.mediaUpload mediaUpload = new BaseMasterData.Shared.wsStandardInfo.mediaUpload
 							{
 								content = content,
 								mimeType = attachment.FilePath.EndsWith(".pdf") ? "application/pdf" : "image/jpeg",
 								partCountSpecified = true,
 								partCount = partsCount,
-								id = new QuasaRio.Shared.wsStandardInfo.mediaUploadPK { partNumberSpecified = true, partNumber = ++partNumber, transactionNumber = transactionNumber }
+								id = new BaseMasterData.Shared.wsStandardInfo.mediaUploadPK { partNumberSpecified = true, partNumber = ++partNumber, transactionNumber = transactionNumber }
 							};
 							// The attachment metadata is sent only with the last part; earlier
 							// parts carry null. Each call returns the transaction number that the
@@ -499,7 +499,7 @@
 				Type captureItemType = typeof(CsContainerTransferItem);
 				Type orderType = typeof(CsContainerTransferOrder);
 				Type orderItemType = typeof(CsContainerTransferOrderItem);
-				QuasaRio.Shared.wsTransportManagement.containerTransfer captureWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsTransportManagement.containerTransfer>(capture, true, true);
+				BaseMasterData.Shared.wsTransportManagement.containerTransfer captureWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.containerTransfer>(capture, true, true);
 				if (action.SetClientToUserClient)
 				{
 					captureWs.clientId = TransportLoginUser.client;
@@ -529,7 +529,7 @@
 					captureWs.containerTransferOrderId = capture.ContainerTransferOrderWsId;
 				}
 
-				captureWs.items = new QuasaRio.Shared.wsTransportManagement.containerTransferItem[capture.Items.Count];
+				captureWs.items = new BaseMasterData.Shared.wsTransportManagement.containerTransferItem[capture.Items.Count];
 				// OrderWsId is set after ContainerTransferOrderWsId and takes precedence when both
 				// are present.
 				if (!string.IsNullOrEmpty(capture.OrderWsId))
@@ -537,7 +537,7 @@
 				for (int i = 0; i < capture.Items.Count; i++)
 				{
 					CsContainerTransferItem item = capture.Items[i];
-					QuasaRio.Shared.wsTransportManagement.containerTransferItem itemWs = ConvertFromObjectToWebserviceObject<QuasaRio.Shared.wsTransportManagement.containerTransferItem>(item, true, true);
+					BaseMasterData.Shared.wsTransportManagement.containerTransferItem itemWs = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.containerTransferItem>(item, true, true);
 					if (action.SetClientToUserClient)
 					{
 						itemWs.clientId = TransportLoginUser.client;

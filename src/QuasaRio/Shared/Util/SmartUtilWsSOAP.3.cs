@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-using QuasaRio.Shared.wsGoodsReceipt;
-using QuasaRio.Shared.wsInventory;
-using QuasaRio.Shared.wsPicking;
-using QuasaRio.Shared.wsStandardInfo;
-using QuasaRio.Shared.wsSurvey;
-using QuasaRio.Shared.wsTransportManagement;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using BaseMasterData.Shared.wsGoodsReceipt;
+using BaseMasterData.Shared.wsInventory;
+using BaseMasterData.Shared.wsPicking;
+using BaseMasterData.Shared.wsStandardInfo;
+using BaseMasterData.Shared.wsSurvey;
+using BaseMasterData.Shared.wsTransportManagement;
 
-namespace QuasaRio.Shared.Util
+namespace BaseMasterData.Shared.Util
 {
     public static partial class SmartUtilWsSOAP
     {

@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-using QuasaRio.Shared.wsSurvey;
-using QuasaRio.Shared.wsStandardInfo;
-using QuasaRio.Shared.wsTransportManagement;
-using Group = QuasaRio.Shared.wsStandardInfo.Group;
-using TransportProduct = QuasaRio.Shared.wsTransportManagement.product;
-using StandardInfoProduct = QuasaRio.Shared.wsStandardInfo.product;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using BaseMasterData.Shared.wsSurvey;
+using BaseMasterData.Shared.wsStandardInfo;
+using BaseMasterData.Shared.wsTransportManagement;
+using Group = BaseMasterData.Shared.wsStandardInfo.Group;
+using TransportProduct = BaseMasterData.Shared.wsTransportManagement.product;
+using StandardInfoProduct = BaseMasterData.Shared.wsStandardInfo.product;
 
-namespace QuasaRio.Shared.Util
+namespace BaseMasterData.Shared.Util
 {
     public static partial class SmartUtilWsSOAP
     {

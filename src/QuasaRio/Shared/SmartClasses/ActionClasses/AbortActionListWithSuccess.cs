@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Returning false ends the action list as unsuccessful, as the description says, whatever the

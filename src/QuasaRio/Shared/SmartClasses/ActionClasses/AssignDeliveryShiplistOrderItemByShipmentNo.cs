@@ -1,13 +1,13 @@
 #region
 
 using System;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Looks up a delivery package by tour and shipment number, turns it into a captured item and

@@ -1,12 +1,12 @@
 #region
 
 using System;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Sets the current user, either from auto-login or from the given WS id, and refreshes

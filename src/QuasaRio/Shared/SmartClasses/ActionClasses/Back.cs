@@ -4,11 +4,11 @@ using System;
 using System.ComponentModel;
 using AndroidCommon;
 using AndroidCommon.Activities;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     [Serializable]
     [Description("Gehe eine Seite zurück")]

@@ -1,12 +1,12 @@
 #region
 
 using System;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Opens a transaction with no matching commit. A later action must commit or roll it back.

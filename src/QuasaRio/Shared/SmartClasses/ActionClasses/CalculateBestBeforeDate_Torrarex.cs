@@ -2,12 +2,12 @@
 
 using System;
 using System.Linq;
-using QuasaRio.Shared.SmartClasses.MiddleClasses;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Fills a date SControl with today plus the best-before days, or with the fallback text when

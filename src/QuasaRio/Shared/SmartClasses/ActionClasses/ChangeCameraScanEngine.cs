@@ -1,15 +1,15 @@
 #region
 
 using System;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Preferences;
-using QuasaRio.Shared.SmartClasses.TopClasses;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Preferences;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.Util;
 using Xamarin.Forms;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Changes the camera barcode engine for the form and reopens it on the given SControl,

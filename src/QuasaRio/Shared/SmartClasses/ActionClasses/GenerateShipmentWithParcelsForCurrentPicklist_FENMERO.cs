@@ -2,12 +2,12 @@
 
 using System;
 using System.Linq;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Syncs the shipment of the current picklist with its target boxes. There is one parcel per

@@ -3,11 +3,11 @@
 using System;
 using AndroidCommon;
 using AndroidCommon.Activities;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Only valid while the main menu activity is shown. On any other form it throws.

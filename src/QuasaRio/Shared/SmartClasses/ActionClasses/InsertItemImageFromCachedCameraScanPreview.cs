@@ -3,12 +3,12 @@
 using System;
 using System.IO;
 using AndroidCommon;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
 #endregion
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Saves the cached camera preview frame to a file and stores it as a picture that is linked to

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using QuasaRio.Shared;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	/// <summary>
 	/// Refreshes the storage bin code of the selected order items from their storage location

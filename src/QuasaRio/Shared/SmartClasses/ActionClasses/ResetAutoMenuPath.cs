@@ -1,8 +1,8 @@
 using System;
 
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Util;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	/// <summary>
 	/// Clears the stored auto menu path preference.

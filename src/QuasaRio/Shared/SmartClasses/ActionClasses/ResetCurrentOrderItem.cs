@@ -1,10 +1,10 @@
 using System;
 
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	[Serializable]
 	public class ResetCurrentOrderItem : IBaseSAction

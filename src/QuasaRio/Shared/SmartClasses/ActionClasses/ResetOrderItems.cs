@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	[Serializable]
 	public class ResetOrderItems : IBaseSAction

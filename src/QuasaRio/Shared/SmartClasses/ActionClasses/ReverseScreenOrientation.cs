@@ -1,11 +1,11 @@
 using System;
 
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
 using Xamarin.Essentials;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	[Serializable]
 	public class ReverseScreenOrientation : IBaseSAction

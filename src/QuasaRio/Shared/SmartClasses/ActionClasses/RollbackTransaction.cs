@@ -1,9 +1,9 @@
 using System;
 
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
 
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
 	[Serializable]
 	public class RollbackTransaction : IBaseSAction

@@ -1,14 +1,14 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using AndroidCommon;
     using AndroidCommon.CustomControls;
 
-    using QuasaRio.Shared.BaseConfig;
-    using QuasaRio.Shared.Data;
-    using QuasaRio.Shared.Enums;
-    using QuasaRio.Shared.SmartClasses.Containers;
-    using QuasaRio.Shared.Util;
-    using QuasaRio.Shared.Webservice;
+    using BaseMasterData.Shared.BaseConfig;
+    using BaseMasterData.Shared.Data;
+    using BaseMasterData.Shared.Enums;
+    using BaseMasterData.Shared.SmartClasses.Containers;
+    using BaseMasterData.Shared.Util;
+    using BaseMasterData.Shared.Webservice;
 
     using global::Android.Views;
 

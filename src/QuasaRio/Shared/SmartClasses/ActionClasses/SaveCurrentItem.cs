@@ -1,10 +1,10 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
-    using QuasaRio.Shared.Data;
-    using QuasaRio.Shared.Enums;
-    using QuasaRio.Shared.SmartClasses.Containers;
-    using QuasaRio.Shared.SmartClasses.LeafClasses;
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Data;
+    using BaseMasterData.Shared.Enums;
+    using BaseMasterData.Shared.SmartClasses.Containers;
+    using BaseMasterData.Shared.SmartClasses.LeafClasses;
+    using BaseMasterData.Shared.Util;
 
     using System;
     using System.Linq;

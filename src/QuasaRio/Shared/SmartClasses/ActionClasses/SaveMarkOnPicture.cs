@@ -1,8 +1,8 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using AndroidCommon;
 
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Util;
 
     using System;
 

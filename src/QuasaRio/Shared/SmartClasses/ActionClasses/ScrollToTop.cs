@@ -1,10 +1,10 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using System;
 
     using AndroidCommon;
 
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Util;
 
     [Serializable]
     public class ScrollToTop : IBaseSAction

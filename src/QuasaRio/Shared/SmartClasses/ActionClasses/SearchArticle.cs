@@ -1,6 +1,6 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Util;
 
     using System;
 

@@ -1,9 +1,9 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using AndroidCommon;
 
-    using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
+    using BaseMasterData.Shared.Util;
 
     using System;
     using System.Threading;

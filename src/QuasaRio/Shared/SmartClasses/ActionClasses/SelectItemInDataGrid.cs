@@ -1,12 +1,12 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using System;
     using System.Linq;
 
     using AndroidCommon;
 
-    using QuasaRio.Shared.Enums;
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Enums;
+    using BaseMasterData.Shared.Util;
 
     [Serializable]
     public class SelectItemInDataGrid : IBaseSAction

@@ -1,8 +1,8 @@
-namespace QuasaRio.Shared.SmartClasses.ActionClasses
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
-    using QuasaRio.Shared.Enums;
-    using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
-    using QuasaRio.Shared.Util;
+    using BaseMasterData.Shared.Enums;
+    using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
+    using BaseMasterData.Shared.Util;
 
     using System;
 

@@ -1,10 +1,10 @@
-using QuasaRio.Shared.BaseConfig;
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.PopupMenu;
-using QuasaRio.Shared.SmartClasses.TopClasses;
-using QuasaRio.Shared.SmartClasses.UtilClasses;
-using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Util.Json;
+using BaseMasterData.Shared.BaseConfig;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.PopupMenu;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.SmartClasses.UtilClasses;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Util.Json;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Xml.Serialization;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class SDataGrid : SControlO

@@ -1,9 +1,9 @@
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.TopClasses;
-using QuasaRio.Shared.Util.Json;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.Util.Json;
 using System;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class SImage : SControlO

@@ -1,13 +1,13 @@
-using QuasaRio.Shared.SmartClasses.TopClasses;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.Util;
 using System;
 using System.Drawing;
 using System.Threading.Tasks;
-using QuasaRio.Shared.Util.Json;
+using BaseMasterData.Shared.Util.Json;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class SSignature : SControlIO

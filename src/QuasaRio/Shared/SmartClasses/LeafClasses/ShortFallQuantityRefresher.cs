@@ -1,10 +1,10 @@
-using QuasaRio.Shared.SmartClasses.MiddleClasses;
-using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Util.Json;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Util.Json;
 using System;
 using System.Threading.Tasks;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class ShortFallQuantityRefresher : SControlNumeric

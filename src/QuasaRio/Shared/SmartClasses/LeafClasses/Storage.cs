@@ -1,11 +1,11 @@
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.MiddleClasses;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.Util;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class NumericStorage : SControlNumeric

@@ -1,12 +1,12 @@
-using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses;
-using QuasaRio.Shared.SmartClasses.MiddleClasses;
-using QuasaRio.Shared.Util;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.Util;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class StorageBin : SControlAlphanumeric

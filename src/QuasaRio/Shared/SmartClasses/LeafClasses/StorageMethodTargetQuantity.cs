@@ -1,8 +1,8 @@
-using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using System;
 using System.Threading.Tasks;
 
-namespace QuasaRio.Shared.SmartClasses.LeafClasses
+namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {
     [Serializable]
     public class StorageMethodTargetQuantity : SControlNumeric
