@@ -2,6 +2,7 @@ using System ;
 using System . Collections . Generic ;
 using System . Linq ;
 using System . Reflection ;
+using BarcodeKeyboardConnector ;
 using Seldanix . Decoding . Scanner . Annotations ;
 
 namespace Seldanix . Decoding . Scanner ;

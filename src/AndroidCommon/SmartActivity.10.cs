@@ -1150,7 +1150,7 @@ namespace AndroidCommon
                     var cameraScannerButton = new SmartImageButton(this, SButtonImage.IMAGE_ICON_BARCODE, new SMargin(0))
                     {
                         Tag = sc.Id.ToString() + ";CameraScannerButton",
-                        Visibility = scIO.IsEditable && cameraScanEngine != ECameraScanEngine.Non_Whatsoever ? ViewStates.Visible : ViewStates.Gone
+                        Visibility = scIO.IsEditable && cameraScanEngine != ECameraScanEngine.None ? ViewStates.Visible : ViewStates.Gone
                     };
                     LinearLayout.LayoutParams cameraScannerButton_params = new LinearLayout.LayoutParams(scIO.CameraScannerSize.WidthDip, scIO.CameraScannerSize.HeightDip)
                     {
@@ -1161,7 +1161,7 @@ namespace AndroidCommon
                     cameraScannerButton.Click += delegate
                     {
                         // look up the cameraScanEngine setting from the preferences, if it is the default setting then open the page settings overview
-                        if (cameraScanEngine == ECameraScanEngine.Non_Whatsoever)
+                        if (cameraScanEngine == ECameraScanEngine.None)
                         {
                             OpenChangeSettingsMenu("cameraScanEngine");
                             return;

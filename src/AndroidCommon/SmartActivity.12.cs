@@ -14,7 +14,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidCommon.Adapters;
-using AndroidCommon.Assistants;
 using AndroidCommon.CameraScan;
 using AndroidCommon.CustomControls;
 using BaseMasterData.Shared;
@@ -27,7 +26,6 @@ using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using BaseMasterData.Shared.Util;
-using Seldanix.Decoding.Decoding;
 using Seldanix.Decoding.Scanner;
 using AndroidX.AppCompat.App;
 using BarcodeKeyboardConnector;
@@ -637,7 +635,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
 
                     button_panel.Enabled = buttonVisibilityViewState != EVisibilityViewState.VisibleDisabled;
 
-                    button_panel.Visibility = buttonVisibilityViewState == EVisibilityViewState.Hidden ? ViewStates.Gone : ViewStates.Visible;
+                    button_panel.Visibility = buttonVisibilityViewState == EVisibilityViewState.Gone ? ViewStates.Gone : ViewStates.Visible;
                 });
             }
         }
@@ -669,7 +667,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
             SButtonImage.IMAGE_ICON_POPUP_INFO2 => "popupinfo2",
             SButtonImage.IMAGE_ICON_STOCKTRANSFER_STORAGE_TO_STORE => "stocktransfer_storagetostore",
             SButtonImage.IMAGE_ICON_STOCKTRANSFER_STORE_TO_STORAGE => "stocktransfer_storetostorage",
-            _ => buttonImage.ToString()["IMAGE_ICON_".Length..].ToLower(),
+            _ => buttonImage.ToString().Substring("IMAGE_ICON_".Length).ToLower(),
         };
 
         int resID = Resources.GetIdentifier(imageFile, "drawable", PackageName);

@@ -27,36 +27,17 @@ using AndroidX.ViewPager.Widget;
 using BaseMasterData.Shared;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.EventArguments;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
-using BaseMasterData.Shared.SoapAndRest;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.Database;
 using Quartz;
 using Xamarin.Essentials;
 using ZXing;
 using ZXing.Mobile;
 using AndroidX.Browser.CustomTabs;
 using Android.Net;
-using BaseMasterData.Shared.Data.Actors;
-using BaseMasterData.Shared.Data.Communication;
-using BaseMasterData.Shared.Data.Management;
-using BaseMasterData.Shared.Data.Ste;
-using BaseMasterData.Shared.Data.WmsTasks;
-using BaseMasterData.Shared.Db;
-using CameraLibrary;
-using CameraLibrary.DTO;
-using LandingPage.Activities;
 using Newtonsoft.Json;
-using OCRLibrary;
-using PrecisionControlLibrary.Activities;
-using PrecisionControlLibrary.Adapters;
-using PrecisionControlLibrary.CustomControls;
-using PrecisionControlLibrary.Util;
-using PrecisionControlLibrary.ViewModels;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -347,7 +328,7 @@ namespace AndroidCommon
 
         public static bool IsTablet(Context context)
         {
-            Display display = ((Activity)context).WindowManager.DefaultDisplay;
+            Display display = ((Android.App.Activity)context).WindowManager.DefaultDisplay;
             DisplayMetrics dm = new DisplayMetrics();
             display.GetMetrics(dm);
 

@@ -25,29 +25,22 @@ using UniversalImageLoader.Core.Listener;
 using Android.Media;
 using Android.Graphics;
 using AndroidCommon.Activities;
-using ScanditSDK;
 using Android.Text;
 using ExcelDataReader;
 using ICSharpCode.SharpZipLib.GZip;
-using Plugin.DownloadManager;
-using Plugin.DownloadManager.Abstractions;
-using static BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using AndroidCommon.CustomControls;
 using Android.Text.Method;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.SmartClasses.PluginClasses;
 using BaseMasterData.Shared.Enums.ActionEnums;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.Util;
 using ExcelDataReader.Core.OpenXmlFormat;
 using Stream = System.IO.Stream;
-using SCommonSize = BaseMasterData.Shared.Enums.CommonSize;
 using Rectangle = Android.Graphics.Rect;
-using AndroidCommon.Tools;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
-using BaseMasterData.Shared.Interfaces;
 
 namespace AndroidCommon
 {

@@ -179,7 +179,7 @@ namespace AndroidCommon
         public void ApplyScreenOrientation()
         {
             // get orientation (forced orientation of the activity has priority)
-            var orientationName = Scm != null && Scm.ScreenOrientation != EScreenOrientation.Unknown ? Scm.ScreenOrientation.ToString() : GetPrefValue("orientation", "Portrait");
+            var orientationName = Scm != null && Scm.ScreenOrientation != EScreenOrientation.Auto ? Scm.ScreenOrientation.ToString() : GetPrefValue("orientation", "Portrait");
 
             // apply screen orientation
             var orientation = (EScreenOrientation)Enum.Parse(typeof(EScreenOrientation), orientationName);
@@ -665,7 +665,7 @@ namespace AndroidCommon
         /// <param name="key">The key.</param>
         /// <param name="defaultValue">The default value.</param>
         /// <returns>Value.</returns>
-        public T GetPrefValue<T>(string key, T defaultValue)
+        public T GetPrefValue<T>(string key, T defaultValue = default)
         {
             if (SmartUtil.UseNewPreferences)
             {
@@ -884,7 +884,7 @@ namespace AndroidCommon
         /// <param name="key">The key.</param>
         /// <param name="defaultValue">The default value.</param>
         /// <returns>Value.</returns>
-        public DateTime GetDateTimePref(string key, DateTime defaultValue)
+        public DateTime GetDateTimePref(string key, DateTime defaultValue = default)
         {
             if (SmartUtil.UseNewPreferences)
             {

@@ -17,28 +17,19 @@ using Android.Views.InputMethods;
 using Android.Webkit;
 using Android.Widget;
 using AndroidCommon.Adapters;
-using AndroidCommon.Constants;
 using AndroidCommon.CustomControls;
 using AndroidCommon.Extensions;
-using AndroidCommon.Fragments;
 using AndroidCommon.Receivers;
-using AndroidCommon.Support;
 using AndroidCommon.Util;
 using BaseMasterData.Shared;
-using BaseMasterData.Shared.DbItems.TopClasses;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.AppLog;
-using Com.Scandit.Datacapture.Barcode.Capture;
-using Com.Scandit.Datacapture.Barcode.Data;
 using Xamarin.Essentials;
-using static BaseMasterData.Shared.Util.AppLog.LoggerFactory;
 using AlertDialog = Android.App.AlertDialog;
 using SmartUtil = BaseMasterData.Shared.Util.SmartUtil;
-using AndroidCommon.Util.Autoscan;
-using AndroidCommon.CustomControls.SmartTextFieldWithDropDown;
+using static AndroidCommon.CustomControls.SmartTextFieldWithDropDown;
 
 namespace AndroidCommon
 {

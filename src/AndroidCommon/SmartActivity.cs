@@ -46,7 +46,6 @@ using AndroidCommon.Threads;
 
 using Seldanix.Decoding.Scanner;
 
-using DE.Seldanix.Cameralibrary.Controller;
 using DE.Seldanix.Cameralibrary.Data;
 
 using Newtonsoft.Json;
@@ -68,7 +67,7 @@ namespace AndroidCommon
 #pragma warning disable 618
 
     [Activity(ConfigurationChanges = ConfigChanges.Mcc | ConfigChanges.Mnc | ConfigChanges.Locale | ConfigChanges.Touchscreen | ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.Navigation | ConfigChanges.Orientation | ConfigChanges.ScreenLayout | ConfigChanges.UiMode | ConfigChanges.ScreenSize | ConfigChanges.SmallestScreenSize | ConfigChanges.Density | ConfigChanges.LayoutDirection | ConfigChanges.FontScale)]
-    public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInterfaceOnDismissListener
+    public partial class SmartActivity : AndroidX.AppCompat.App.AppCompatActivity, ISmartForm, IDialogInterfaceOnDismissListener
     {
         #region Fields
 
@@ -205,7 +204,6 @@ namespace AndroidCommon
 
         public static bool RunFillDataAsync;
         private Task fillDataTask;
-        public static Stack<SmartActivity> ActivitiesStack;
         #endregion
 
         #region Life Cycle

@@ -9,7 +9,6 @@ using Android.Widget;
 using AndroidCommon.Activities;
 using AndroidCommon.Bluetooth;
 using AndroidCommon.Util;
-using BaseMasterData.Android.Shared.Util;
 using BaseMasterData.Shared;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;

@@ -97,7 +97,7 @@ namespace AndroidCommon.Activities
                     // All orders are deleted when the module has no capture table or no captures
                     // remain for it.
                     bool deleteAllOrdersWithOrderItems =
-                        config.CaptureTable == EScSystemTable.None ||
+                        config.CaptureTable == EDataTable.None ||
                         !DataAccess.Exists(config.CaptureTableType, captureWhere);
 
                     SmartUtil.DeleteAllCapturedData(new DeleteAllCapturedData()

@@ -16,7 +16,6 @@ using Android.Widget;
 using Environment = System.Environment;
 using Path = System.IO.Path;
 using BaseMasterData.Shared.Data;
-using AndroidCommon.Scanning.Cortex;
 using Android.Text;
 using Android.Graphics;
 using System.Linq;
@@ -236,7 +235,7 @@ namespace AndroidCommon.Activities
             {
                 switch (SmartUtil.ProjectConfig.Webservice)
                 {
-                    case EWebservice.sts_xml:
+                    case EWebservice.REST:
                         onStoreSyncActionList.Actions.Add(new AC.WS.WsUpdate.WsUpdateLocalStoresByFilters { ShowProgressBar = true, UseAfterUpdateTime = true });
                         break;
                     default:

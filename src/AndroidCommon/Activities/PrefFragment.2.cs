@@ -13,7 +13,6 @@ using Android.Views;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 
 namespace AndroidCommon.Activities
 {

@@ -4,7 +4,6 @@ namespace AndroidCommon.Activities
     using Android.OS;
     using Android.Preferences;
     using Android.Widget;
-    using AndroidCommon.ClassesUtil;
     using AndroidCommon.CustomPreferences;
     using BaseMasterData.Shared;
     using BaseMasterData.Shared.Enums;

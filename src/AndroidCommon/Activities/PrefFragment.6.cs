@@ -1,6 +1,5 @@
 using Android.OS;
 using Android.Preferences;
-using BaseMasterData.Android.Util;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;
 using AndroidCommon.CustomPreferences;

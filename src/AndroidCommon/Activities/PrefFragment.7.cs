@@ -1,7 +1,7 @@
 using System;
 using Android.App;
 using Android.Content;
-using Android.Content.Pm;
+using Android.Content.PM;
 using Android.OS;
 using Android.Preferences;
 using Android.Text;

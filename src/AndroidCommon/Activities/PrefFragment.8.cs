@@ -12,7 +12,6 @@ using BaseMasterData.Shared;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Android.Preferences;
 using EditText = Android.Widget.EditText;
 
 namespace AndroidCommon.Activities
@@ -215,7 +214,7 @@ namespace AndroidCommon.Activities
                                 // falls back to the SOAP standard info call.
                                 switch (SmartUtil.ProjectConfig.Webservice)
                                 {
-                                    case EWebservice.Rest:
+                                    case EWebservice.REST:
                                         SmartUtilWsREST.WsGetCurrentTimestamp(wsIp, wsPort, cloudName);
                                         break;
                                     default:

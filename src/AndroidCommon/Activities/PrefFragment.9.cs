@@ -14,37 +14,21 @@ using Android.Widget;
 using AndroidCommon.CustomPreferences;
 using AndroidCommon.Util;
 using Android.Graphics;
-using CameraLibrary;
-using Com.Scandit.Datacapture.Barcode.Capture;
-using Com.Scandit.Datacapture.Barcode.Selection.Capture;
-using Com.Scandit.Datacapture.Barcode.Selection.UI.Overlay;
-using Com.Scandit.Datacapture.Core.Capture;
-using Com.Scandit.Datacapture.Core.Capture.Serialization;
-using Com.Scandit.Datacapture.Core.Data;
-using Com.Scandit.Datacapture.Core.Source;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 using Activity = Android.App.Activity;
 using Android.Graphics.Drawables;
-using BaseMasterData.Android.Actions;
-using BaseMasterData.Android.Preferences;
-using BaseMasterData.Shared.Actions.ActionClasses;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
-using BaseMasterData.Shared.Resources;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
-using BaseMasterData.Shared.SmartClasses.SmartDataSets;
 using BaseMasterData.Shared.Util;
 using NLog;
-using static BaseMasterData.Shared.Actions.ActionClasses.SAction;
 using Plugin.CurrentActivity;
 
 namespace AndroidCommon.Activities
 {
     public partial class PrefFragment : PreferenceFragment, ISharedPreferencesOnSharedPreferenceChangeListener
     {
-        private readonly SmartPreferenceActivity preferenceActivity;
-
         /// <summary>
         /// This builds one screen for each protected action. Every Show flag adds that action's
         /// password field, and the matching UserCanChange flag also adds its mode list.

@@ -10,7 +10,6 @@ using Android.Text;
 using Android.Util;
 using Android.Widget;
 using AndroidCommon.CustomPreferences;
-using BaseMasterData.Shared.Attributes;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;

@@ -11,17 +11,12 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using AndroidCommon;
 using AndroidCommon.CustomControls;
-using BaseMasterData.AndroidCommon.RoomClasses;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Data.Impl;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
-using BaseMasterData.Shared.SmartClasses.SmartRuleClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
-using Com.Scandit.Barcode;
-using Com.Scandit.Barcode.Source;
 using Exception = System.Exception;
 using String = System.String;
 

@@ -1,5 +1,10 @@
+using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Preferences;
 using Android.Views;
+using AndroidCommon.CustomControls;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;
@@ -91,6 +96,97 @@ namespace AndroidCommon.Activities {
             ResetAllWebservices();
             SetWebserviceSettings();
             base.OnBackPressed();
+        }
+
+
+
+        /// <summary>
+        /// Set before another activity is opened from the settings: the settings then close when
+        /// the user comes back to them.
+        /// </summary>
+        public bool CloseActivityOnRestart;
+
+        public PreferenceManager AndroidPreferenceManager => PrefFragment.PreferenceManager;
+
+        public PreferenceScreen PreferenceScreen => PrefFragment.PreferenceScreen;
+
+        protected override void OnRestart() {
+            base.OnRestart();
+
+            if (CloseActivityOnRestart) {
+                Finish();
+            }
+        }
+
+        public void OpenActivity(System.Type activityType, Bundle extras = null) {
+            var intent = new Intent(this, activityType);
+            if (extras != null) {
+                intent.PutExtras(extras);
+            }
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// Shows a wait dialog with the translated message; the caller dismisses it.
+        /// </summary>
+        public Task<SmartProgressDialog> ShowSimpleWaitDialog(string message) {
+            var waitDialog = new SmartProgressDialog(this);
+            waitDialog.SetMessage(Translate(message, false));
+            waitDialog.SetCancelable(false);
+            waitDialog.Show();
+            return Task.FromResult(waitDialog);
+        }
+
+        /// <summary>
+        /// Writes the app preferences of the project into preferences/preferences_output.txt
+        /// under the app root folder.
+        /// </summary>
+        public Task WritePreferenceFile() {
+            return Task.Run(() => WriteAppPreferencesToFile(AppRootDir + "/preferences", "preferences_output.txt"));
+        }
+
+        /// <summary>
+        /// Stores the values shown on the settings screen (texts, lists, check boxes) in the app
+        /// preferences, so that an action started from the screen reads them.
+        /// </summary>
+        public void UpdateCurrentPrefHolderTempValues() {
+            StorePreferenceValues(PreferenceScreen);
+        }
+
+        private void StorePreferenceValues(PreferenceGroup group) {
+            if (group == null) {
+                return;
+            }
+
+            for (int i = 0; i < group.PreferenceCount; i++) {
+                switch (group.GetPreference(i)) {
+                    case PreferenceGroup subGroup:
+                        StorePreferenceValues(subGroup);
+                        break;
+                    case EditTextPreference editTextPreference when editTextPreference.Key != null:
+                        SetPrefValue(editTextPreference.Key, editTextPreference.Text);
+                        break;
+                    case ListPreference listPreference when listPreference.Key != null:
+                        SetPrefValue(listPreference.Key, listPreference.Value);
+                        break;
+                    case CheckBoxPreference checkBoxPreference when checkBoxPreference.Key != null:
+                        SetPrefValue(checkBoxPreference.Key, checkBoxPreference.Checked);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lets the user pick the stock handling (normal, batch, serial number) whose settings are
+        /// to be opened and hands the choice to onSelected.
+        /// </summary>
+        public void PerformPrefForProductManagement(System.Action<EProductManagement> onSelected) {
+            var choices = new[] { EProductManagement.Normal, EProductManagement.Batch, EProductManagement.Serial };
+            new AlertDialog.Builder(this)
+                .SetTitle("Bestandsführung wählen")
+                .SetItems(new[] { "Normal", "Charge", "Seriennummer" }, (sender, args) => onSelected(choices[args.Which]))
+                .SetNegativeButton(Translate("lang:buttonAbort", false), (sender, args) => { })
+                .Show();
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Android.Graphics;
 using Android.Views;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 using Java.Lang;

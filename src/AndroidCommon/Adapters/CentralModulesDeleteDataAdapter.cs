@@ -2,7 +2,6 @@ using Android.Graphics;
 using Android.Views;
 using System.Collections.Generic;
 using Android.Widget;
-using AndroidX.CardView.Widget;
 using BaseMasterData.Shared.Util;
 using Java.Lang;
 using System.Linq;

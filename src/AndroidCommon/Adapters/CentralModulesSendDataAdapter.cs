@@ -13,7 +13,6 @@ using BaseMasterData.Shared.SmartClasses.TopClasses;
 using Android.Graphics;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.AndroidCommon.RoomClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Enums;
 

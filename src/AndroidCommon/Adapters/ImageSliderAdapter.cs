@@ -4,7 +4,6 @@ using AndroidX.ViewPager.Widget;
 
 using UniversalImageLoader.Core;
 using UniversalImageLoader.Core.Listener;
-using UniversalImageLoader.Core.Display;
 using UniversalImageLoader.Core.Assist;
 
 using Java.Lang;

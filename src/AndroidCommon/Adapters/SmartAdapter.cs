@@ -271,7 +271,7 @@ namespace AndroidCommon.Adapters
                                     SelectionValuesMasterTableSelectedItemColumnName = "CustomString1",
                                     SelectionValuesMasterTableFormat = "{Self.CustomString1}",
                                     ControlTextSize = dataGrid.ColumnTextSize,
-                                    ControlFontAttributes = position == SelectedPosition ? EFontAttributes.Bold : EFontAttributes.None
+                                    ControlFontAttributes = position == SelectedPosition ? EFontAttributes.Bold : EFontAttributes.Normal
                                 };
 
                                 // The cell value is a semicolon separated list, e.g. "A;B;C" gives

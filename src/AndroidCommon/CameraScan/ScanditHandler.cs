@@ -1,4 +1,4 @@
-using Seldanix.Decoding.Scanner.DecodeEventArgs;
+using static Seldanix.Decoding.Scanner.DecodeEventArgs;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Linq;
@@ -18,7 +18,6 @@ using ScanditBarcodePicker.Android;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;
-using SmartScanner.Callback;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 
 namespace AndroidCommon.CameraScan {

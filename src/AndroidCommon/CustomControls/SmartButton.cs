@@ -40,7 +40,7 @@ namespace AndroidCommon.CustomControls
             // Tags follow "id;kind" so the button and its image can be told apart by tag.
             Tag = sb.Id + ";" + "Button";
             Visibility = sb.IsVisible ? ViewStates.Visible : ViewStates.Gone;
-            sb.ButtonCurrentVisibilityViewState = sb.IsVisible ? EVisibilityViewState.Visible : EVisibilityViewState.Gone;
+            sb.ButtonCurrentVisibilityViewState = sb.IsVisible ? EVisibilityViewState.VisibleEnabled : EVisibilityViewState.Gone;
 
             // Runs on every Touch event but acts only on Down, so one touch fires the touch action
             // once.

@@ -346,7 +346,7 @@ namespace AndroidCommon.CustomControls
         /// Builds one header row or one item row template; each cell carries the tag
         /// "DataGridIndex;ColumnName" so the adapter can find and fill it.
         /// </summary>
-        public static View GenerateDataGridViewColumns(SmartActivity activity, SDataGrid dataGrid, List<SmartSDataGridColumn> columns, bool isHeader)
+        public static View GenerateDataGridViewColumns(SmartActivity activity, SDataGrid dataGrid, List<SmartSDataGridColumn> columns, bool isHeader = false)
         {
             var hasColumnsWithoutDefinedWidth = columns.Exists(x => x.DataGridSpace.WidthDip == 0);
 

@@ -14,6 +14,7 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using AndroidX.Core.Content;
 using BaseMasterData.Shared;
+using Enums = BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;

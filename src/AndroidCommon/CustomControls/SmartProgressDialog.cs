@@ -5,10 +5,11 @@ using Android.Views;
 using Android.Widget;
 using BaseMasterData.Shared.Util;
 using System;
-using Util = BaseMasterData.Shared.Util.SmartUtil;
 
 namespace AndroidCommon.CustomControls
 {
+    using Util = BaseMasterData.Shared.Util.SmartUtil;
+
     public class SmartProgressDialog : ProgressDialog
     {
         public bool IsWaitForConnectionCursor;

@@ -10,6 +10,7 @@ using System.Linq;
 using Android.Views;
 using AndroidCommon.Adapters;
 using BaseMasterData.Shared;
+using Enums = BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;

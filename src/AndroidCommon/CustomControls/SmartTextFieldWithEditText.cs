@@ -6,7 +6,6 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using AndroidCommon.Work.AdminMaskForm;
 using Google.Android.Material.TextField;
 using System;
 using System.Threading.Tasks;
@@ -224,7 +223,7 @@ namespace AndroidCommon.CustomControls
 
                 switch (scIO)
                 {
-                    case SControlDate scDate when scDate.DateControl != EDateControl.NoButton:
+                    case SControlDate scDate when scDate.DateControl != EDateControl.None:
                         TextInputLayout.EndIconMode = TextInputLayout.EndIconCustom;
                         TextInputLayout.EndIconDrawable = activity.GetDrawable(Resource.Drawable.ic_calendar_black_24dp);
                         TextInputLayout.SetEndIconOnClickListener(new EndIconOnClickListener(() => activity.ControlCalendarButtonClicked(scDate)));

@@ -91,5 +91,27 @@ namespace AndroidCommon.Threads {
             }
             checkAutoUpdateThread = null;
         }
+
+        /// <summary>
+        /// Running from Start until a stop was requested.
+        /// </summary>
+        public ThreadState ThreadRunState => checkAutoUpdateThread != null && !abortCheckThread ? ThreadState.Running : ThreadState.Stopped;
+
+        /// <summary>
+        /// A stop was requested and the check loop has ended.
+        /// </summary>
+        public bool HasBeenStopped => abortCheckThread && (checkAutoUpdateThread == null || !checkAutoUpdateThread.IsAlive);
+
+        /// <summary>
+        /// Stop(true) only asks the check to end and returns at once; Stop(false) waits for it
+        /// like Stop().
+        /// </summary>
+        public void Stop(bool stopInBackground) {
+            if (stopInBackground) {
+                abortCheckThread = true;
+            } else {
+                Stop();
+            }
+        }
     }
 }

@@ -313,6 +313,31 @@ namespace AndroidCommon.Threads
             checkDockedThread = null;
         }
 
+        /// <summary>
+        /// Running from Start until a stop was requested.
+        /// </summary>
+        public ThreadState ThreadRunState => this.checkDockedThread != null && !this.abortCheckThread ? ThreadState.Running : ThreadState.Stopped;
+
+        /// <summary>
+        /// A stop was requested and no docked change is being handled any more.
+        /// </summary>
+        public bool HasBeenStopped => this.abortCheckThread && !this.isDockedChangedWorking && !this.isDockedThreadWorking;
+
+        /// <summary>
+        /// Stop(true) only asks both loops to end and returns at once; Stop(false) waits for them
+        /// like Stop().
+        /// </summary>
+        public void Stop(bool stopInBackground)
+        {
+            if (stopInBackground)
+            {
+                this.abortCheckThread = true;
+                this.abortDockedThread = true;
+            }
+            else
+                Stop();
+        }
+
         public void StopDockedThread()
         {
             if (this.dockedThread != null)

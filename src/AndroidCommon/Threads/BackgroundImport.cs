@@ -249,5 +249,27 @@ namespace AndroidCommon.Threads
 
             this.thread.Join();
         }
+
+        /// <summary>
+        /// Running from Start until a stop was requested.
+        /// </summary>
+        public ThreadState ThreadRunState => this.thread != null && !this.abort ? ThreadState.Running : ThreadState.Stopped;
+
+        /// <summary>
+        /// A stop was requested and no import is in progress any more.
+        /// </summary>
+        public bool HasBeenStopped => this.abort && !this.IsSending;
+
+        /// <summary>
+        /// Stop(true) only asks the job to end and returns at once (the caller watches
+        /// HasBeenStopped); Stop(false) waits for it like Stop().
+        /// </summary>
+        public void Stop(bool stopInBackground)
+        {
+            if (stopInBackground)
+                this.abort = true;
+            else
+                Stop();
+        }
     }
 }

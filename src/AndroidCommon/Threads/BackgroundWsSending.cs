@@ -222,5 +222,30 @@ namespace AndroidCommon.Threads
             waitForConnection?.Abort();
             thread.Join();
         }
+
+        /// <summary>
+        /// Running from Start until a stop was requested.
+        /// </summary>
+        public System.Threading.ThreadState ThreadRunState => thread != null && !abort ? System.Threading.ThreadState.Running : System.Threading.ThreadState.Stopped;
+
+        /// <summary>
+        /// A stop was requested and no sending is in progress any more.
+        /// </summary>
+        public bool HasBeenStopped => abort && !IsSending;
+
+        /// <summary>
+        /// Stop(true) only asks the job to end (and aborts a wait for the connection) and returns
+        /// at once; Stop(false) waits for it like Stop().
+        /// </summary>
+        public void Stop(bool stopInBackground)
+        {
+            if (stopInBackground)
+            {
+                abort = true;
+                waitForConnection?.Abort();
+            }
+            else
+                Stop();
+        }
     }
 }

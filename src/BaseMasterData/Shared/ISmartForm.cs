@@ -22,23 +22,23 @@ namespace BaseMasterData.Shared
 
         #region SharedPreferences ...
 
-        T GetPrefValue<T>(string key, T defaultValue);
+        T GetPrefValue<T>(string key, T defaultValue = default);
 
         /// <summary>
         /// Reads a preference scoped to the current page rather than the global key.
         /// </summary>
-        T GetPrefValueForCurrentPage<T>(string key, T defaultValue, bool checkIfKeyExists = true);
+        T GetPrefValueForCurrentPage<T>(string key, T defaultValue = default, bool checkIfKeyExists = true);
 
         /// <summary>
         /// Scopes the key by plugin, module and page ids; nulls select a less specific key.
         /// </summary>
-        T GetPrefValue<T>(string key, T defaultValue, int? pluginId, int? moduleId, int? pageId);
+        T GetPrefValue<T>(string key, T defaultValue, int? pluginId, int? moduleId, int? pageId = null);
 
-        DateTime GetDateTimePref(string key, DateTime defaultValue);
+        DateTime GetDateTimePref(string key, DateTime defaultValue = default);
 
         object GetUnknownPrefValue(string key, object defaultValue);
 
-        object GetUnknownPrefValueForCurrentPage(string key, object defaultValue, bool checkIfKeyExists = true);
+        object GetUnknownPrefValueForCurrentPage(string key, object defaultValue = null, bool checkIfKeyExists = true);
 
         void SetPrefValue(string key, object value);
         
@@ -107,7 +107,7 @@ namespace BaseMasterData.Shared
         /// General message box; the other Show methods are convenience forms of it.
         /// </summary>
         Task<EMessageBoxResult> Show(string messageBoxText, string caption,
-            EMessageBoxButton messageBoxButtons, List<string> customMessageBoxButtons,
+            EMessageBoxButton messageBoxButtons, List<string> customButtons,
             EBeep beepType, EMessageBoxIcon icon,
             EMessageBoxDefaultButton defaultButton = EMessageBoxDefaultButton.Button1, string detailsText = null);
 
@@ -131,7 +131,7 @@ namespace BaseMasterData.Shared
 
         #endregion ShowDialog ...
 
-        List<string> GetAssetList(string path);
+        List<string> GetAssetList(string path = "");
 
         Stream GetAssetStream(string name);
 
@@ -257,14 +257,14 @@ namespace BaseMasterData.Shared
 
         bool IsInternetConnected();
 
-        Task<string> SaveSignatureToFile(int? signatureSControlId);
+        Task<string> SaveSignatureToFile(int? signatureSControlId = null);
 
         Task<string> ShowZXingCameraScannerForCloudQrCode();
 
         /// <summary>
         /// Blocks until the required connection exists or the user cancels.
         /// </summary>
-        WaitForConnection.WaitForConnectionResult ShowWaitForConnection(EConnectionMode connectionMode, EConnectionType connectionType,
+        WaitForConnection.WaitForConnectionResult ShowWaitForConnection(EConnectionMode connectionMode, EConnectionType connectionType = EConnectionType.WsConnection,
             bool dataExists = true, bool cancelable = true, string connectionNeededMessage = null);
 
         void Vibrate(int milliseconds);

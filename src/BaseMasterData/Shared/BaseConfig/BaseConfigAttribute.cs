@@ -1,5 +1,3 @@
-using BaseMasterData.Shared.BaseFlow;
-using BaseMasterData.Shared.Core.BaseConfig;
 using BaseMasterData.Shared.Core.License;
 using System;
 

@@ -2,7 +2,7 @@ using BaseMasterData.Shared.Data;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsAssort : Eisbaer
+    public partial class CsAssort : SDataClass
     {
         /// <summary>
         /// Short constructor for assortment rows. It fills only the dimension, weight and reference

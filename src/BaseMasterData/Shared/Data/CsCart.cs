@@ -2,7 +2,7 @@ using BaseMasterData.Shared.Data;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsCart : Eisbaer
+    public partial class CsCart : SDataClass
     {
         /// <summary>
         /// Builds a cart from the cart-specific fields only. The leading ids and the remaining

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsCode : Eisbaer
+    public partial class CsCode : SDataClass
     {
         /// <summary>
         /// Creates a code row holding only its code value.

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsCustomer : Eisbaer
+    public partial class CsCustomer : SDataClass
     {
         /// <summary>
         /// Creates a customer from number and name only; the id stays null.

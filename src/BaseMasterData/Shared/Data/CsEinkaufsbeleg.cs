@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BaseMasterData.Shared.Extensions;
 using BaseMasterData.Shared.Webservice.REST;
-using BaseMasterData.Shared.Export;
 using Newtonsoft.Json;
 using SQLite;
 

@@ -8,7 +8,7 @@ namespace BaseMasterData.Shared.Data
     /// <summary>
     /// Single value of an enumeration group.
     /// </summary>
-    public class CsEnum : SDataClass
+    public partial class CsEnum : SDataClass
     {
 
         #region Properties
@@ -41,5 +41,24 @@ namespace BaseMasterData.Shared.Data
         public string Title { get; set; }
 
         #endregion Properties
+
+        public string EnumId { get; set; }
+        public int? EnumOrder { get; set; }
+
+        public CsEnum()
+        { }
+
+        public CsEnum(int? id, string wsId, string enumId, string name, int? enumOrder, string enumGroupWsId, string color,
+            string description)
+        {
+            Id = id ?? 0;
+            WsId = wsId;
+            EnumId = enumId;
+            Title = name;
+            EnumOrder = enumOrder;
+            EnumGroupWsId = enumGroupWsId;
+            Color = color;
+            Description = description;
+        }
     }
 }

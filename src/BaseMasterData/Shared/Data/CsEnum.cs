@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsEnum : Eisbaer
+    public partial class CsEnum : SDataClass
     {
         /// <summary>
         /// Creates an enum entry; ids and the unlisted column stay null.

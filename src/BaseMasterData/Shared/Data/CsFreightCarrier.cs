@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsFreightCarrier : Eisbaer
+    public partial class CsFreightCarrier : SDataClass
     {
         /// <summary>
         /// Builds a freight carrier from its number, name and accept flags. The id and the two

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsGoodsReceiptItem : Eisbaer
+    public partial class CsGoodsReceiptItem : SDataClassItem
     {
         /// <summary>
         /// Builds a goods receipt line from the article, cart and additional code fields. All other

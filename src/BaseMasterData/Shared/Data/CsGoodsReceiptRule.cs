@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsGoodsReceiptRule : Eisbaer
+    public partial class CsGoodsReceiptRule : SDataClass
     {
         /// <summary>
         /// Creates a rule holding only the supplier name.

@@ -4,7 +4,7 @@ using System;
 
 namespace BaseMasterData.Shared.Data
 {
-    public class CsInventoryItem : SDataClassItem
+    public partial class CsInventoryItem : SDataClassItem
     {
         public DateTime? AcquisitionTime { get; set; }
         public string AcquisitionUserId { get; set; }
@@ -174,5 +174,56 @@ namespace BaseMasterData.Shared.Data
         public double? Weight { get; set; }
 
         public string WeightUnit { get; set; }
+
+        public int? CartFk { get; set; }
+        public string CartType { get; set; }
+        public string AdditionalCode1 { get; set; }
+        public string AdditionalCode2 { get; set; }
+        public string AdditionalCode3 { get; set; }
+        public string AdditionalCode4 { get; set; }
+        public string AdditionalCode5 { get; set; }
+        public int? IsTapped { get; set; }
+
+        public CsInventoryItem()
+        { }
+
+        public CsInventoryItem(int? id, string inventoryFk, string productWsId, int? productId, int? line, string articleNo, string batchNo,
+            decimal? quantity, string quantityUnit, int? cartFk, int? containerTypeId, string cartType, string storage,
+            string binLocation, string storageBinCode, string storageSection, string serialNo, DateTime? bestBeforeDate,
+            string text1, string text2, string additionalCode1, string additionalCode2, string additionalCode3,
+            string additionalCode4, string additionalCode5, string custom1, string custom2, string custom3, string custom4,
+            int? isTapped)
+        {
+            Id = id ?? 0;
+            CaptureWsId = inventoryFk;
+            ProductWsId = productWsId;
+            ProductId = productId;
+            Position = line;
+            Articleno = articleNo;
+            Batch = batchNo;
+            Quantity = (double?)quantity;
+            QuantityUnit = quantityUnit;
+            CartFk = cartFk;
+            ContainerTypeId = containerTypeId;
+            CartType = cartType;
+            Storage = storage;
+            StorageBin = binLocation;
+            StorageBinCode = storageBinCode;
+            StorageSection = storageSection;
+            Serialnumber = serialNo;
+            Bestbeforedate = bestBeforeDate;
+            Text1 = text1;
+            Text2 = text2;
+            AdditionalCode1 = additionalCode1;
+            AdditionalCode2 = additionalCode2;
+            AdditionalCode3 = additionalCode3;
+            AdditionalCode4 = additionalCode4;
+            AdditionalCode5 = additionalCode5;
+            Custom1 = custom1;
+            Custom2 = custom2;
+            Custom3 = custom3;
+            Custom4 = custom4;
+            IsTapped = isTapped;
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsInventoryItem : Eisbaer
+    public partial class CsInventoryItem : SDataClassItem
     {
         /// <summary>
         /// Builds an inventory line from the article, cart, bin location and additional codes. Ids

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public class CsParcelType : SDataClass
+    public partial class CsParcelType : SDataClass
     {
         [SQLite.Indexed]
         public int? Client { get; set; }
@@ -24,5 +24,14 @@ namespace BaseMasterData.Shared.Data
         public string Name2 { get; set; }
         public double? Weight { get; set; }
         public double? Width { get; set; }
+
+        public CsParcelType()
+        { }
+
+        public CsParcelType(string wsId, string name)
+        {
+            WsId = wsId;
+            Name = name;
+        }
     }
 }

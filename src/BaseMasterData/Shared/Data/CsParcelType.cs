@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsParcelType : Eisbaer
+    public partial class CsParcelType : SDataClass
     {
         /// <summary>
         /// Creates a parcel type holding only its name.

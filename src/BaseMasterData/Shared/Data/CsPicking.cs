@@ -2,7 +2,7 @@ using System;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPicking : Eisbaer
+    public partial class CsPicking : SDataClassCapture
     {
         /// <summary>
         /// Builds a picking header from its number, date, client, customer, status, lock flag and

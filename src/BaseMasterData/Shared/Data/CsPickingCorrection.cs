@@ -2,7 +2,7 @@ using System;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPickingCorrection : Eisbaer
+    public partial class CsPickingCorrection : SDataClassCapture
     {
         /// <summary>
         /// Creates a correction with only client and number; date, status and lock stay null.

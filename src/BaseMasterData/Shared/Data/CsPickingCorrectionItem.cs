@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPickingCorrectionItem : Eisbaer
+    public partial class CsPickingCorrectionItem : SDataClassItem
     {
         /// <summary>
         /// Creates a correction line with only its parent key, line number and article.

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPickingItem : Eisbaer
+    public partial class CsPickingItem : SDataClassItem
     {
         /// <summary>
         /// Builds a picking line from the cart, batch, booking flags and additional codes. The

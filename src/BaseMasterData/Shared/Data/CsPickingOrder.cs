@@ -3,7 +3,7 @@ using System;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPickingOrder : Eisbaer
+    public partial class CsPickingOrder : SDataClassOrder
     {
         /// <summary>
         /// Builds a picking order with a purchase order number. The picklist, delivery document and

@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPickingOrderItem : Eisbaer
+    public partial class CsPickingOrderItem : SDataClassOrderItem
     {
         /// <summary>
         /// Builds an order line from the requested quantity and status only. Every other column

@@ -11,7 +11,7 @@ namespace BaseMasterData.Shared.Data
     /// Purchase order header; its lines are held in Items and are not stored in this table.
     /// </summary>
     [Table(nameof(CsPurchaseOrder))]
-    public class CsPurchaseOrder : SDataClassOrderWithOrderSpec
+    public partial class CsPurchaseOrder : SDataClassOrderWithOrderSpec
     {
         /// <summary>
         /// Mandanten-WSID
@@ -128,6 +128,43 @@ namespace BaseMasterData.Shared.Data
         public override void SetItems(List<SDataClassOrderItem> items)
         {
             this.Items = items?.Cast<CsPurchaseOrderItem>().ToList();
+        }
+
+        public string DeliveryNoteExpected { get; set; }
+        public string DeliveryNoteReceived { get; set; }
+        public DateTime? DeliveryDateExpected { get; set; }
+        public DateTime? DeliveryDateReceived { get; set; }
+
+        public CsPurchaseOrder()
+        { }
+
+        public CsPurchaseOrder(int? id, string wsId, string supplierFk, string purchaseOrderNo, DateTime? orderDate, string status,
+            string deliveryNoteExpected, string deliveryNoteReceived, DateTime? deliveryDateExpected,
+            DateTime? deliveryDateReceived, string orderComment, string custom1, string custom2, string custom3,
+            string custom4, int? customInt1, int? customInt2, string storage, DateTime? creationDate,
+            string creationUsername, string requestedUserId)
+        {
+            Id = id ?? 0;
+            WsId = wsId;
+            VendorId = supplierFk;
+            OrderNo = purchaseOrderNo;
+            OrderDate = orderDate;
+            Status = status;
+            DeliveryNoteExpected = deliveryNoteExpected;
+            DeliveryNoteReceived = deliveryNoteReceived;
+            DeliveryDateExpected = deliveryDateExpected;
+            DeliveryDateReceived = deliveryDateReceived;
+            OrderComment = orderComment;
+            Custom1 = custom1;
+            Custom2 = custom2;
+            Custom3 = custom3;
+            Custom4 = custom4;
+            CustomInt1 = customInt1;
+            CustomInt2 = customInt2;
+            Storage = storage;
+            CreationDate = creationDate;
+            CreationUsername = creationUsername;
+            RequestedUserId = requestedUserId;
         }
     }
 }

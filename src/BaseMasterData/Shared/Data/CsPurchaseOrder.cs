@@ -3,7 +3,7 @@ using System;
 
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPurchaseOrder : Eisbaer
+    public partial class CsPurchaseOrder : SDataClassOrderWithOrderSpec
     {
         /// <summary>
         /// Builds a purchase order header from the supplier, number, status and delivery data. The

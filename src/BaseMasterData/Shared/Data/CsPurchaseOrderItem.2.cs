@@ -9,7 +9,7 @@ namespace BaseMasterData.Shared.Data
     /// Purchase order line; through IArchiveable it can keep an archived copy and restore from it.
     /// </summary>
     [Table(nameof(CsPurchaseOrderItem))]
-    public class CsPurchaseOrderItem : SDataClassOrderItem, IArchiveable
+    public partial class CsPurchaseOrderItem : SDataClassOrderItem, IArchiveable
     {
         public DateTime? AcquisitionTime { get; set; }
 
@@ -143,6 +143,51 @@ namespace BaseMasterData.Shared.Data
         public void Restore()
         {
             ArchivedHelper.Restore<ArchivedCsPurchaseOrderItem>(this);
+        }
+
+        public string Line { get; set; }
+        public string ArticleAlias { get; set; }
+        public decimal? Height { get; set; }
+        public decimal? Width { get; set; }
+        public decimal? Length { get; set; }
+        public decimal? Weight { get; set; }
+        public decimal? Volume { get; set; }
+        public int? Pallets { get; set; }
+        public decimal? TotalAmount { get; set; }
+
+        public CsPurchaseOrderItem()
+        { }
+
+        public CsPurchaseOrderItem(int? id, string wsId, string orderFk, string line, string articleNo, string articleAlias, string ean,
+            decimal? height, decimal? width, decimal? length, decimal? weight, decimal? volume, string packagingEan,
+            int? pallets, int? packagingQuantity, decimal? quantity, string quantityUnit, decimal? price,
+            double? orderQuantity, decimal? totalAmount, string batchNo, string storage, string storageBinCode,
+            string trackingNo)
+        {
+            Id = id ?? 0;
+            WsId = wsId;
+            OrderWsId = orderFk;
+            Line = line;
+            ArticleNumber = articleNo;
+            ArticleAlias = articleAlias;
+            Ean = ean;
+            Height = height;
+            Width = width;
+            Length = length;
+            Weight = weight;
+            Volume = volume;
+            PackagingEan = packagingEan;
+            Pallets = pallets;
+            PackagingQuantity = packagingQuantity;
+            Quantity = (double?)quantity;
+            QuantityUnit = quantityUnit;
+            PurchasePrice = (double?)price;
+            OrderQuantity = orderQuantity;
+            TotalAmount = totalAmount;
+            BatchNo = batchNo;
+            Storage = storage;
+            StorageBinCode = storageBinCode;
+            TrackingNo = trackingNo;
         }
     }
 }

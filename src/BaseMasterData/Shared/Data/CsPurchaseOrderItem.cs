@@ -1,6 +1,6 @@
 namespace BaseMasterData.Shared.Data
 {
-    public partial class CsPurchaseOrderItem : Eisbaer
+    public partial class CsPurchaseOrderItem : SDataClassOrderItem
     {
         /// <summary>
         /// Builds an order line from the article, dimension, quantity and price values. The ids

@@ -1,8 +1,5 @@
 using BaseMasterData.Shared.Webservice.REST;
-using BaseMasterData.Shared.Export;
 using Newtonsoft.Json;
-using BaseMasterData.Shared.Extensions;
-using BaseMasterData.Shared.Websync;
 using SQLite;
 
 namespace BaseMasterData.Shared.Data
@@ -24,5 +21,8 @@ namespace BaseMasterData.Shared.Data
         [LocalOnly]
         [JsonIgnore]
         public bool Deleted { get; set; }
+
+        [JsonIgnoreSerialize]
+        public System.DateTime? ImportTime { get; set; }
     }
 }

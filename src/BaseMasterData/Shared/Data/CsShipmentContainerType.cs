@@ -1,8 +1,5 @@
 using BaseMasterData.Shared.Webservice.REST;
-using BaseMasterData.Shared.Export;
 using Newtonsoft.Json;
-using BaseMasterData.Shared.Extensions;
-using BaseMasterData.Shared.Websync;
 using SQLite;
 
 namespace BaseMasterData.Shared.Data

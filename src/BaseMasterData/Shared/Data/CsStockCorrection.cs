@@ -1,6 +1,4 @@
-using BaseMasterData.Shared.Extensions;
 using BaseMasterData.Shared.Webservice.REST;
-using BaseMasterData.Shared.Export;
 using Newtonsoft.Json;
 using SQLite;
 using System;

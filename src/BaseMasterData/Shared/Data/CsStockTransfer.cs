@@ -1,5 +1,3 @@
-using BaseMasterData.Shared.Export;
-using BaseMasterData.Shared.Extensions;
 using BaseMasterData.Shared.Webservice.REST;
 using Newtonsoft.Json;
 using SQLite;

@@ -190,6 +190,19 @@ namespace BaseMasterData.Shared.Data
             return (T)SmartUtil.GetPropertyValue(this, propName);
         }
 
+        /// <summary>
+        /// The field's value as text; null when the value is null.
+        /// </summary>
+        public string GetFieldValueString(string propName)
+        {
+            return Get(propName)?.ToString();
+        }
+
+        public string GetFieldValueStringTranslated(string propName)
+        {
+            return SmartUtil.Translate(GetFieldValueString(propName));
+        }
+
         public object GetMapped(EMappingColumns mappingPropName)
         {
             return GetMapped(mappingPropName.ToString());

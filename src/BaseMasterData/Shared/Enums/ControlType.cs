@@ -20,6 +20,9 @@ namespace BaseMasterData.Shared.Enums
         HtmlWebView,
         Switch,
         ContactSeldanixInfo,
-        ButtonPanel
+        ButtonPanel,
+        AlphanumericString,
+        LicensePlate,
+        NumericString
     }
 }

@@ -12,5 +12,9 @@ namespace BaseMasterData.Shared.Enums
         Cortex,
         Scandit,
         ZXing,
+        /// <summary>
+        /// Default takes the engine of the page preference.
+        /// </summary>
+        Default,
     }
 }

@@ -23,5 +23,6 @@ namespace BaseMasterData.Shared.Enums
         /// stays editable.
         /// </summary>
         NoConnection, // 6: Verbindung ist nicht erlaubt; deshalb und weil der Webservice nicht verwendet wird, gibt es hier keine Prüfung, ob die Ressourcen beim Aufruf des Produktes geladen wurden. Die Daten liegen lokal vor (bei der vorgangsbezogenen Datenerfassung) und können bearbeitet werden. Sie werden bei der Rückmeldung als Webservice übertragen.
+        WifiOrUSB, // 7: Daten werden über WLAN/USB übertragen; beim Senden bleiben sie lokal.
     }
 }

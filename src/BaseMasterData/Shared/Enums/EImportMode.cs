@@ -11,5 +11,6 @@ namespace BaseMasterData.Shared.Enums
         FTP,
         Local,
         WS,
+        Both,
     }
 }

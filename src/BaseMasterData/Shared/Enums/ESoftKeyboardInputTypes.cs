@@ -15,5 +15,7 @@ namespace BaseMasterData.Shared.Enums
         Phone,
         Text,
         TextCapsLock,
+        Decimal,
+        Numeric,
     }
 }

@@ -10,5 +10,9 @@ namespace BaseMasterData.Shared.Enums
         /// </summary>
         REST,
         SOAP,
+        /// <summary>
+        /// No web service configured.
+        /// </summary>
+        None,
     }
 }

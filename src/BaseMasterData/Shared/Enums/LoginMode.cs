@@ -15,5 +15,9 @@ namespace BaseMasterData.Shared.Enums
         Username,                   // Username only
 
         UsernamePassword,           // Offline: Username/Password, Online: Set current user
+
+        Token,                      // Automatic login with the token stored in the preferences
+
+        Skip,                       // No login page
     }
 }

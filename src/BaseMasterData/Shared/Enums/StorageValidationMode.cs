@@ -16,6 +16,10 @@ namespace BaseMasterData.Shared.Enums
         /// with another.
         /// </summary>
         EqualsStoragesPerformSafeguard,
-        NoEqualStoragesPerformSafeguard
+        NoEqualStoragesPerformSafeguard,
+        /// <summary>
+        /// The entered bin must hold stock.
+        /// </summary>
+        MustExistsInStock
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 
@@ -13,5 +14,13 @@ namespace BaseMasterData.Shared.Preferences
     {
         [NonSerialized, XmlIgnore, JsonIgnore]
         public Action ButtonClickedAction;
+
+        /// <summary>
+        /// Runs the click action off the UI thread; errors come back through the task.
+        /// </summary>
+        public Task OnClick(object context)
+        {
+            return Task.Run(() => ButtonClickedAction?.Invoke());
+        }
     }
 }

@@ -1,5 +1,4 @@
 using BaseMasterData.Shared.BaseConfig;
-using BaseMasterData.Shared.PluginGeneration.Util;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BaseMasterData.Shared.BaseConfig;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.PreferenceNamespaces;
 using BaseMasterData.Shared.Util;
 
 namespace BaseMasterData.Shared.Preferences

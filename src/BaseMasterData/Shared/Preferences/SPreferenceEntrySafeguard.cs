@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.SmartClasses.LeafClasses.Extensions;
 using BaseMasterData.Shared.Util;
 
 namespace BaseMasterData.Shared.Preferences

@@ -452,6 +452,22 @@ public abstract class SControl : INotifyPropertyChanged
 	[JsonIgnore]
 	public bool BarcodeSplitterValidated;
 
+	/// <summary>
+	/// Set when the user changed the input in the field.
+	/// </summary>
+	[XmlIgnore]
+	[JsonIgnore]
+	public bool InputModified;
+
+	/// <summary>
+	/// Panel of the page the field sits in.
+	/// </summary>
+	[BaseConfig(EBaseConfigAttributeCategory.Layout, EBaseConfigAttributeVisibility.Visible, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
+	public CSS Root = CSS.InputPanel;
+
+	[BaseConfig(EBaseConfigAttributeCategory.InputProcessing, EBaseConfigAttributeTriggerGUI.NoRebuild)]
+	public bool HideKeyboardOnSelect;
+
 	[XmlIgnore]
 	[JsonIgnore]
 	private bool isHiding;
@@ -486,6 +502,16 @@ public abstract class SControl : INotifyPropertyChanged
 	}
 
 	public event EventHandler CurrentInputCleared;
+
+	/// <summary>
+	/// Raised by OnCurrentInput after the user entered input in the field.
+	/// </summary>
+	public event EventHandler CurrentInputEntered;
+
+	public void OnCurrentInput()
+	{
+		this.CurrentInputEntered?.Invoke(this, EventArgs.Empty);
+	}
 
 	/// <summary>
 	/// Raises CurrentInputCleared only when there was something to clear. Clearing an already empty
@@ -553,7 +579,7 @@ public abstract class SControl : INotifyPropertyChanged
 	/// </summary>
 	public bool IsCurrentlyVisible()
 	{
-		if (IsVisible && !IsHiding && (string.IsNullOrEmpty(IsVisibleCondition) || SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues(IsVisibleCondition))) && (string.IsNullOrEmpty(VisibilityRight) || (SmartUtil.CurrentUser != null && DataAccess.HasUserRight(SmartUtil.CurrentUser.WsId, VisibilityRight))) && !SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("hideSControl" + Id, def: false) && SmartUtil.CurrentSmartForm.GetPrefValue(SmartUtil.GenerateSControlPreferenceKey(this, "IsVisible", SmartUtil.GetCurrentProductManagement()), PreferencesDefaultIsVisible))
+		if (IsVisible && !IsHiding && (string.IsNullOrEmpty(IsVisibleCondition) || SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues(IsVisibleCondition))) && (string.IsNullOrEmpty(VisibilityRight) || (SmartUtil.CurrentUser != null && DataAccess.HasUserRight(SmartUtil.CurrentUser.WsId, VisibilityRight))) && !SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("hideSControl" + Id, defaultValue: false) && SmartUtil.CurrentSmartForm.GetPrefValue(SmartUtil.GenerateSControlPreferenceKey(this, "IsVisible", SmartUtil.GetCurrentProductManagement()), PreferencesDefaultIsVisible))
 		{
 			return true;
 		}
@@ -615,6 +641,6 @@ public abstract class SControl : INotifyPropertyChanged
 	{
 		// The name is translated with translatePlaceholders false, so placeholders appear
 		// unreplaced in this text.
-		return $"ID = {Id}, Typ = {GetType().Name}, Name = '{SmartUtil.Translate(Name, translatePlaceholders: false)}', ColumnName = '{ColumnName}'";
+		return $"ID = {Id}, Typ = {GetType().Name}, Name = '{SmartUtil.Translate(Name)}', ColumnName = '{ColumnName}'";
 	}
 }

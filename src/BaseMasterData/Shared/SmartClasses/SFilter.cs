@@ -23,5 +23,10 @@ namespace BaseMasterData.Shared.SmartClasses
         bool FilterWithWhereIn { get; set; }
 
         string LastFilterInput { get; set; }
+
+        /// <summary>
+        /// Value the filter input goes back to when the user clears it.
+        /// </summary>
+        string TextResetValue { get; set; }
     }
 }

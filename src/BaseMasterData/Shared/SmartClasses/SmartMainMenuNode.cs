@@ -47,6 +47,18 @@ namespace BaseMasterData.Shared.SmartClasses {
 		[JsonIgnoreSerializationIfDefault]
 		public string ActivityTypeName;
 
+		/// <summary>
+		/// Passed to the activity of ActivityTypeName as the extras "scmPageId", "arguments" and
+		/// "scmArguments".
+		/// </summary>
+		public int ActivityScmPageId;
+
+		[JsonIgnoreSerializationIfDefault]
+		public string Identifier;
+
+		[JsonIgnoreSerializationIfDefault]
+		public string ActivityScmArguments;
+
 		public bool ShowDataIndicator;
 
 		public bool PutDataIndicatorToRightSide;
@@ -193,7 +205,7 @@ namespace BaseMasterData.Shared.SmartClasses {
 					flag = DataAccess.Exists(smartPluginConfig.ItemTableType, condition2);
 				}
 			}
-			string text = SmartUtil.Translate(Label, protectContentWithHtmlCode: false);
+			string text = SmartUtil.Translate(Label);
 			// Indicator and label are joined by one space, e.g. "* Orders" or "Orders *".
 			if (flag && !PutDataIndicatorToRightSide) {
 				return DataIndicator + " " + text;

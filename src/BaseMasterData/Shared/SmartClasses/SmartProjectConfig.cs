@@ -141,6 +141,13 @@ namespace BaseMasterData.Shared.SmartClasses
             EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public EWebservice Webservice = EWebservice.SOAP;
 
+        /// <summary>
+        /// Server the master data import downloads from; None imports local files only.
+        /// </summary>
+        [BaseConfig(EBaseConfigAttributeCategory.ImportExport, EBaseConfigAttributeVisibility.Visible,
+            EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
+        public BaseMasterData.Shared.Enums.ActionEnums.EServerType ServerType;
+
         [BaseConfig(EBaseConfigAttributeCategory.General, EBaseConfigAttributeVisibility.Visible,
             EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public bool ThrowExceptionIfWebserviceTypeNotAvailable = true;

@@ -67,7 +67,7 @@ namespace BaseMasterData.Shared.Util
       ExistingTables.Add(table);
     }
 
-    public static void CreateLanguageTable(bool useCoreLanguageDb)
+    public static void CreateLanguageTable(bool useCoreLanguageDb = true)
     {
       GetConnectionByDatabase(!useCoreLanguageDb ? EDatabase.LanguageProject : EDatabase.LanguageCore).CreateTable(typeof(CsLanguage));
     }
@@ -169,22 +169,22 @@ namespace BaseMasterData.Shared.Util
       GetConnectionByTableType(type).Execute(query);
     }
 
-    public static void BeginTransaction(EDatabase database)
+    public static void BeginTransaction(EDatabase database = EDatabase.DataCapture)
     {
       GetConnectionByDatabase(database).BeginTransaction();
     }
 
-    public static void CommitTransaction(EDatabase database)
+    public static void CommitTransaction(EDatabase database = EDatabase.DataCapture)
     {
       GetConnectionByDatabase(database).Commit();
     }
 
-    public static void RollbackTransaction(EDatabase database)
+    public static void RollbackTransaction(EDatabase database = EDatabase.DataCapture)
     {
       GetConnectionByDatabase(database).Rollback();
     }
 
-    public static bool IsInTransaction(EDatabase database)
+    public static bool IsInTransaction(EDatabase database = EDatabase.DataCapture)
     {
       return GetConnectionByDatabase(database)?.IsInTransaction ?? false;
     }
@@ -245,7 +245,7 @@ namespace BaseMasterData.Shared.Util
       return GetAll(tableType, where, null, null, -1, 0, "*");
     }
 
-    public static List<SDataClass> GetAll(Type tableType, string where, string orderBy, string select = "*")
+    public static List<SDataClass> GetAll(Type tableType, string where, string orderBy = null, string select = "*")
     {
       return GetAll(tableType, where, null, orderBy, -1, 0, select);
     }
@@ -432,7 +432,7 @@ namespace BaseMasterData.Shared.Util
       return GetConnectionByDatabase(EDatabase.LanguageCore).Query<CsLanguage>(query, languageCode).Count > 0;
     }
 
-    public static string GetLanguageValue(bool useCoreLanguageDb, string langKey, string languageCode, bool allowLanguageCodeNull)
+    public static string GetLanguageValue(bool useCoreLanguageDb, string langKey, string languageCode, bool allowLanguageCodeNull = false)
     {
       // With allowLanguageCodeNull, rows with no language code act as a fallback. Because of LIMIT
       // 1 without ORDER BY, which of the matching rows wins is not fixed.
@@ -505,7 +505,7 @@ namespace BaseMasterData.Shared.Util
       return GetConnectionByDatabase(EDatabase.LanguageCore).Table<CsLanguage>().Where(x => x.LangKey.Equals(key) && x.LanguageCode.Equals(languageCode)).Any();
     }
 
-    public static CsUser GetUserByWsIdAndPassword(string wsId, string password, string passwordHash)
+    public static CsUser GetUserByWsIdAndPassword(string wsId, string password, string passwordHash = null)
     {
       // A caller may pass a precomputed hash. Otherwise the hash is derived from the UTF-8 bytes
       // of the password. password must be non-null even when a hash is supplied.

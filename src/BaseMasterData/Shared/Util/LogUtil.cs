@@ -100,10 +100,10 @@ namespace BaseMasterData.Shared.Util
         /// <summary>
         /// Schreibt Hinweisinformationen in die Log-Datei
         /// </summary>
-        /// <param name="infoText">Infotext der geschrieben werden soll</param>
-        public static void WriteInfoToLog(string infoText)
+        /// <param name="message">Infotext der geschrieben werden soll</param>
+        public static void WriteInfoToLog(string message)
         {          
-            log?.Info(infoText);
+            log?.Info(message);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Util.Plugin;
 using System;
 
 namespace BaseMasterData.Shared.Util

@@ -2,23 +2,13 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using BaseMasterData.Shared.Classes;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
-using BaseMasterData.Shared.SCanvas.Classes;
 using BaseMasterData.Shared.SmartClasses;
-using BaseMasterData.Shared.SmartClasses.Data;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
-using BaseMasterData.Shared.SmartEnums;
-using BaseMasterData.Shared.SmartFormManager;
-using BaseMasterData.Shared.Util.Attributes;
-using BaseMasterData.Shared.Util.ExecutingThread;
-using BaseMasterData.Shared.Util.Logger;
-using BaseMasterData.SmartClasses.FormManager;
 using Newtonsoft.Json;
-using static BaseMasterData.Shared.Util.OtherContactWebServiceManager;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -372,7 +362,7 @@ namespace BaseMasterData.Shared.Util
                 : CurrentSmartForm.GetPrefValueForCurrentPage(prefEntry.Key, prefEntry.DefaultValue);
         }
 
-        public static async Task<bool> CheckMasterdataMode(SControlManager scm, Type itemType, bool throwException)
+        public static async Task<bool> CheckMasterdataMode(SControlManager scm, Type itemType, bool throwException = true)
         {
             // The check is skipped when no barcode control is active, when running in the module
             // named here, or when a product is already resolved for this capture.

@@ -86,7 +86,7 @@ namespace BaseMasterData.Shared.Util
             right = temp;
         }
 
-        public static string EscapeChars(string input)
+        public static string EscapeChars(this string input)
         {
             if (input == null) return null;
 

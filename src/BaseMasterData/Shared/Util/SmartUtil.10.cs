@@ -21,39 +21,6 @@ using System.Net.NetworkInformation;
 
 namespace BaseMasterData.Shared.Util {
     public static partial class SmartUtil {
-        #region Static fields
-        public static SmartPluginConfig CurrentPluginConfig;
-        public static ISmartForm CurrentSmartForm;
-
-        public static SDataClassCapture CurrentCapture;
-        public static SDataClassItem CurrentItem;
-        public static SDataClassOrder CurrentOrder;
-        public static SDataClassOrder CurrentOrder2;
-        public static List<SDataClassOrder> CurrentOrders;
-        public static SDataClassOrderItem CurrentOrderItem;
-        public static SDataClassOrderItem CurrentOrderItem2;
-
-        public static CultureInfo CurrentCulture;
-        public static bool UseInvariantCultureForReplacingInternally;
-
-        /// <summary>
-        /// Die Geräte Identifikation wird in die Felder <code>deviceId</code> der mobilen Datensätze eingetragen.
-        /// </summary>
-        public static string DeviceId;
-        /// <summary>
-        /// Die Geräte Bezeichnung wird in die Felder <code>deviceNo</code> der mobilen Datensätze eingetragen.
-        /// </summary>
-        public static string DeviceNo;
-
-        public static string UserName;
-        #endregion
-
-        #region Static properties
-        public static SControlManager CurrentScm { get; set; }
-        public static BaseCsProduct CurrentProduct { get; set; }
-        public static CsUser CurrentUser { get; set; }
-        #endregion
-
         /// <summary>
         /// Gets the dataObjects stored in database by the given type where the head date column names of the sControls participates.
         /// </summary>
@@ -151,7 +118,7 @@ namespace BaseMasterData.Shared.Util {
         /// record. The login user takes priority over CurrentUser, then over the plain UserName.
         /// The client is set only if it is still empty.
         /// </summary>
-        public static void UpdateDefaultValuesForSDataClass(SDataClass dataObject, bool setOrderWsId, bool setOrderItemWsId, ECurrentOrderObject? currentOrderObject = null, ECurrentOrderItemObject? currentOrderItemObject = null) {
+        public static void UpdateDefaultValuesForSDataClass(SDataClass dataObject, bool setOrderWsId = false, bool setOrderItemWsId = false, ECurrentOrderObject? currentOrderObject = null, ECurrentOrderItemObject? currentOrderItemObject = null) {
 
             var mapping = new MappingTable(dataObject.GetType());
             dataObject.Set("creationDate", DateTime.Now);

@@ -759,7 +759,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="oldVersion">The current version</param>
         /// <param name="newVersion">The new version</param>
         /// <param name="allowEqual">Allow if versions are equal</param>
-        public static bool IsVersionNewer(string oldVersion, string newVersion, bool allowEqual)
+        public static bool IsVersionNewer(string oldVersion, string newVersion, bool allowEqual = false)
         {
             // An empty old version counts as older than anything, so any candidate passes. An
             // empty new version never passes. A non-numeric part throws FormatException.

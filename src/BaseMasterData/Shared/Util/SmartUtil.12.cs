@@ -16,33 +16,8 @@ using System.Globalization;
 
 namespace BaseMasterData.Shared.Util
 {
-    public static class SmartUtil
+    public static partial class SmartUtil
     {
-        /// <summary>
-        /// Current loaded project configuration
-        /// </summary>
-        public static SmartProjectConfig ProjectConfig;
-
-        /// <summary>
-        /// List of all used tables
-        /// </summary>
-        public static List<Type> AllUsedDataTables;
-
-        /// <summary>
-        /// Current loaded plugin configuration
-        /// </summary>
-        public static SmartPluginConfig CurrentPluginConfig;
-
-        /// <summary>
-        /// Current loaded form instance
-        /// </summary>
-        public static ISmartForm CurrentSmartForm;
-
-        /// <summary>
-        /// Currently set global culture for the project (valid for amounts, dates, ...)
-        /// </summary>
-        public static CultureInfo CurrentCulture;
-
         /// <summary>
         /// Moves a new datacapture.db from the temp path into the path of the current datacapture.db,
         /// then reinits the database after.
@@ -235,7 +210,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="adapter"></param>
         /// <returns>Exported json file path</returns>
         /// <exception cref="ZalraRixException"></exception>
-        public static string ExportAsJson(SmartPluginConfig pluginConfig, int? moduleId, bool askUserBeforeSending, string questionSaveBooking, string exportFileNameFormat, Type tableType, List<string> exportColumns, bool useGzip, ProgressBarBindingAdapter adapter = null)
+        public static string ExportAsJson(SmartPluginConfig pluginConfig, int? moduleId, bool askUserBeforeSending, string questionSaveBooking, string exportFileNameFormat, Type tableType, List<string> exportColumns, bool useGzip = false, ProgressBarBindingAdapter adapter = null)
         {
             if (pluginConfig == null)
                 pluginConfig = CurrentPluginConfig;
@@ -369,7 +344,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="adapter"></param>
         /// <returns>Exported xml file path</returns>
         /// <exception cref="ZalraRixException"></exception>
-        public static string ExportAsXml(SmartPluginConfig pluginConfig, bool askUserBeforeSending, string questionSaveBooking, string exportFileNameFormat, Type tableType, string where, List<string> exportColumns, bool useGzip, ProgressBarBindingAdapter adapter = null)
+        public static string ExportAsXml(SmartPluginConfig pluginConfig, bool askUserBeforeSending, string questionSaveBooking, string exportFileNameFormat, Type tableType, string where, List<string> exportColumns, bool useGzip = false, ProgressBarBindingAdapter adapter = null)
         {
             if (pluginConfig == null)
                 pluginConfig = CurrentPluginConfig;
@@ -679,7 +654,7 @@ namespace BaseMasterData.Shared.Util
 
                             var value = prop.GetValue(dataSet);
 
-                            ws.Cell(currentRow, currentCol).Value = value;
+                            ws.Cell(currentRow, currentCol).Value = XLCellValue.FromObject(value);
                         }
 
                         currentCol++;

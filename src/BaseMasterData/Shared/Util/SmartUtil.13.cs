@@ -9,17 +9,12 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.DatabaseSettings;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
-using BaseMasterData.Shared.Webservices;
-using static BaseMasterData.Shared.Data.DataAccess;
-using static BaseMasterData.Shared.Util.FilterUtil;
-using static BaseMasterData.Shared.Util.HttpUtil;
-using static BaseMasterData.Shared.Util.MainUtil;
+using static BaseMasterData.Shared.Util.DataAccess;
 using static BaseMasterData.Shared.Util.SmartHelper;
 using static BaseMasterData.Shared.Util.SmartPreferenceUtil;
 using static BaseMasterData.Shared.Util.SmartUtilWs;
@@ -376,7 +371,7 @@ namespace BaseMasterData.Shared.Util
         }
 
 
-        public static string GeneratePrefEntryKeyForZalraRix(string key, int? pluginId, int? moduleId, int? pageId)
+        public static string GeneratePrefEntryKeyForZalraRix(string key, int? pluginId, int? moduleId, int? pageId = null)
         {
             // Keys without a positive plugin id, or already containing ';', are returned
             // unchanged, so applying this twice does not append the ids again.

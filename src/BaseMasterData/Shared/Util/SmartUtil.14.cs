@@ -9,7 +9,6 @@ using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
-using BaseMasterData.Shared.SmartClasses.LeafClasses.Charts;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using Xamarin.Essentials;
@@ -79,7 +78,7 @@ namespace BaseMasterData.Shared.Util
 						continue;
 
 					filter = ReplacePlaceholdersWithValues(customFilter, CurrentScm.PageTable,
-						insertStringDelimiters: false, whereVariablesAsConstant: false, sFilter: sControlIO);
+						null, null, sControlIO);
 				}
 				#endregion
 				else
@@ -412,7 +411,7 @@ namespace BaseMasterData.Shared.Util
 			if (result == EMessageBoxResult.No)
 				return false;
 
-			if (storageMethod == EStorageMethod.ReentryWithPassword && !await IsGranted(authModeParameter: "authStorageMethodReentryMode", authPasswordParameter: "authStorageMethodReentryPassword", showCsAuthDlg: true, withWriteAccess: false, useSpinner: true))
+			if (storageMethod == EStorageMethod.ReentryWithPassword && !await IsGranted(authModeKey: "authStorageMethodReentryMode", authPasswordKey: "authStorageMethodReentryPassword", isAdminAlwaysAllowed: false, setToCurrentUser: false))
 				return false;
 
 			var markPositionAsDeleted = CurrentSmartForm.GetPrefValueForCurrentPage("markPositionAsDeleted", false);
@@ -424,7 +423,7 @@ namespace BaseMasterData.Shared.Util
 			return true;
 		}
 
-		public static IEnumerable<List<T>> SplitList<T>(List<T> list, int chunkSize)
+		public static IEnumerable<List<T>> SplitList<T>(this List<T> list, int chunkSize)
 		{
 			for (var i = 0; i < list.Count; i += chunkSize)
 				yield return list.GetRange(i, Math.Min(chunkSize, list.Count - i));

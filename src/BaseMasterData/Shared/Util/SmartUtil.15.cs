@@ -164,8 +164,8 @@ namespace BaseMasterData.Shared.Util
         public static async Task<SDataClass> InsertItemBySControls(InsertItemBySControls action, SDataClassItem item = null)
         {
             // tableTypes ermitteln
-            Type captureType = action.OtherCaptureTable == ECrossModuleDataTableEnum.NoOtherCrossModule ? CurrentPluginConfig.CaptureTableType : GetTableTypeByEnum(action.OtherCaptureTable);
-            Type itemType = action.OtherItemTable == ECrossModuleDataTableEnum.NoOtherCrossModule ? CurrentPluginConfig.ItemTableType : GetTableTypeByEnum(action.OtherItemTable);
+            Type captureType = action.OtherCaptureTable == EDataTable.None ? CurrentPluginConfig.CaptureTableType : GetTableTypeByEnum(action.OtherCaptureTable);
+            Type itemType = action.OtherItemTable == EDataTable.None ? CurrentPluginConfig.ItemTableType : GetTableTypeByEnum(action.OtherItemTable);
 
             // Prüfungen
             bool isMasterdataMode = await CheckMasterdataMode(CurrentScm, itemType, true);
@@ -400,7 +400,7 @@ namespace BaseMasterData.Shared.Util
         public static SDataClass InsertNonItemBySControls(InsertNonItemBySControls action, SDataClass item = null)
         {
             // tableType ermitteln
-            Type tableType = action.OtherNonItemTable == ECrossModuleDataTableEnum.NoOtherCrossModule ? CurrentScm.PageTableType : GetTableTypeByEnum(action.OtherNonItemTable);
+            Type tableType = action.OtherNonItemTable == EDataTable.None ? CurrentScm.PageTableType : GetTableTypeByEnum(action.OtherNonItemTable);
 
             SDataClass newNonItem;
 
@@ -492,7 +492,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="trySetCaptureByDataGridOrDb"></param>
         /// <param name="setCaptureProcessed"></param>
         /// <returns></returns>
-        public static SDataClassCapture GetOrCreateCapture(SDataClassCapture capture, Type captureType, Type itemType, bool trySetCaptureByDataGridOrDb, bool setCaptureProcessed, bool setOrderWsIdIfPossible,
+        public static SDataClassCapture GetOrCreateCapture(SDataClassCapture capture, Type captureType, Type itemType, bool trySetCaptureByDataGridOrDb, bool setCaptureProcessed, bool setOrderWsIdIfPossible = false,
             int? splitCaptureMaxItemCount = null, ECurrentOrderObject? currentOrderObject = null)
         {
             MappingTable mappingTable = new MappingTable(itemType);
@@ -608,7 +608,7 @@ namespace BaseMasterData.Shared.Util
         /// </summary>
         /// <param name="order">wenn die Erfassung von einem Auftrag aus geöffnet wird</param>
         /// <returns></returns>
-        public static SDataClassCapture InsertCaptureBySControls(SDataClassOrder order)
+        public static SDataClassCapture InsertCaptureBySControls(SDataClassOrder order = null)
         {
             Type captureType = CurrentPluginConfig.CaptureTableType;
 

@@ -303,7 +303,7 @@ namespace BaseMasterData.Shared.Util
             return await DeleteItems(new List<SDataClass> { sdc }, askQuestionReallyDelete, questionReallyDelete, deleteShipmentForItem, deleteCaptureIfNoItemsLeft, setDeletedIfWsIdNotNull, deleteOrderItemForItemIfOrderItemWsIdNull, false, false);
         }
 
-        public static async Task<bool> DeleteSelectedItem(bool askQuestionReallyDelete, string questionReallyDelete, bool deleteShipmentForItem, bool deleteCaptureIfNoItemsLeft, bool setDeletedIfWsIdNotNull, bool deleteOrderItemForItemIfOrderItemWsIdNull, bool setNotProcessed)
+        public static async Task<bool> DeleteSelectedItem(bool askQuestion, string question, bool deleteShipmentForItem = false, bool deleteCaptureIfNoItemsLeft = false, bool setDeletedIfWsIdNotNull = false, bool deleteOrderItemForItemIfOrderItemWsIdNull = false, bool setNotProcessed = false)
         {
             int selectedPosition = CurrentSmartForm.GetSelectedDataGridPosition();
             // -1 means no grid row is selected.
@@ -311,24 +311,24 @@ namespace BaseMasterData.Shared.Util
                 throw new ZalraRixException("Nichts ausgewählt!");
             SDataClass sdc = CurrentScm.ListItems[selectedPosition];
 
-            return await DeleteItems(new List<SDataClass> { sdc }, askQuestionReallyDelete, questionReallyDelete, deleteShipmentForItem, deleteCaptureIfNoItemsLeft, setDeletedIfWsIdNotNull, deleteOrderItemForItemIfOrderItemWsIdNull, setNotProcessed, false);
+            return await DeleteItems(new List<SDataClass> { sdc }, askQuestion, question, deleteShipmentForItem, deleteCaptureIfNoItemsLeft, setDeletedIfWsIdNotNull, deleteOrderItemForItemIfOrderItemWsIdNull, setNotProcessed, false);
         }
 
 
 
         public static async Task<bool> DeleteItems(
             List<SDataClass> positions,
-            bool askQuestionReallyDelete, string questionReallyDelete,
-            bool deleteShipmentForItem,
-            bool deleteCaptureIfNoItemsLeft,
-            bool setDeletedIfWsIdNotNull,
-            bool deleteOrderItemForItemIfOrderItemWsIdNull,
-            bool setNotProcessed, bool setProcessed)
+            bool askQuestion, string question,
+            bool deleteShipmentForItem = false,
+            bool deleteCaptureIfNoItemsLeft = false,
+            bool setDeletedIfWsIdNotNull = false,
+            bool deleteOrderItemForItemIfOrderItemWsIdNull = false,
+            bool setNotProcessed = false, bool setProcessed = false)
         {
             // A No answer aborts before any row is touched. Any other result continues.
-            if (askQuestionReallyDelete)
+            if (askQuestion)
             {
-                EMessageBoxResult mbResult = await CurrentSmartForm.ShowImportantQuestionDialog(questionReallyDelete);
+                EMessageBoxResult mbResult = await CurrentSmartForm.ShowImportantQuestionDialog(question);
                 if (mbResult == EMessageBoxResult.No)
                     return false;
             }

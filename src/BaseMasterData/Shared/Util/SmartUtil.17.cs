@@ -13,12 +13,9 @@ using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
-using BaseMasterData.Shared.SmartClasses.ValueBindingAdapters;
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Tar;
-using LocalResource;
 using Newtonsoft.Json.Linq;
-using static BaseMasterData.Shared.Util.ExceptionUtil;
 
 namespace BaseMasterData.Shared.Util
 {

@@ -12,10 +12,7 @@ using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using Seldanix.Decoding.Scanner;
-using DataAccess = BaseMasterData.Shared.Data.DataAccess;
-using static BaseMasterData.Shared.Util.UtilClass;
-using static BaseMasterData.Shared.Util.SqlUtil;
-using static BaseMasterData.Shared.Util.MassScanUtil;
+using DataAccess = BaseMasterData.Shared.Util.DataAccess;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -95,7 +92,7 @@ namespace BaseMasterData.Shared.Util
                     return;
 
                 // The success dialog appears only when DeleteAllCapturedData reports success.
-                if (DeleteAllCapturedData(pluginConfig))
+                if (DeleteAllCapturedData(pluginConfig, false, true, null))
                     await CurrentSmartForm.ShowInfoDialog(pluginConfig.DataDeleteOrdersMenuInfoAllDeleted, "lang:infoDeleteSuccessfull", EBeep.GoodBeep);
             });
 
@@ -244,14 +241,14 @@ namespace BaseMasterData.Shared.Util
             }
         }
 
-        public static void SetToCurrentObject(ECurrentObject currentObject, bool showErrorIfObjectIsNull, string customErrorIfObjectIsNull = null)
+        public static void SetToCurrentObject(ECurrentObject currentObject, bool showErrorIfObjectIsNull, string errorMessage = null)
         {
             object datagridObject = CurrentSmartForm.GetSelectedDataGridItem();
 
             // A null selection throws only when the caller asks for it. Otherwise the chosen
             // current object is set to null below.
             if (datagridObject == null && showErrorIfObjectIsNull)
-                throw new ZalraRixException(!string.IsNullOrEmpty(customErrorIfObjectIsNull) ? customErrorIfObjectIsNull : "Nichts ausgewählt!");
+                throw new ZalraRixException(!string.IsNullOrEmpty(errorMessage) ? errorMessage : "Nichts ausgewählt!");
 
             // cast the datagridObject to field's type
             switch (currentObject)

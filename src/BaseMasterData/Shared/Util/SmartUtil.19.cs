@@ -16,7 +16,7 @@ namespace BaseMasterData.Shared.Util {
 
   public static partial class SmartUtil {
 
-    public static async Task<bool> CheckBarcodeSplitters(SControlIO scIO, string barcode, BarcodeType barcodeType, bool isScan) {
+    public static async Task<bool> CheckBarcodeSplitters(SControlIO scIO, string barcode, BarcodeType barcodeType, bool isScan = false) {
 
       // A barcode already split for this field is not split again unless it arrives from a real
       // scan; re-validation of typed or re-entered input reuses the earlier result.

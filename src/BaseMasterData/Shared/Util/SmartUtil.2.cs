@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
@@ -107,7 +106,7 @@ namespace BaseMasterData.Shared.Util
             else
             {
                 //get first found product
-                CurrentProduct = ProjectConfig.UseClient && !ProjectConfig.UseBaseCsProductTable ? DataAccess.GetAll<CsProduct>(where, replacedGroupBy, replacedOrderBy, -1, 0).FirstOrDefault(x => x.Client == null || x.Client == CurrentUser.ClientId) : DataAccess.Get(DataAccess.CsProductType, where, replacedOrderBy);
+                CurrentProduct = ProjectConfig.UseClient && !ProjectConfig.UseBaseCsProductTable ? DataAccess.GetAll<CsProduct>(where, replacedGroupBy, replacedOrderBy, -1, 0).FirstOrDefault(x => x.Client == null || x.Client == CurrentUser.ClientId) : (BaseCsProduct)DataAccess.Get(DataAccess.CsProductType, where, replacedOrderBy);
             }
 
             if (CurrentProduct == null && barcodeSControl.SearchGtinInProductVariants && DataAccess.TableExists(typeof(CsProductVariant)))

@@ -11,27 +11,17 @@ using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using BaseMasterData.Shared.Util;
 using Plugin.CurrentActivity;
-using Validation = BaseMasterData.Shared.SmartClasses.UtilClasses.Validation;
 
-#if XAMARIN
 using Color = System.Drawing.Color;
 using IndexOutOfRangeException = Java.Lang.IndexOutOfRangeException;
 using NavigationPage = Xamarin.Forms.NavigationPage;
 using ToolbarItem = Xamarin.Forms.ToolbarItem;
-#elif WPF
-using System.Linq.Expressions;
-using System.Windows;
-using System.Windows.Forms;
-using System.Windows.Media;
-using MenuItem = System.Windows.Controls.MenuItem;
-using MessageBox = System.Windows.MessageBox;
-#endif
 
 namespace BaseMasterData.Shared.Util
 {
     public static partial class SmartUtil
     {
-        public static void SetColorForDataGridItems(SDataGrid dataGrid, List<SDataClass> items, string where)
+        public static void SetColorForDataGridItems(SDataGrid dataGrid, List<SDataClass> items, string where = null)
         {
             Stopwatch stopWatch = Stopwatch.StartNew();
             SControlManager scm = dataGrid.Scm;

@@ -1,13 +1,9 @@
-using SmartTerminalBaseMasterDataShared.Shared.SmartClasses.LeafClasses;
-using SmartTerminalBaseMasterDataShared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.ExternClasses.Print;
 using BaseMasterData.Shared.PopupMenu;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
-using BaseMasterData.Shared.SmartClasses.DatabaseClasses;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
@@ -74,7 +70,7 @@ namespace BaseMasterData.Shared.Util
         public static void ToggleSControlVisibility(SControl sc)
         {
             CurrentSmartForm.SetSControlVisibility(sc,
-                sc.IsCurrentlyVisible() ? EVisibility.CompleteBlank : EVisibility.Visible);
+                sc.IsCurrentlyVisible() ? EVisibility.Gone : EVisibility.Visible);
         }
 
         public static void ToggleSControlEditability(SControlIO scIO)

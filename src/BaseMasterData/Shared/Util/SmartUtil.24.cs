@@ -23,7 +23,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="askUserBeforeSending"></param>
         /// <param name="questionSaveBooking"></param>
         /// <returns></returns>
-        public static bool ExportToSD(CentralModulesSendDataEntry entry, EExportType exportType, bool askUserBeforeSending, string questionSaveBooking)
+        public static bool ExportToSD(CentralModulesSendDataEntry entry, EExportType exportType, bool askUserBeforeSending = false, string questionSaveBooking = null)
         {
             if (!string.IsNullOrEmpty(ExternalStoragePublicRootPath))
             {
@@ -87,7 +87,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="askUserBeforeSending"></param>
         /// <param name="questionSaveBooking"></param>
         /// <returns></returns>
-        public static bool ExportToEmail(List<CentralModulesSendDataEntry> entries, EExportType exportType, bool askUserBeforeSending, string questionSaveBooking, string customEmailSubject = null)
+        public static bool ExportToEmail(List<CentralModulesSendDataEntry> entries, EExportType exportType, bool askUserBeforeSending = false, string questionSaveBooking = null, string customEmailSubject = null)
         {
             if (!string.IsNullOrEmpty(ExternalStoragePublicRootPath))
             {
@@ -206,7 +206,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="subject">Subject.</param>
         /// <param name="body">Body.</param>
         /// <param name="filePaths">File paths.</param>
-        public static void OpenEmailAppAndSend(List<string> to, string subject, string body, List<string> filePaths)
+        public static void OpenEmailAppAndSend(List<string> to, string subject, string body = null, List<string> filePaths = null)
         {
             MainThread.BeginInvokeOnMainThread(async () =>
             {
@@ -331,7 +331,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="cancelable"></param>
         /// <param name="showSupportNumber"></param>
         /// <returns></returns>
-        public static async Task<bool> IsGranted(string authModeKey, string authPasswordKey, bool isAdminAlwaysAllowed, bool setToCurrentUser, bool cancelable, bool showSupportNumber)
+        public static async Task<bool> IsGranted(string authModeKey, string authPasswordKey, bool isAdminAlwaysAllowed = true, bool setToCurrentUser = false, bool cancelable = true, bool showSupportNumber = false)
         {
             return await IsGranted(authModeKey, authPasswordKey, false, null, isAdminAlwaysAllowed, setToCurrentUser, cancelable, showSupportNumber);
         }
@@ -434,7 +434,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="showMessageBox">Falls dieser Wert auf true ist, wird ein MessageBox statt einer Exception angezeigt, falls keine Permission vorhanden ist.</param>
         /// <returns></returns>
         /// <exception cref="ZalraRixException"></exception>
-        public static async Task<bool> CheckAndRequestPermission<T>(string errorNoPermission, bool showMessageBox) where T : Permissions.BasePermission, new()
+        public static async Task<bool> CheckAndRequestPermission<T>(string errorNoPermission, bool showMessageBox = true) where T : Permissions.BasePermission, new()
         {
             PermissionStatus status = await MainThread.InvokeOnMainThreadAsync(async () =>
             {

@@ -9,28 +9,24 @@ using Plugin.Media;
 using Plugin.Media.Abstractions;
 using System.Linq;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.SSCCGenerator;
 using NLog;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Smart;
 using System.Threading.Tasks;
-using BaseMasterData.Shared.modXAML;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Threading;
 using System.Globalization;
 using System.Net;
 using BaseMasterData.Shared;
-using Plugin.Compasslistener;
-using CameraLibrary;
-using BaseMasterData.Shared.Data.AppData;
 
 using Plugin.DeviceOrientation;
 using Plugin.DeviceOrientation.Abstractions;
 
 namespace BaseMasterData.Shared.Util
 {
+    using Preferences = Xamarin.Essentials.Preferences;
+
     public static partial class SmartUtil
 	{
 		public static float PixelWidth = 1;
@@ -125,7 +121,7 @@ namespace BaseMasterData.Shared.Util
 			return media;
 		}
 
-		public static BaseCsProduct ConvertCsvLineToProduct( string line, List<string> importColumns, char separator, char textQualifier, CultureInfo cultureInfo, bool cutLeadingZerosArticleNo )
+		public static BaseCsProduct ConvertCsvLineToProduct( string line, List<string> importColumns, char separator, char textQualifier, CultureInfo cultureInfo, bool cutLeadingZerosArticleNo = false )
 		{
 			var masterdata = DataAccess.CsProductType == typeof(CsProduct) ? new CsProduct() : new BaseCsProduct();
 			var importValues = new string[importColumns.Count];
@@ -423,7 +419,7 @@ namespace BaseMasterData.Shared.Util
 
 		#endregion
 
-		public static string DownloadFile(bool useDownloadManager, string url, string downloadPath, bool showProgressBar, string progressBarTitle, bool checkStoragePermission = true )
+		public static string DownloadFile(bool useDownloadManager, string url, string downloadPath, bool showProgressBar = false, string progressBarTitle = null, bool checkStoragePermission = true )
 		{
 			if (checkStoragePermission)
 			{
@@ -680,7 +676,7 @@ namespace BaseMasterData.Shared.Util
 				case ERootJailbreakDetection.Warning:
 					if (Plugin.BreachDetector.CrossBreachDetector.Current.IsRooted() == true)
 					{
-						await CurrentSmartForm.Show( "lang:warningDeviceRootedJailbreaked", "lang:warning", EMessageBoxButton.OK, default(string), EBeep.BadBeep, EMessageBoxIcon.Warning, EMessageBoxDefaultButton.Button1, default(Action<string>) );
+						await CurrentSmartForm.Show( "lang:warningDeviceRootedJailbreaked", "lang:warning", EMessageBoxButton.OK, null, EBeep.BadBeep, EMessageBoxIcon.Warning, EMessageBoxDefaultButton.Button1, null );
 						return true;
 					}
 

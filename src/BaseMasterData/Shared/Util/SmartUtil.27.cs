@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Preferences;
 
 namespace BaseMasterData.Shared.Util
@@ -198,6 +201,47 @@ namespace BaseMasterData.Shared.Util
                     AddProp(prefCat, entry);
                     break;
             }
+        }
+
+        /// <summary>
+        /// Adds the entry to the category; an entry with a ParentInterEntry goes into that inter
+        /// entry, which joins the category together with its first entry.
+        /// </summary>
+        static void AddProp(SPreferenceCategory prefCat, SPreferenceEntry entry)
+        {
+            var ie = entry.ParentInterEntry;
+            if (ie == null)
+            {
+                entry.Category = prefCat;
+                prefCat.Entries.Add(entry);
+                return;
+            }
+
+            if (!prefCat.Entries.Contains(ie))
+            {
+                ie.Category = prefCat;
+                prefCat.Entries.Add(ie);
+            }
+
+            ie.AddSubEntry(entry);
+        }
+
+        /// <summary>
+        /// Adds the preferences that an editing entry generates for the members of its target
+        /// (data grid, article text, controls, additional columns).
+        /// </summary>
+        static void AddVidbMemberVarPref(SPreferenceCategory prefCat, SPreferenceEntry entry, EProductManagement? productManagement = null)
+        {
+            var entries = entry switch
+            {
+                SPreferenceEntrySDataGridEdit e => e.GeneratePreferenceEntries(),
+                SPreferenceEntryArticleText e => e.GeneratePreferenceEntries(),
+                SPreferenceEntrySControlsEdit e => e.GenerateCategrories(productManagement).SelectMany(x => x.Entries).ToList(),
+                SPreferenceEntryAdditionalDatagridColumnEdit e => e.GenerateCategrories().SelectMany(x => x.Entries).ToList(),
+                _ => new List<SPreferenceEntry> { entry }
+            };
+
+            entries.ForEach(x => AddProp(prefCat, x));
         }
     }
 }

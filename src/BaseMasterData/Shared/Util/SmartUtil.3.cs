@@ -1,9 +1,6 @@
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Functions;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.Preferences;
-using BaseMasterData.Shared.Services;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using Newtonsoft.Json;
@@ -33,7 +30,7 @@ namespace BaseMasterData.Shared.Util
 
             // Product items live in the device database and everything else in the transactional
             // one, so all deletes here run against the database picked by the item table.
-            var db = itemTableType == DataAccess.CsProductType ? EDatabase.Device : EDatabase.Transactional;
+            var db = itemTableType == DataAccess.CsProductType ? EDatabase.Masterdata : EDatabase.DataCapture;
             // Joins a transaction the caller already opened instead of nesting one; in that case
             // the caller owns commit and rollback.
             var inTransaction = DataAccess.IsInTransaction(db);
@@ -140,13 +137,13 @@ namespace BaseMasterData.Shared.Util
                 // are found through each record's id and wsId.
                 if (DataAccess.TableExists(typeof(CsAttachment)) && DataAccess.Exists(typeof(CsAttachment)))
                 {
-                    var captures = DataAccess.GetAll(captureTableType, captureWhere, fields: "id, wsId");
+                    var captures = DataAccess.GetAll(captureTableType, captureWhere, select: "id, wsId");
                     foreach (var x in captures)
                     {
                         DeleteAttachmentsForReference(x);
                     }
 
-                    var items = DataAccess.GetAll(itemTableType, captureWhere, fields: "id, wsId");
+                    var items = DataAccess.GetAll(itemTableType, captureWhere, select: "id, wsId");
                     foreach (var x in items)
                     {
                         DeleteAttachmentsForReference(x);
@@ -441,17 +438,17 @@ namespace BaseMasterData.Shared.Util
         /// Convenience overloads that pass defaults for the unused parameters of the full
         /// replacement method.
         /// </summary>
-        public static string ReplacePlaceholdersWithValues(string replacingString)
+        public static string ReplacePlaceholdersWithValues(this string replacingString)
         {
             return ReplacePlaceholdersWithValues(replacingString, EDataTable.None, null, null, null, false, false);
         }
 
-        public static string ReplacePlaceholdersWithValues(string replacingString, object selfObject)
+        public static string ReplacePlaceholdersWithValues(this string replacingString, object selfObject)
         {
             return ReplacePlaceholdersWithValues(replacingString, EDataTable.None, null, null, selfObject, false, false);
         }
 
-        public static string ReplacePlaceholdersWithValues(string replacingString, EDataTable sqlTable, string sqlColumn, string sqlFormat)
+        public static string ReplacePlaceholdersWithValues(string replacingString, EDataTable sqlTable, string sqlColumn, string sqlFormat = null)
         {
             return ReplacePlaceholdersWithValues(replacingString, sqlTable, sqlColumn, sqlFormat, null, false, false);
         }

@@ -9,19 +9,6 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using AndroidCommon.Dialogs.DataGridDialog;
-using AndroidCommon.NLog.LoggerService;
-using AndroidCommon.Parsing.ConfigParseModel;
-using AndroidCommon.Parsing.CustomControls;
-using AndroidCommon.SmartClasses;
-using AndroidCommon.SmartClasses.Adater;
-using AndroidCommon.SmartClasses.ActionClasses;
-using AndroidCommon.SmartClasses.ActionClasses.DataCollection;
-using AndroidCommon.SmartClasses.ActionClasses.DataSourceTable;
-using AndroidCommon.SmartClasses.ActionClasses.ExportData;
-using AndroidCommon.SmartClasses.ActionClasses.ImportData;
-using AndroidCommon.SmartClasses.MiddleClasses;
-using AndroidCommon.SmartClasses.ValueSourceClasses;
 using AndroidCommon.Util;
 using System;
 using System.Collections.Generic;
@@ -41,21 +28,14 @@ using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
-using AndroidCommon.Parsing;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using EventArgs = System.EventArgs;
 
 using Environment = Android.OS.Environment;
 using Plugin.CurrentActivity;
 using SmartUtilLicense = BaseMasterData.Shared.Util.SmartUtilLicense;
-using BaseMasterData.Shared.Util.ClassConversion;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.Util.Safeguard;
-using BaseMasterData.Shared.Util.ClassConversion.Models.SapErp;
-using BaseMasterData.Shared.Parsing;
-using BaseMasterData.Shared.Resources.Localization;
-using LicenseIdentifier = AndroidCommon.Enums.LicenseIdentifier;
-using LoginFullModel = BaseMasterData.Shared.Util.SmartUtilWsSOAP.LoginFullModel;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -639,7 +619,7 @@ namespace BaseMasterData.Shared.Util
                             }
 
                             EDataTable curDt;
-                            if (sqlTable == EDataTable.order) // kompletter Teil innerhalb der geschweiften Klammern
+                            if (sqlTable == EDataTable.None) // kompletter Teil innerhalb der geschweiften Klammern
                             {
                                 var sqlDataTable = posWhere != -1 ? sqlString.Substring(posFrom + 5, posWhere - posFrom - 5).Trim()
                                                                    : sqlString.Substring(posFrom + 5, sqlString.Length - posFrom - 5).Trim();

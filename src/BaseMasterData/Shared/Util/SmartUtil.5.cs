@@ -28,7 +28,6 @@ using Seldanix.Decoding.Scanner;
 using ExcelDataReader;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Plugin.DownloadManager;
 using Xamarin.Essentials;
 
 namespace BaseMasterData.Shared.Util
@@ -331,7 +330,7 @@ namespace BaseMasterData.Shared.Util
                 splitters = splitters
                     .Where(
                         (x) =>
-                            x.BarcodeInputMode != BarcodeInputMode.Keyboard
+                            x.BarcodeInputMode != BarcodeInputMode.Manual
                             && (
                                 (
                                     x is BarcodeSplitter barcodeSplitter

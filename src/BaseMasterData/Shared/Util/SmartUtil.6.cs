@@ -561,8 +561,8 @@ namespace BaseMasterData.Shared.Util
         /// capture table otherwise. Every capture that matches captureWhere takes the control
         /// values and is written back one by one.
         /// </summary>
-        public static void SaveSignatureAndUpdateCaptures(string captureWhere, bool setCapturesProcessed,
-            int? signatureSControlId)
+        public static void SaveSignatureAndUpdateCaptures(string captureWhere, bool setCapturesProcessed = false,
+            int? signatureSControlId = null)
         {
             // to avoid the captures being updated before the signature was actually saved to the file
             var task = CurrentSmartForm.SaveSignatureToFile(signatureSControlId);

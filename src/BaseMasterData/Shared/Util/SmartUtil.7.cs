@@ -164,7 +164,7 @@ namespace BaseMasterData.Shared.Util
             return property?.PropertyType;
         }
 
-        public static object GetPropertyValue(object ob, string propName)
+        public static object GetPropertyValue(this object ob, string propName)
         {
             // Throws if ob is null. An unknown property name returns null, the same as a property
             // whose value is null.
@@ -177,7 +177,7 @@ namespace BaseMasterData.Shared.Util
             return GetMappingTable(type).GetByFieldName(mappingName.ToString());
         }
 
-        public static bool SetPropertyValue(object ob, string propName, object value)
+        public static bool SetPropertyValue(this object ob, string propName, object value)
         {
             var propertyInfo = GetProperty(ob.GetType(), propName);
             // Returns false instead of throwing when the object has no such property.
@@ -662,7 +662,7 @@ namespace BaseMasterData.Shared.Util
                 // Create or drop masterdata indices when needed for this table
                 foreach (var index in ProjectConfig.ModifiedDatabaseIndices.Where(x => GetTableTypeByEnum(x.Table) == table))
                 {
-                    if (index.ModifierType == EModifierType.Create)
+                    if (index.ModifierType == SmartDatabaseIndexModifierType.Create)
                     {
                         DataAccess.CreateIndex(GetTableTypeByEnum(index.Table), index.ColumnName, index.Unique);
                     }

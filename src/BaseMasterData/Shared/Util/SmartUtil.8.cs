@@ -43,7 +43,7 @@ namespace BaseMasterData.Shared.Util
                 // change for a table that is not created is skipped.
                 foreach (var modifiedDbIndex in ProjectConfig.ModifiedDatabaseIndices.Where(x => GetTableTypeByEnum(x.Table) == table))
                 {
-                    if (modifiedDbIndex.ModifierType == SmartModifier.ADD)
+                    if (modifiedDbIndex.ModifierType == SmartDatabaseIndexModifierType.Create)
                     {
                         DataAccess.CreateIndex(GetTableTypeByEnum(modifiedDbIndex.Table), modifiedDbIndex.ColumnName, modifiedDbIndex.Unique);
                     }
@@ -339,7 +339,7 @@ namespace BaseMasterData.Shared.Util
             }
 
             // Remove attachments for removed targets
-            var allAttachments = DataAccess.GetAll<CsAttachment>("targetType IS NOT NULL AND (targetId IS NOT NULL OR targetWsId IS NOT NULL)", columns: "id, targetType, targetId, targetWsId, filePath");
+            var allAttachments = DataAccess.GetAll<CsAttachment>("targetType IS NOT NULL AND (targetId IS NOT NULL OR targetWsId IS NOT NULL)", select: "id, targetType, targetId, targetWsId, filePath");
 
             foreach (var attachment in allAttachments)
             {
@@ -458,12 +458,12 @@ namespace BaseMasterData.Shared.Util
                 {
                     // Signatures are compared by file name only, while image rows and attachments
                     // are compared by full path.
-                    signs = DataAccess.GetAll(plugin.CaptureTableType, signColumn + " IS NOT NULL", columns: "id, " + signColumn).Select(x => x.Get<string>(signColumn)).ToList();
+                    signs = DataAccess.GetAll(plugin.CaptureTableType, signColumn + " IS NOT NULL", select: "id, " + signColumn).Select(x => x.Get<string>(signColumn)).ToList();
 
                     // Bei Inventur: Wiederholungs-Unterschriften auch prüfen.
                     if (plugin.CaptureTable == EDataTable.CsInventory && DataAccess.TableExists(typeof(CsInventoryRecount)))
                     {
-                        var recountSigns = DataAccess.GetAll(typeof(CsInventoryRecount), signColumn + " IS NOT NULL", columns: "id, " + signColumn)
+                        var recountSigns = DataAccess.GetAll(typeof(CsInventoryRecount), signColumn + " IS NOT NULL", select: "id, " + signColumn)
                             .Select(x => x.Get<string>(signColumn)).ToList();
                         signs.AddRange(recountSigns);
                     }
@@ -593,7 +593,7 @@ namespace BaseMasterData.Shared.Util
                         continue;
                     }
 
-                    var allAddedImages = DataAccess.GetAll(imageType, columns: "id, itemId").OfType<SDataClassImage>();
+                    var allAddedImages = DataAccess.GetAll(imageType, null, select: "id, itemId").OfType<SDataClassImage>();
                     // Images with a null ItemId are kept, and only those pointing to a missing
                     // item are deleted.
                     var imagesWithoutItem = allAddedImages.Where(x => x.ItemId != null && !DataAccess.Exists(itemType, "id = " + x.ItemId));
@@ -631,13 +631,6 @@ namespace BaseMasterData.Shared.Util
         public static string GenerateAdditionalDataGridColumnPreferenceKey(AdditionalDatagridColumn adgc, SDataGrid sdataGrid, string key)
         {
             return CurrentSmartForm.GenerateGetKeyForPage($"dgColumn{adgc.Id};{key}", sdataGrid.Scm.PluginConfig.Id, sdataGrid.Scm.ModuleId, sdataGrid.Scm.PageId);
-        }
-
-        private static string EscapeSqlLiteral(string value)
-        {
-            // A null value stays null, so callers treat null like empty and leave out the WHERE
-            // clause.
-            return value?.Replace("'", "''");
         }
     }
 }

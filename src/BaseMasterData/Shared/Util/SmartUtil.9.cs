@@ -12,7 +12,6 @@ using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using BaseMasterData.Shared.Util;
-using static BaseMasterData.Shared.SmartClasses.SForm;
 
 namespace BaseMasterData.Shared.Util
 {

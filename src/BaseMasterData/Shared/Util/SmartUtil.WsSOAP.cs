@@ -10,6 +10,11 @@ using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Webservice.SOAP;
 using BaseMasterData.Shared.wsSurvey;
 using BaseMasterData.Shared.wsTransportManagement;
+using customer = BaseMasterData.Shared.wsTransportManagement.customer;
+using freightCarrier = BaseMasterData.Shared.wsTransportManagement.freightCarrier;
+using parcel = BaseMasterData.Shared.wsTransportManagement.parcel;
+using parcelItem = BaseMasterData.Shared.wsTransportManagement.parcelItem;
+using product = BaseMasterData.Shared.wsTransportManagement.product;
 using Exception = System.Exception;
 
 namespace BaseMasterData.Shared.Util

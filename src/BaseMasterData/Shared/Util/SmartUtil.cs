@@ -1,9 +1,5 @@
-using BaseMasterData.Droid.SmartClasses;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
-using BaseMasterData.Shared.LanguageModules;
-using BaseMasterData.Shared.SmartAPI;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using Plugin.DeviceOrientation.Abstractions;
@@ -243,7 +239,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="name"></param>
         /// <param name="useLogCulture"></param>
         /// <returns></returns>
-        public static string Translate(string name, bool useLogCulture = false)
+        public static string Translate(this string name, bool useLogCulture = false)
         {
             // A null or empty name returns an empty string, never null.
             if (string.IsNullOrEmpty(name))

@@ -5,8 +5,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Translations;
-using BaseMasterData.Shared.Ui;
 using Environment = System.Environment;
 
 namespace BaseMasterData.Shared.Util
@@ -22,7 +20,7 @@ namespace BaseMasterData.Shared.Util
         public static bool UseAutoLoginLastUserIdIfPossible;
         public static CsClient AutoLoginClientForTesting;
 
-        public static CsUser GetAutoLoginUser(int lastUserId)
+        public static CsUser GetAutoLoginUser(int lastUserId = 0)
         {
             if (UseAutoLoginForTesting)
             {

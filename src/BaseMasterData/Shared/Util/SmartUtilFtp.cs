@@ -17,7 +17,7 @@ using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Webservice;
-using BaseMasterData.Shared.Webservice.WaitForConnection;
+using static BaseMasterData.Shared.Webservice.WaitForConnection;
 using FluentFTP;
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Zip;

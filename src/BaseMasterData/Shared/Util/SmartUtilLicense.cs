@@ -393,7 +393,7 @@ namespace BaseMasterData.Shared.Util
         /// Trys to unlock a license online
         /// </summary>
         /// <param name="messageDelegate">Debug Info</param>
-        public static bool UnlockSerialOnline(string poolNo, MessageDelegate messageDelegate)
+        public static bool UnlockSerialOnline(string poolNo, MessageDelegate messageDelegate = null)
         {
             if (!LicenseManager.Activator.ActivateOnline(LicenseManager.Registry, poolNo, messageDelegate, MessageQuestionDelegate))
                 return false;

@@ -3,6 +3,8 @@ using System;
 
 namespace BaseMasterData.Shared.Util
 {
+    using Preferences = Xamarin.Essentials.Preferences;
+
     /// <summary>
     /// 	Global utilities methods
     /// </summary>

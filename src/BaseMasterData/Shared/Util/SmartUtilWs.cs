@@ -75,7 +75,7 @@ namespace BaseMasterData.Shared.Util
                 .FirstOrDefault();
         }
 
-        public static string GetMd5(object input, bool includeChildObjects = true)
+        public static string GetMd5(this object input, bool includeChildObjects = true)
         {
             var sb = new StringBuilder();
 
@@ -164,7 +164,7 @@ namespace BaseMasterData.Shared.Util
             }
         }
 
-        public static void DeleteOrderItemWithAllItemsByWsId(Type orderItemType, Type itemType, string wsId, bool deleteItems)
+        public static void DeleteOrderItemWithAllItemsByWsId(Type orderItemType, Type itemType, string wsId, bool deleteItems = true)
         {
             // The archive type is found by name; archived rows are removed only when the type is
             // IArchiveable and the archive table exists.
@@ -272,7 +272,7 @@ namespace BaseMasterData.Shared.Util
             return orderItem;
         }
 
-        public static SDataClassItem ConvertFromOrderItemToItem(Type itemType, SDataClassOrderItem orderItem, BaseCsProduct product, double? quantityDefault = 0)
+        public static SDataClassItem ConvertFromOrderItemToItem(Type itemType, SDataClassOrderItem orderItem, BaseCsProduct product = null, double? quantityDefault = 0)
         {
             SDataClassItem item = (SDataClassItem)AssumeFromOrderItemWs(orderItem, itemType);
 
@@ -365,7 +365,7 @@ namespace BaseMasterData.Shared.Util
             return (T)AssumeFromOrderItemWs(sourceObject, typeof(T));
         }
 
-        public static object AssumeFromOrderItemWs(object sourceObject, Type targetType)
+        public static object AssumeFromOrderItemWs(this object sourceObject, Type targetType)
         {
             object targetItem = SmartHelper.GetNewInstanceOfType(targetType);
 
@@ -443,7 +443,7 @@ namespace BaseMasterData.Shared.Util
             return webservice == EWebservice.REST ? SmartUtilWsREST.WsLoginUser(user) : SmartUtilWsSOAP.WsLoginUser(user);
         }
 
-        public static void DeleteAllForCaptureAndResetCurrentCapture(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, bool deleteOrder, string modulePath = null, List<string> imageFileNames = null)
+        public static void DeleteAllForCaptureAndResetCurrentCapture(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, bool deleteOrder = false, string modulePath = null, List<string> imageFileNames = null)
         {
             // Joins the caller's transaction when one is open; otherwise it opens, commits or
             // rolls back its own.
@@ -863,7 +863,7 @@ namespace BaseMasterData.Shared.Util
             return true;
         }
 
-        public static bool PrepareCapturesForSending(bool prepareDataForSending, SPluginTables pluginTables, string captureWhere, string itemWhere, bool askUserBeforeSending, bool askForNotProcessedOrderItems, bool denyIfNotProcessedOrderItemsExist, bool checkIfItemsCapturedForCurrentOrder, bool ignoreProcessed, bool setConcurrentFinished, string questionSaveBooking)
+        public static bool PrepareCapturesForSending(bool prepareDataForSending, SPluginTables pluginTables, string captureWhere, string itemWhere, bool askUserBeforeSending, bool askForNotProcessedOrderItems = false, bool denyIfNotProcessedOrderItemsExist = false, bool checkIfItemsCapturedForCurrentOrder = false, bool ignoreProcessed = false, bool setConcurrentFinished = false, string questionSaveBooking = null)
         {
             Type captureTableType = pluginTables.CaptureTableType;
             Type itemTableType = pluginTables.ItemTableType;
@@ -2722,6 +2722,20 @@ namespace BaseMasterData.Shared.Util
             }
 
             DataAccess.Delete(o);
+        }
+
+        #endregion
+
+        #region Convert REST data to local DB (see SmartUtilWsREST)
+
+        public static int ConvertFromWsToDbSQLite(SDataClass item, bool syncWithLocal)
+        {
+            return SmartUtilWsREST.ConvertFromWsToDbSQLite(item, syncWithLocal);
+        }
+
+        public static void ConvertListFromWsToDbSQLite(List<SDataClass> wsObjectList, SDataClass parent, int parentIdLocal, bool syncWithLocal, ProgressBarBindingAdapter adapter = null, bool runInsertParallel = false)
+        {
+            SmartUtilWsREST.ConvertListFromWsToDbSQLite(wsObjectList, parent, parentIdLocal, syncWithLocal, adapter, runInsertParallel);
         }
 
         #endregion

@@ -3,22 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Forms.GenericFormElements;
-using BaseMasterData.Shared.GlobalSettings;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.Basic.StartCaptures;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.Basic.System;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
-using BaseMasterData.Shared.SmartClasses.Configuration;
-using BaseMasterData.Shared.ViewClasses.SimpleList;
 using BaseMasterData.Shared.Webservice;
 using BaseMasterData.Shared.Webservice.REST;
 using FluentFTP;
 using Newtonsoft.Json;
 using NLog;
 using RestSharp;
-using ExtCsConnection = BaseMasterData.Shared.Data.CsConnection;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -85,7 +78,7 @@ namespace BaseMasterData.Shared.Util
 
             // Returns the created sales record with server ids, used below to match items for
             // attachments.
-            CsSales sendedCapture = WsExecuteRestRequest<CsSales>("/Sales", Method.POST, false, capture, true,
+            CsSales sendedCapture = WsExecuteRestRequest<CsSales>("/Sales", Method.Post, false, capture, true,
                 true);
 
             LogUtil.WriteInfoToLog($"Finished to send {sendedCaptureType.Name} (WebService ID = {sendedCapture.WsId})");
@@ -149,7 +142,7 @@ namespace BaseMasterData.Shared.Util
 
             // The response replaces the local object; its Id is set back to the local id so the
             // UPDATE below targets the local row.
-            sender = WsExecuteRestRequest<CsSender>("/Sender", Method.POST, false, sender, true, true);
+            sender = WsExecuteRestRequest<CsSender>("/Sender", Method.Post, false, sender, true, true);
             sender.Id = localSenderId;
             LogUtil.WriteInfoToLog(
                 $"Finished to send {senderType.Name} (WebService ID = {sender.WsId})");
@@ -228,7 +221,7 @@ namespace BaseMasterData.Shared.Util
                 LogUtil.WriteInfoToLog(
                     $"Starting to send {sendedCaptureType.Name} (Local ID = {shipment.Id})");
 
-                CsShipment wsShipment = WsExecuteRestRequest<CsShipment>("/Shipment", Method.POST, false, shipment,
+                CsShipment wsShipment = WsExecuteRestRequest<CsShipment>("/Shipment", Method.Post, false, shipment,
                     true, true);
                 // Copies the server id into the local object before signatures and images are
                 // sent, which need it.
@@ -381,7 +374,7 @@ namespace BaseMasterData.Shared.Util
             if (action.SendCapturesAsync)
                 throw new NotSupportedException();
             CsStockCorrection sendedCapture = WsExecuteRestRequest<CsStockCorrection>("/StockCorrection",
-                Method.POST, false, capture, true, true);
+                Method.Post, false, capture, true, true);
             LogUtil.WriteInfoToLog(
                 $"Finished to send {sendedCaptureType.Name} (WebService ID = {sendedCapture?.WsId})");
             // Restores the local id, because CaptureDeleteOrSetIsSendedAfterSending works on the
@@ -480,7 +473,7 @@ namespace BaseMasterData.Shared.Util
             if (action.SendCapturesAsync)
                 throw new NotSupportedException();
             CsStockTransfer sendedCapture = WsExecuteRestRequest<CsStockTransfer>("/StockTransfer",
-                Method.POST, false, capture, true, true);
+                Method.Post, false, capture, true, true);
             LogUtil.WriteInfoToLog(
                 $"Finished to send {sendedCaptureType.Name} (WebService ID = {capture.WsId})");
             // Restores the local id before the item images, attachments and local update, which
@@ -558,7 +551,7 @@ namespace BaseMasterData.Shared.Util
 
             // The response replaces the local object, so the local id is put back for the UPDATE
             // below.
-            store = WsExecuteRestRequest<CsStore>("/Store", Method.POST, false, store, true, true);
+            store = WsExecuteRestRequest<CsStore>("/Store", Method.Post, false, store, true, true);
             store.Id = localStoreId;
             LogUtil.WriteInfoToLog(
                 $"Finished to send {storeType.Name} (WebService ID = {store.WsId})");
@@ -599,7 +592,7 @@ namespace BaseMasterData.Shared.Util
 
             // Same pattern as for senders and stores: keep the server result, restore the local
             // id.
-            timeTracking = WsExecuteRestRequest<CsTimeTracking>("/TimeTracking", Method.POST, false, timeTracking,
+            timeTracking = WsExecuteRestRequest<CsTimeTracking>("/TimeTracking", Method.Post, false, timeTracking,
                 false, true);
             timeTracking.Id = localTimeTrackingId;
             LogUtil.WriteInfoToLog(
@@ -669,7 +662,7 @@ namespace BaseMasterData.Shared.Util
             if (action.SendCapturesAsync)
                 throw new NotSupportedException();
             CsTransfer sendedCapture = WsExecuteRestRequest<CsTransfer>("/CsTransfer",
-                Method.POST, false, capture, true, true);
+                Method.Post, false, capture, true, true);
             LogUtil.WriteInfoToLog(
                 $"Finished to send {sendedCaptureType.Name} (WebService ID = {sendedCapture.WsId})");
 
@@ -730,7 +723,7 @@ namespace BaseMasterData.Shared.Util
             if (action.SendOrdersAsync)
                 throw new NotSupportedException();
             CsTransferOrder sendedCapture = WsExecuteRestRequest<CsTransferOrder>("/CsTransferOrder",
-                Method.POST, false, order, true, true);
+                Method.Post, false, order, true, true);
             LogUtil.WriteInfoToLog(
                 $"Finished to send {sendedCaptureType.Name} (WebService ID = {sendedCapture.WsId})");
 
@@ -753,7 +746,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="sessionUpdate">The session update.</param>
         public static void WsSetSessionUpdate(SessionUpdate sessionUpdate)
         {
-            var response = WsExecuteRestRequest<CsUser>("/StandardOperations/Session", Method.POST, false,
+            var response = WsExecuteRestRequest<CsUser>("/StandardOperations/Session", Method.Post, false,
                 sessionUpdate, false, false);
             // The session update is remembered only after the request returned without throwing.
             CurrentSessionUpdate = sessionUpdate;
@@ -765,7 +758,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="tourInstance">The tour instance.</param>
         public static void WsSetTourStatusForTourInstance(CsTourInstance tourInstance)
         {
-            WsExecuteRestRequest<CsTourInstance>("/TourInstance", Method.POST, false, tourInstance, false, true);
+            WsExecuteRestRequest<CsTourInstance>("/TourInstance", Method.Post, false, tourInstance, false, true);
             // The tour instance is marked sent locally only after the request, with the SQLite
             // current time as send time.
             DataAccess.SendSqlWithoutResult(typeof(CsTourInstance),
@@ -781,7 +774,7 @@ namespace BaseMasterData.Shared.Util
         /// <param name="tourInstanceItem">The tour instance item.</param>
         public static void WsSetTourStatusForTourInstanceItem(CsTourInstanceItem tourInstanceItem)
         {
-            WsExecuteRestRequest<CsTourInstanceItem>("/TourInstance/Item", Method.POST, false, tourInstanceItem, false,
+            WsExecuteRestRequest<CsTourInstanceItem>("/TourInstance/Item", Method.Post, false, tourInstanceItem, false,
                 true);
             DataAccess.SendSqlWithoutResult(typeof(CsTourInstanceItem),
                 $"UPDATE cstourinstanceitem SET isSended = 1, sendedTime = datetime('now') WHERE id = {tourInstanceItem.Id}");

@@ -8,7 +8,7 @@ namespace BaseMasterData.Shared.Util
 {
     public static partial class SmartUtilWsREST
     {
-        public static void CaptureDeleteOrSetIsSendedAfterSending(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, SmartClasses.ActionClasses.WS.WsSend.WsSendLocalCaptures action, string modulePath, SDataClassCapture wsCapture, List<string> imageFileNames)
+        public static void CaptureDeleteOrSetIsSendedAfterSending(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, SmartClasses.ActionClasses.WS.WsSend.WsSendLocalCaptures action, string modulePath, SDataClassCapture wsCapture = null, List<string> imageFileNames = null)
         {
             if (action.DeleteCaptureAfterSending)
             {

@@ -8,13 +8,10 @@ using System.Web.Services.Protocols;
 using RestSharp;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Extensions;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.Misc;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-using BaseMasterData.Shared.WsEasyWarehousing;
+using WsUpdate = BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using Newtonsoft.Json;
-using BaseMasterData.Shared.WsDotnetServices;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -488,15 +485,6 @@ namespace BaseMasterData.Shared.Util
 
             sw.Stop();
             LogUtil.WriteDebugToLog($"WS sync ended (in {sw.ElapsedMilliseconds}ms)");
-        }
-
-        /// <summary>
-        /// Doubles single quotes for use inside a SQL string literal, for example O'Brien becomes
-        /// O''Brien. A null value stays null.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value?.Replace("'", "''");
         }
     }
 }

@@ -7,7 +7,7 @@ using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 
 namespace BaseMasterData.Shared.Util
 {
-    public static class SmartUtilWsREST
+    public static partial class SmartUtilWsREST
     {
         public static void SyncOrders(WsUpdateLocalOrdersByFilters action, List<SDataClassOrder> syncOrderList, SyncOrderParams syncParams)
         {

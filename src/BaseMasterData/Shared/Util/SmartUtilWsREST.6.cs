@@ -13,7 +13,6 @@ using BaseMasterData.Shared.Webservice.REST;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Plugin.DownloadManager.Abstractions;
 using RestSharp;
 
 #endregion
@@ -22,7 +21,7 @@ namespace BaseMasterData.Shared.Util {
     public static partial class SmartUtilWsREST {
 #region Methoden
 
-        private static bool WsUpdateLocalByFilters<T>(WsUpdateLocalByFilters action, string resource, string countResource,
+        private static bool WsUpdateLocalByFilters<T>(WsUpdateLocalByFilters action, string resource, string countResource = null,
                                                       string where = null, CustomFilter customFilter = null, SyncOrderParams syncOrderParams = null, SyncCaptureParams syncCaptureParams = null) {
             MappingTable mappingTable = new MappingTable(typeof(T));
 
@@ -210,7 +209,7 @@ namespace BaseMasterData.Shared.Util {
                                                                       CustomFilter = customFilter
                                                                   };
 
-                countResourceResult = WsExecuteRestRequest<int>(countResource, Method.POST, true, null, false, true, filterCountResource);
+                countResourceResult = WsExecuteRestRequest<int>(countResource, Method.Post, true, null, false, true, filterCountResource);
 
                 // A zero count on an incremental sync means nothing changed, so the method returns
                 // before any local data or progress bar is touched.
@@ -232,7 +231,7 @@ namespace BaseMasterData.Shared.Util {
                     List<T> tempList;
 
                     try {
-                        tempList = WsExecuteRestRequest<List<T>>(resource, Method.POST, true, null, true, true, filter);
+                        tempList = WsExecuteRestRequest<List<T>>(resource, Method.Post, true, null, true, true, filter);
                     } catch (Exception ex) {
                         // Business errors and status-page responses always abort the sync.
                         if (ex is ZalraRixException || SmartUtilWs.IsStatusPageWebException(ex)) {
@@ -302,7 +301,7 @@ namespace BaseMasterData.Shared.Util {
             } else if (typeof(T) == typeof(CsOrderSpec)) {
                 SyncOrderSpecs((WsUpdateLocalOrderSpecsByFilters) action, list.Cast<CsOrderSpec>().ToList(), where, customFilter, listIsComplete, adapter);
             } else {
-                SyncWsListWithLocalDB<T>(action, where, tempList: list.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
+                SyncWsListWithLocalDB<T>(action, where, parent: null, wsList: list.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
             }
 
             SmartUtil.CurrentSmartForm.HideProgressBar();
@@ -363,7 +362,7 @@ namespace BaseMasterData.Shared.Util {
                 }
             }
 
-            SyncWsListWithLocalDB<CsOrderSpec>(action, where, tempList: orderSpecs.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
+            SyncWsListWithLocalDB<CsOrderSpec>(action, where, parent: null, wsList: orderSpecs.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
         }
 
         public static void SyncSettings(WsUpdateLocal action, List<CsSetting> settings, string where, bool listIsComplete, ProgressBarBindingAdapter adapter) {
@@ -374,7 +373,7 @@ namespace BaseMasterData.Shared.Util {
                 setting.WsId = setting.Key;
             }
 
-            SyncWsListWithLocalDB<CsSetting>(action, where, tempList: settings.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
+            SyncWsListWithLocalDB<CsSetting>(action, where, parent: null, wsList: settings.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
 
             // A key ending in "_enabled" switches its base setting; a base setting with no such
             // switch is applied.
@@ -430,7 +429,7 @@ namespace BaseMasterData.Shared.Util {
                 }
             }
 
-            SyncWsListWithLocalDB<CsShipment>(action, where, tempList: shipments.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
+            SyncWsListWithLocalDB<CsShipment>(action, where, parent: null, wsList: shipments.Cast<SDataClass>().ToList(), listIsComplete: listIsComplete, adapter: adapter);
         }
 
         public static bool WsUpdateLocalAttachmentsByFilters(WsUpdateLocalAttachmentsByFilters action, string where,

@@ -4,13 +4,11 @@ using System.Linq;
 
 using BaseMasterData.Shared;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Interface;
 using BaseMasterData.Shared.Webservice.REST;
-using BaseMasterData.Shared.SmartClasses.DeviceClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.Enums;
 
-using static BaseMasterData.Shared.SmartUtil;
+using static BaseMasterData.Shared.Util.SmartUtil;
 
 namespace BaseMasterData.Shared.Util
 {
@@ -31,7 +29,7 @@ namespace BaseMasterData.Shared.Util
                 SetCaptureProcessedAndSended = true
             };
 
-            return WsUpdateLocalByFilters<CsGoodsReceipt>(action, "/GoodsReceipt/byFilters", "/StandardOperations/ObjectsCount/GoodsReceipt/byFilters", where, customFilter, captureParams: syncCaptureParams);
+            return WsUpdateLocalByFilters<CsGoodsReceipt>(action, "/GoodsReceipt/byFilters", "/StandardOperations/ObjectsCount/GoodsReceipt/byFilters", where, customFilter, syncCaptureParams: syncCaptureParams);
         }
 
         public static bool WsUpdateLocalGoodsReceiptItemsByFilters(WsUpdateLocalGoodsReceiptItemsByFilters action, string where, CustomFilter customFilter)
@@ -50,13 +48,12 @@ namespace BaseMasterData.Shared.Util
                 SetCaptureProcessedAndSended = true
             };
 
-            return WsUpdateLocalByFilters<CsInventory>(action, "/Inventory/byFilters", "/StandardOperations/ObjectsCount/Inventory/byFilters", where, customFilter, captureParams: syncCaptureParams);
+            return WsUpdateLocalByFilters<CsInventory>(action, "/Inventory/byFilters", "/StandardOperations/ObjectsCount/Inventory/byFilters", where, customFilter, syncCaptureParams: syncCaptureParams);
         }
 
         public static bool WsUpdateLocalInventoryInstancesByFilters(WsUpdateLocalInventoryInstancesByFilters action, string where, CustomFilter customFilter)
         {
-            // The count path begins with a space, unlike the other count paths.
-            return WsUpdateLocalByFilters<CsInventoryInstance>(action, "/InventoryInstance/byFilters", " /StandardOperations/ObjectsCount/InventoryInstance/byFilters", where, customFilter);
+            return WsUpdateLocalByFilters<CsInventoryInstance>(action, "/InventoryInstance/byFilters", "/StandardOperations/ObjectsCount/InventoryInstance/byFilters", where, customFilter);
         }
 
         public static bool WsUpdateLocalOrderSpecsByFilters(WsUpdateLocalOrderSpecsByFilters action, EDataTable orderTable, string where, CustomFilter customFilter)
@@ -83,7 +80,7 @@ namespace BaseMasterData.Shared.Util
                 DeleteLocalSplittedOrderItems = action.DeleteLocalSplittetOrderItems
             };
 
-            var success = WsUpdateLocalByFilters<CsPicklistOrder>(action, "/PicklistOrder/byFilters", "/StandardOperations/ObjectsCount/PicklistOrder/byFilters", where, customFilter, orderSyncParams: orderSyncParams);
+            var success = WsUpdateLocalByFilters<CsPicklistOrder>(action, "/PicklistOrder/byFilters", "/StandardOperations/ObjectsCount/PicklistOrder/byFilters", where, customFilter, syncOrderParams: orderSyncParams);
 
             // Specs are only synced after an unfiltered picklist order sync. With a custom filter,
             // the spec sync is skipped so that specs of orders outside the filter are not touched.
@@ -139,7 +136,7 @@ namespace BaseMasterData.Shared.Util
                 SetCaptureProcessedAndSended = true
             };
 
-            return WsUpdateLocalByFilters<CsPicklist>(action, "/Picklist/byFilters", "/StandardOperations/ObjectsCount/Picklist/byFilters", where, customFilter, captureParams: syncCaptureParams);
+            return WsUpdateLocalByFilters<CsPicklist>(action, "/Picklist/byFilters", "/StandardOperations/ObjectsCount/Picklist/byFilters", where, customFilter, syncCaptureParams: syncCaptureParams);
         }
 
         public static bool WsUpdateLocalPurchaseOrderProposalOrdersByFilters(WsUpdateLocalPurchaseOrderProposalOrdersByFilters action, string where, CustomFilter customFilter)
@@ -155,7 +152,7 @@ namespace BaseMasterData.Shared.Util
                 ExcludeItems = action.ExcludeItems
             };
 
-            return WsUpdateLocalByFilters<CsPurchaseOrderProposalOrder>(action, "/PurchaseOrderProposalOrder/byFilters", "/StandardOperations/ObjectsCount/PurchaseOrderProposalOrder/byFilters", where, customFilter, orderSyncParams: orderSyncParams);
+            return WsUpdateLocalByFilters<CsPurchaseOrderProposalOrder>(action, "/PurchaseOrderProposalOrder/byFilters", "/StandardOperations/ObjectsCount/PurchaseOrderProposalOrder/byFilters", where, customFilter, syncOrderParams: orderSyncParams);
         }
 
         public static bool WsUpdateLocalPurchaseOrdersByFilters(WsUpdateLocalPurchaseOrdersByFilters action, string where, CustomFilter customFilter)
@@ -174,7 +171,7 @@ namespace BaseMasterData.Shared.Util
                 DeleteLocalSplittedOrderItems = action.DeleteLocalSplittetOrderItems
             };
 
-            var success = WsUpdateLocalByFilters<CsPurchaseOrder>(action, "/PurchaseOrder/byFilters", "/StandardOperations/ObjectsCount/PurchaseOrder/byFilters", where, customFilter, orderSyncParams: orderSyncParams);
+            var success = WsUpdateLocalByFilters<CsPurchaseOrder>(action, "/PurchaseOrder/byFilters", "/StandardOperations/ObjectsCount/PurchaseOrder/byFilters", where, customFilter, syncOrderParams: orderSyncParams);
 
             // Specs are synced when there is no filter, or when the first filter is on "id". Only
             // Filters[0] is checked, so a filter whose first entry is "id" counts as an id filter
@@ -259,7 +256,7 @@ namespace BaseMasterData.Shared.Util
                 ExcludeItems = false
             };
 
-            return WsUpdateLocalByFilters<CsSalesOrder>(action, "/SalesOrder/byFilters", "/StandardOperations/ObjectsCount/SalesOrder/byFilters", where, customFilter, orderSyncParams: orderSyncParams);
+            return WsUpdateLocalByFilters<CsSalesOrder>(action, "/SalesOrder/byFilters", "/StandardOperations/ObjectsCount/SalesOrder/byFilters", where, customFilter, syncOrderParams: orderSyncParams);
         }
 
         public static bool WsUpdateLocalSendersByFilters(WsUpdateLocalSendersByFilters action, string where, CustomFilter customFilter)
@@ -310,7 +307,7 @@ namespace BaseMasterData.Shared.Util
                 ExcludeItems = false
             };
 
-            return WsUpdateLocalByFilters<CsStockTransferOrder>(action, "/StockTransferOrder/byFilters", "/StandardOperations/ObjectsCount/StockTransferOrder/byFilters", where, customFilter, orderSyncParams: orderSyncParams);
+            return WsUpdateLocalByFilters<CsStockTransferOrder>(action, "/StockTransferOrder/byFilters", "/StandardOperations/ObjectsCount/StockTransferOrder/byFilters", where, customFilter, syncOrderParams: orderSyncParams);
         }
 
          public static bool WsUpdateLocalStockTransfersByFilters(WsUpdateLocalStockTransfersByFilters action, string where, CustomFilter customFilter)
@@ -326,7 +323,7 @@ namespace BaseMasterData.Shared.Util
                 SetCaptureProcessedAndSended = true
             };
 
-            return WsUpdateLocalByFilters<CsStockTransfer>(action, "/StockTransfer/byFilters", "/StandardOperations/ObjectsCount/StockTransfer/byFilters", where, customFilter, captureParams: syncCaptureParams);
+            return WsUpdateLocalByFilters<CsStockTransfer>(action, "/StockTransfer/byFilters", "/StandardOperations/ObjectsCount/StockTransfer/byFilters", where, customFilter, syncCaptureParams: syncCaptureParams);
         }
 
         public static bool WsUpdateLocalStorageLocationProposalsByProductIdAndFilters(WsUpdateLocalStorageLocationProposalsByProductIdAndFilters action)
@@ -464,7 +461,7 @@ namespace BaseMasterData.Shared.Util
                 // The first chunk that fails stops the loop and returns false, and chunks already
                 // synced stay applied. The count path here is the StorageLocationProposal one, not
                 // a Storage one.
-                if(!WsUpdateLocalByFilters<CsStorage>(action, "/Storage/byFilters", "/StandardOperations/ObjectsCount/StorageLocationProposal/byFilters", whereString, customFilter, captureParams: syncCaptureParams))
+                if(!WsUpdateLocalByFilters<CsStorage>(action, "/Storage/byFilters", "/StandardOperations/ObjectsCount/StorageLocationProposal/byFilters", whereString, customFilter, syncCaptureParams: syncCaptureParams))
                 {
                     return false;
                 }

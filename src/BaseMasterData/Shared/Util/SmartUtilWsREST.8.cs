@@ -1,5 +1,4 @@
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Data.ICs;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
@@ -97,7 +96,7 @@ namespace BaseMasterData.Shared.Util
             // Only WsId and Name of the printer are copied into the print job. The item ids are
             // the goods receipt items' WsIds, so unsent items contribute null ids.
             var printJob = new CsPrintJob { Ids = items.Select(x => x.WsId).ToList(), Printer = new CsPrinter { WsId = printer.WsId, Name = printer.Name }, PrintCount = printCount, PrintType = printType };
-            WsExecuteRestRequest<CsPrintJob>("/GoodsReceipt/Item/print", Method.POST, false, printJob, false, true);
+            WsExecuteRestRequest<CsPrintJob>("/GoodsReceipt/Item/print", Method.Post, false, printJob, false, true);
         }
 
         public static void WsSendAttachment(CsAttachment attachment, String targetType, String targetWsId, bool deleteAttachmentFileAfterSending)
@@ -150,7 +149,7 @@ namespace BaseMasterData.Shared.Util
             var typeAttachment = attachment.GetType();
 
             LogUtil.WriteInfoToLog($"Starting to send {typeAttachment.Name} (Local ID = {attachment.Id})");
-            WsExecuteRestRequest<CsAttachment>("/Upload/" + uploadId + "/Assign/" + assignAction + "?targetType=" + targetType + "&targetId=" + targetWsId, Method.POST, false, attachment, true);
+            WsExecuteRestRequest<CsAttachment>("/Upload/" + uploadId + "/Assign/" + assignAction + "?targetType=" + targetType + "&targetId=" + targetWsId, Method.Post, false, attachment, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeAttachment.Name + " (WebService ID = " + attachment.WsId + ")");
 
             // The local row is deleted only after the assign request returns. If an earlier step
@@ -181,7 +180,7 @@ namespace BaseMasterData.Shared.Util
             var typeSign = sign.GetType();
 
             LogUtil.WriteInfoToLog($"Starting to send {typeSign.Name} (Local ID = {sign.Id})");
-            WsExecuteRestRequest<CsSign>("/" + referenceWsObjectName + "/" + referenceWsObjectId + "/Sign?uploadId=" + uploadId, Method.POST, false, sign, true);
+            WsExecuteRestRequest<CsSign>("/" + referenceWsObjectName + "/" + referenceWsObjectId + "/Sign?uploadId=" + uploadId, Method.Post, false, sign, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeSign.Name + " (WebService ID = " + sign.WsId + ")");
 
             DataAccess.Delete(sign);
@@ -208,7 +207,7 @@ namespace BaseMasterData.Shared.Util
             LogUtil.WriteInfoToLog($"Starting to send {typeBookingTransaction.Name} (Local ID = {bookingTransaction.Id})");
             // The response replaces the local object and carries no usable local id. The saved Id
             // is copied back so that the later UPDATE or Delete hits the right local row.
-            bookingTransaction = WsExecuteRestRequest<CsBookingTransaction>("/BookingTransaction", Method.POST, false, bookingTransaction, true);
+            bookingTransaction = WsExecuteRestRequest<CsBookingTransaction>("/BookingTransaction", Method.Post, false, bookingTransaction, true);
             bookingTransaction.Id = bookingTransactionId;
             LogUtil.WriteInfoToLog($"Finished to send " + typeBookingTransaction.Name + " (WebService ID = " + bookingTransaction.WsId + ")");
 
@@ -279,7 +278,7 @@ namespace BaseMasterData.Shared.Util
                 throw new NotSupportedException();
             }
 
-            var captureWsBack = WsExecuteRestRequest<CsCartLogBook>("/CartLogBook", Method.POST, false, capture, true);
+            var captureWsBack = WsExecuteRestRequest<CsCartLogBook>("/CartLogBook", Method.Post, false, capture, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeCapture.Name + " (WebService ID = " + captureWsBack.WsId + ")");
 
             CaptureDeleteOrSetIsSendedAfterSending(typeCartLogBook, typeCartLogBookItem, null, null, capture, action, null, captureWsBack);
@@ -334,7 +333,7 @@ namespace BaseMasterData.Shared.Util
                 throw new NotSupportedException();
             }
 
-            var captureWsBack = WsExecuteRestRequest<CsContainerTransfer>("/ContainerTransfer", Method.POST, false, capture, true);
+            var captureWsBack = WsExecuteRestRequest<CsContainerTransfer>("/ContainerTransfer", Method.Post, false, capture, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeCapture.Name + " (WebService ID = " + captureWsBack.WsId + ")");
 
             CaptureDeleteOrSetIsSendedAfterSending(typeContainerTransfer, typeContainerTransferItem, typeContainerTransferOrder, typeContainerTransferOrderItem, capture, action, null, captureWsBack);
@@ -378,7 +377,7 @@ namespace BaseMasterData.Shared.Util
             LogUtil.WriteInfoToLog($"Starting to send {typeCustomer.Name} (Local ID = {customer.Id})");
             // The local Id is restored after the response replaces the object, for the same reason
             // as with booking transactions.
-            customer = WsExecuteRestRequest<CsCustomer>("/Customer", Method.POST, false, customer, true);
+            customer = WsExecuteRestRequest<CsCustomer>("/Customer", Method.Post, false, customer, true);
             customer.Id = customerId;
             LogUtil.WriteInfoToLog($"Finished to send " + typeCustomer.Name + " (WebService ID = " + customer.WsId + ")");
               
@@ -404,7 +403,7 @@ namespace BaseMasterData.Shared.Util
             var freightCarrierId = freightCarrier.Id;
 
             LogUtil.WriteInfoToLog($"Starting to send {typeFreightCarrier.Name} (Local ID = {freightCarrier.Id})");
-            freightCarrier = WsExecuteRestRequest<CsFreightCarrier>("/FreightCarrier", Method.POST, false, freightCarrier, true);
+            freightCarrier = WsExecuteRestRequest<CsFreightCarrier>("/FreightCarrier", Method.Post, false, freightCarrier, true);
             freightCarrier.Id = freightCarrierId;
             LogUtil.WriteInfoToLog($"Finished to send " + typeFreightCarrier.Name + " (WebService ID = " + freightCarrier.WsId + ")");
 
@@ -520,7 +519,7 @@ namespace BaseMasterData.Shared.Util
                 throw new NotSupportedException();
             }
 
-            var captureWsBack = WsExecuteRestRequest<CsGoodsReceipt>("/GoodsReceipt", Method.POST, false, capture, true);
+            var captureWsBack = WsExecuteRestRequest<CsGoodsReceipt>("/GoodsReceipt", Method.Post, false, capture, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeCapture.Name + " (WebService ID = " + captureWsBack.WsId + ")");
             capture.Id = captureId;
 
@@ -602,7 +601,7 @@ namespace BaseMasterData.Shared.Util
             var typeCapture = capture.GetType();
             LogUtil.WriteInfoToLog($"Starting to send {typeCapture.Name} (Local ID = {capture.Id})");
             // Goods returns have no SendCapturesAsync check and are always sent synchronously.
-            var captureWsBack = WsExecuteRestRequest<CsGoodsReturn>("/GoodsReturn", Method.POST, false, capture, true);
+            var captureWsBack = WsExecuteRestRequest<CsGoodsReturn>("/GoodsReturn", Method.Post, false, capture, true);
             LogUtil.WriteInfoToLog($"Finished to send " + typeCapture.Name + " (WebService ID = " + captureWsBack.WsId + ")");
 
             CaptureDeleteOrSetIsSendedAfterSending(typeGoodsReturn, typeGoodsReturnItem, typeGoodsReturnOrder, typeGoodsReturnOrderItem, capture, action, null, captureWsBack);

@@ -69,7 +69,7 @@ namespace BaseMasterData.Shared.Util
             {
                 throw new NotSupportedException();
             }
-            var sentCapture = WsExecuteRestRequest<CsInventory>("/Inventory", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsInventory>("/Inventory", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + captureTypeForLog.Name + " (WebService ID = " + sentCapture.WsId + ")");
             // The local capture, its items and groups are deleted or marked as sent depending on
             // the action settings.
@@ -97,7 +97,7 @@ namespace BaseMasterData.Shared.Util
             orderSpec.TransactionId = null;
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", orderSpecType.Name, orderSpec.Id));
             // The response is not read back, so the WsId logged next is the null set above.
-            WsExecuteRestRequest<CsOrderSpec>("/" + orderSpecControllerRoute + "/" + orderSpec.ReferenceTableFk + "/updateSpecs", Method.POST, false, orderSpec, false);
+            WsExecuteRestRequest<CsOrderSpec>("/" + orderSpecControllerRoute + "/" + orderSpec.ReferenceTableFk + "/updateSpecs", Method.Post, false, orderSpec, false);
             LogUtil.WriteInfoToLog("Finished to send " + orderSpecType.Name + " (WebService ID = " + orderSpec.WsId + ")");
             if (action.DeleteNonItemAfterSending)
             {
@@ -137,7 +137,7 @@ namespace BaseMasterData.Shared.Util
             {
                 throw new NotSupportedException();
             }
-            var sentCapture = WsExecuteRestRequest<CsPayment>("/Payment", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsPayment>("/Payment", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + captureTypeForLog.Name + " (WebService ID = " + sentCapture.WsId + ")");
             // Payments have no group types and no root directory, so null is passed for those.
             CaptureDeleteOrSetIsSendedAfterSending(captureType, captureItemType, null, null, capture, action, null, sentCapture);
@@ -223,7 +223,7 @@ namespace BaseMasterData.Shared.Util
             {
                 throw new NotSupportedException();
             }
-            var sentCapture = WsExecuteRestRequest<CsPicklist>("/Picklist", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsPicklist>("/Picklist", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + captureTypeForLog.Name + " (WebService ID = " + sentCapture.WsId + ")");
             // The local id was overwritten with the parsed service id for the request, so it is
             // put back before local attachments and records are looked up.
@@ -279,7 +279,7 @@ namespace BaseMasterData.Shared.Util
             }
             var captureTypeForLog = capture.GetType();
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", captureTypeForLog.Name, capture.Id));
-            var sentCapture = WsExecuteRestRequest<CsPriceChange>("/PriceChange", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsPriceChange>("/PriceChange", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + captureTypeForLog.Name + " (WebService ID = " + sentCapture.WsId + ")");
             CaptureDeleteOrSetIsSendedAfterSending(captureType, captureItemType, null, null, capture, action, null, sentCapture);
         }
@@ -301,7 +301,7 @@ namespace BaseMasterData.Shared.Util
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", printTypeForLog.Name, print.Id));
             // The returned object replaces the local one, so the local id and printer name are
             // copied back to keep the delete or update on the right row.
-            print = WsExecuteRestRequest<CsPrint>("/Print", Method.POST, false, print);
+            print = WsExecuteRestRequest<CsPrint>("/Print", Method.Post, false, print);
             print.Id = currentLocalId;
             print.PrinterName = printerName;
             LogUtil.WriteInfoToLog("Finished to send " + printTypeForLog.Name + " (WebService ID = " + print.WsId + ")");
@@ -321,7 +321,7 @@ namespace BaseMasterData.Shared.Util
             // sent either way.
             if (action.Print)
             {
-                WsExecuteRestRequest<CsPrint>("/Print/print", Method.POST, false, printJob);
+                WsExecuteRestRequest<CsPrint>("/Print/print", Method.Post, false, printJob);
             }
 
             // maintain local database
@@ -351,7 +351,7 @@ namespace BaseMasterData.Shared.Util
             Type currentProductType = product.GetType();
             int currentLocalId = product.Id;
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", currentProductType.Name, product.Id));
-            product = WsExecuteRestRequest<CsProduct>("/Product", Method.POST, false, product);
+            product = WsExecuteRestRequest<CsProduct>("/Product", Method.Post, false, product);
             // The service response carries no local id, so it is restored before attachments and
             // the local row are looked up.
             product.Id = currentLocalId;
@@ -422,7 +422,7 @@ namespace BaseMasterData.Shared.Util
             }
             Type currentProductTrackingType = capture.GetType();
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", currentProductTrackingType.Name, capture.Id));
-            var sentCapture = WsExecuteRestRequest<CsProductTracking>("/ProductTracking", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsProductTracking>("/ProductTracking", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + currentProductTrackingType.Name + " (WebService ID = " + sentCapture.WsId + ")");
 
             // remove an eventually existing predecessor product-tracking
@@ -533,7 +533,7 @@ namespace BaseMasterData.Shared.Util
             var errorDuringSend = (TTTEUException)null;
             try
             {
-                list = WsExecuteRestRequest<CsProductTrackingList>("/ProductTracking/List", Method.POST, false, list);
+                list = WsExecuteRestRequest<CsProductTrackingList>("/ProductTracking/List", Method.Post, false, list);
             }
             catch (TTTEUException ttteu)
             {
@@ -592,7 +592,7 @@ namespace BaseMasterData.Shared.Util
             }
             var captureTypeForLog = capture.GetType();
             LogUtil.WriteInfoToLog(string.Format("Starting to send {0} (Local ID = {1})", captureTypeForLog.Name, capture.Id));
-            var sentCapture = WsExecuteRestRequest<CsPurchaseOrderProposal>("/PurchaseOrderProposal", Method.POST, false, capture);
+            var sentCapture = WsExecuteRestRequest<CsPurchaseOrderProposal>("/PurchaseOrderProposal", Method.Post, false, capture);
             LogUtil.WriteInfoToLog("Finished to send " + captureTypeForLog.Name + " (WebService ID = " + sentCapture.WsId + ")");
             // No root directory is passed for purchase order proposals.
             CaptureDeleteOrSetIsSendedAfterSending(captureType, captureItemType, captureGroupType, captureGroupItemType, capture, action, null, sentCapture);

@@ -93,8 +93,6 @@ namespace BaseMasterData.Shared.Util
             fastWsRestClient = null;
         }
 
-        public static bool NewLoginRequired;
-
         private static T WsExecuteRestRequest<T>(string resource, Method method, bool receive, object dataObject = null, bool syncObjectOnReceive = true, bool autoReloginOnLoginError = true, QueryFilter queryFilter = null)
             where T : new()
         {

@@ -5,22 +5,12 @@ using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdateMd;
-using BaseMasterData.Shared.SmartClasses.Misc;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Webservice.SOAP;
-using BaseMasterData.Shared.wsDeviceManagement;
 using BaseMasterData.Shared.wsInventory;
-using BaseMasterData.Shared.wsMaterialHandling;
-using BaseMasterData.Shared.wsMasterData;
-using BaseMasterData.Shared.wsOperator;
 using BaseMasterData.Shared.wsPicking;
 using BaseMasterData.Shared.wsPayment;
-using BaseMasterData.Shared.wsClientMasterData;
-using BaseMasterData.Shared.wsProject;
-using BaseMasterData.Shared.wsLabelPrinting;
 using BaseMasterData.Shared.wsTransportManagement;
-using BaseMasterData.Wms.Data;
 
 namespace BaseMasterData.Shared.Util
 {

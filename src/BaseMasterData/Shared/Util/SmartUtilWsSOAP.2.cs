@@ -8,10 +8,10 @@ using System.Xml.Serialization;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
-using BaseMasterData.Shared.Utils;
 using BaseMasterData.Shared.Webservice.SOAP;
 using BaseMasterData.Shared.wsStandardInfo;
 using BaseMasterData.Shared.wsTransportManagement;
+using parcel = BaseMasterData.Shared.wsTransportManagement.parcel;
 using ICSharpCode.SharpZipLib.GZip;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -503,7 +503,7 @@ namespace BaseMasterData.Shared.Util
 		/// stores the server ids and sent flags on the capture, its items, its order and its order
 		/// items. Global current objects are kept in step with those changes.
 		/// </summary>
-		public static void CaptureDeleteOrSetIsSendedAfterSending(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, WsSendLocalCaptures action, string modulePath, object wsCapture, List<string> imageFileNames)
+		public static void CaptureDeleteOrSetIsSendedAfterSending(Type captureType, Type itemType, Type orderType, Type orderItemType, SDataClassCapture capture, WsSendLocalCaptures action, string modulePath, object wsCapture, List<string> imageFileNames = null)
 		{
 			if (action.DeleteCaptureAfterSending)
 			{

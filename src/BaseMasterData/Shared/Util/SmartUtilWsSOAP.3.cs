@@ -28,7 +28,7 @@ namespace BaseMasterData.Shared.Util
         /// </summary>
         public static void WsSendCustomer(WsSendLocalCustomers action, CsCustomer customer)
         {
-            BaseMasterData.Shared.wsStandardInfo.customer customerLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customer>(customer, convertRelatedObjects: true);
+            BaseMasterData.Shared.wsStandardInfo.customer customerLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customer>(customer, prepareForSending: true);
 
             // An existing service id is sent so the service can update the customer instead of
             // creating a new one.
@@ -49,14 +49,14 @@ namespace BaseMasterData.Shared.Util
             // unset.
             if (DataAccess.TableExists(typeof(CsCustomerSign)))
             {
-                List<CsCustomerSign> customerSigns = DataAccess.GetAll<CsCustomerSign>(where: "customerId = " + customer.Id, queryItems: "*");
+                List<CsCustomerSign> customerSigns = DataAccess.GetAll<CsCustomerSign>(where: "customerId = " + customer.Id, select: "*");
 
                 if (customerSigns.Count > 0)
                 {
                     List<BaseMasterData.Shared.wsStandardInfo.customerSign> customerSignsLocal = new List<BaseMasterData.Shared.wsStandardInfo.customerSign>();
                     foreach (CsCustomerSign customerSign in customerSigns)
                     {
-                        BaseMasterData.Shared.wsStandardInfo.customerSign customerSignLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerSign>(customerSign, convertRelatedObjects: true);
+                        BaseMasterData.Shared.wsStandardInfo.customerSign customerSignLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerSign>(customerSign, prepareForSending: true);
                         customerSignLocal.customerSign1 = customerSign.CustomerSign; //Property Names equal => Implicit Mapping not working
                         // Every sign is sent with sign type 10.
                         customerSignLocal.signType = 10;
@@ -69,7 +69,7 @@ namespace BaseMasterData.Shared.Util
 
             if (DataAccess.TableExists(typeof(CsCustomerStorageLocation)))
             {
-                List<CsCustomerStorageLocation> cslocations = DataAccess.GetAll<CsCustomerStorageLocation>(where: "customerId = " + customer.Id, queryItems: "*");
+                List<CsCustomerStorageLocation> cslocations = DataAccess.GetAll<CsCustomerStorageLocation>(where: "customerId = " + customer.Id, select: "*");
 
                 if (cslocations.Count > 0)
                 {
@@ -80,7 +80,7 @@ namespace BaseMasterData.Shared.Util
                         // row must already carry a WsId.
                         CsStorageLocation location = DataAccess.Get<CsStorageLocation>(where: "id = " + cslocation.StorageLocationId);
 
-                        BaseMasterData.Shared.wsStandardInfo.storageLocation locationLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.storageLocation>(location, convertRelatedObjects: true);
+                        BaseMasterData.Shared.wsStandardInfo.storageLocation locationLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.storageLocation>(location, prepareForSending: true);
                         locationLocal.id = location.WsId;
                         if (!String.IsNullOrEmpty(location.StorageLocationTypeWsId))
                         {
@@ -88,7 +88,7 @@ namespace BaseMasterData.Shared.Util
                             locationLocal.storageLocationType.id = location.StorageLocationTypeWsId;
                         }
 
-                        BaseMasterData.Shared.wsStandardInfo.customerStorageLocation cslocationLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerStorageLocation>(cslocation, convertRelatedObjects: true);
+                        BaseMasterData.Shared.wsStandardInfo.customerStorageLocation cslocationLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerStorageLocation>(cslocation, prepareForSending: true);
                         cslocationLocal.storageLocationId = location.WsId;
 
                         cslocationsLocal.Add(cslocationLocal);
@@ -106,17 +106,17 @@ namespace BaseMasterData.Shared.Util
                 if (bHours != null)
                 {
                     customerLocal.customerBusinessHours = new BaseMasterData.Shared.wsStandardInfo.customerBusinessHours[1];
-                    customerLocal.customerBusinessHours[0] = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerBusinessHours>(bHours, convertRelatedObjects: true);
+                    customerLocal.customerBusinessHours[0] = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerBusinessHours>(bHours, prepareForSending: true);
                 }
             }
 
             if (DataAccess.TableExists(typeof(CsCustomerContact)))
             {
-                List<CsCustomerContact> customerContacts = DataAccess.GetAll<CsCustomerContact>(where: "customerId = " + customer.Id, queryItems: "*");
+                List<CsCustomerContact> customerContacts = DataAccess.GetAll<CsCustomerContact>(where: "customerId = " + customer.Id, select: "*");
 
                 if (customerContacts.Count > 0)
                 {
-                    customerLocal.customerContacts = customerContacts.Select(x => ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerContact>(x, convertRelatedObjects: true)).ToArray();
+                    customerLocal.customerContacts = customerContacts.Select(x => ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsStandardInfo.customerContact>(x, prepareForSending: true)).ToArray();
                 }
             }
 
@@ -153,7 +153,7 @@ namespace BaseMasterData.Shared.Util
             string modulePath = SmartUtil.RootDataDir + "/de.seldanix.deliveryshiplist";
             List<string> imageFileNames = new List<string>();
 
-            deliveryShiplist captureLocal = ConvertFromObjectToWebserviceObject<deliveryShiplist>(capture, convertRelatedObjects: true);
+            deliveryShiplist captureLocal = ConvertFromObjectToWebserviceObject<deliveryShiplist>(capture, prepareForSending: true);
 
             if (action.SetClientToUserClient)
             {
@@ -172,7 +172,7 @@ namespace BaseMasterData.Shared.Util
             {
                 CsDeliveryShiplistItem item = capture.Items[i];
 
-                deliveryShiplistItem captureItemLocal = ConvertFromObjectToWebserviceObject<deliveryShiplistItem>(item, convertRelatedObjects: true);
+                deliveryShiplistItem captureItemLocal = ConvertFromObjectToWebserviceObject<deliveryShiplistItem>(item, prepareForSending: true);
 
                 if (action.SetClientToUserClient)
                 {
@@ -199,7 +199,7 @@ namespace BaseMasterData.Shared.Util
                 CsShipment shipment = DataAccess.Get<CsShipment>(where: (item.ShipmentId != null && item.ShipmentId > 0 ? "id = " + item.ShipmentId : "wsId = '" + item.ShipmentWsId + "'"));
                 if (shipment != null)
                 {
-                    captureItemLocal.shipment = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.shipment>(shipment, convertRelatedObjects: true);
+                    captureItemLocal.shipment = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.shipment>(shipment, prepareForSending: true);
                     // The local shipment id travels as mdeId so that after sending the returned
                     // service id can be written back to the right local shipment row.
                     captureItemLocal.shipment.mdeId = shipment.Id.ToString();                   
@@ -314,7 +314,7 @@ namespace BaseMasterData.Shared.Util
             string modulePath = SmartUtil.RootDataDir + "/de.seldanix.deliverytransport";
             List<string> imageFileNames = new List<string>();
 
-            deliveryTransport captureLocal = ConvertFromObjectToWebserviceObject<deliveryTransport>(capture, convertRelatedObjects: true);
+            deliveryTransport captureLocal = ConvertFromObjectToWebserviceObject<deliveryTransport>(capture, prepareForSending: true);
 
             if (action.SetClientToUserClient)
             {
@@ -331,7 +331,7 @@ namespace BaseMasterData.Shared.Util
             {
                 CsDeliveryTransportItem item = capture.Items[i];
 
-                deliveryTransportItem captureItemLocal = ConvertFromObjectToWebserviceObject<deliveryTransportItem>(item, convertRelatedObjects: true);
+                deliveryTransportItem captureItemLocal = ConvertFromObjectToWebserviceObject<deliveryTransportItem>(item, prepareForSending: true);
 
                 if (action.SetClientToUserClient)
                 {
@@ -352,7 +352,7 @@ namespace BaseMasterData.Shared.Util
                 CsShipment shipment = DataAccess.Get<CsShipment>(where: (item.ShipmentId != null && item.ShipmentId > 0 ? "id = " + item.ShipmentId : "wsId = '" + item.ShipmentWsId + "'"));
                 if (shipment != null)
                 {
-                    captureItemLocal.shipment = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.shipment>(shipment, convertRelatedObjects: true);
+                    captureItemLocal.shipment = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.shipment>(shipment, prepareForSending: true);
                     captureItemLocal.shipment.mdeId = shipment.Id.ToString();                   
                     if (item.ShipmentWsId != null) { captureItemLocal.shipment.id = (int)item.ShipmentWsId; captureItemLocal.shipment.idSpecified = true; }
                     if (!string.IsNullOrEmpty(shipment.Get<string>("customerWsId"))) { captureItemLocal.shipment.customer = new BaseMasterData.Shared.wsTransportManagement.customer() { id = shipment.CustomerWsId }; }
@@ -472,7 +472,7 @@ namespace BaseMasterData.Shared.Util
         /// </summary>
         public static void WsSendFreightCarrier(WsSendLocalFreightCarriers action, CsFreightCarrier freightCarrier)
         {
-            BaseMasterData.Shared.wsTransportManagement.freightCarrier freightCarrierLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.freightCarrier>(freightCarrier, convertRelatedObjects: true);
+            BaseMasterData.Shared.wsTransportManagement.freightCarrier freightCarrierLocal = ConvertFromObjectToWebserviceObject<BaseMasterData.Shared.wsTransportManagement.freightCarrier>(freightCarrier, prepareForSending: true);
 
             if (action.SetClientToUserClient)
             {

@@ -6,15 +6,11 @@ using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
-using BaseMasterData.Shared.Util.Exceptions;
-using BaseMasterData.Shared.Util.XML;
 using    BaseMasterData.Shared.wsGoodsReceipt;
 using    BaseMasterData.Shared.wsInventory;
 using    BaseMasterData.Shared.wsPicking;
 using    BaseMasterData.Shared.wsStandardInfo;
-using SmartDataObjectFormBegin;
 
-using CortexDecoderLibrary_Android.Shared;
 
 
 namespace BaseMasterData.Shared.Util

@@ -28,15 +28,6 @@ namespace BaseMasterData.Shared.Util
         private const int AsyncTaskStatusFinished = 100;
 
         /// <summary>
-        /// Doubles single quotes so the value can sit inside a '...' SQL literal, e.g. O'Brien
-        /// becomes O''Brien. A null input returns null.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value?.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Sends one production capture with all its items, then deletes it locally or marks it as
         /// sent, depending on the action flags.
         /// </summary>

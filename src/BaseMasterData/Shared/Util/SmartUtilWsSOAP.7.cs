@@ -1,4 +1,3 @@
-using BaseMasterData.Shared.Constants;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;

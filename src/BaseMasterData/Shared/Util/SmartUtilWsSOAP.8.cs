@@ -9,12 +9,12 @@ namespace BaseMasterData.Shared.Util
     using System.IO;
     using System.Linq;
     using BaseMasterData.Shared.Enums;
-    using BaseMasterData.Shared.DynamicSqlBuilding;
     using BaseMasterData.Shared.SmartClasses;
     using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
+    using WsSend = BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
+    using WsUpdate = BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
     using BaseMasterData.Shared.Data;
     using BaseMasterData.Shared.wsStandardInfo;
-    using BaseMasterData.Shared.Dialogs;
     using BaseMasterData.Shared.Webservice.SOAP;
     using static SmartUtilWs;
     using customFilter = BaseMasterData.Shared.wsPicking.customFilter;

@@ -41,7 +41,7 @@ namespace BaseMasterData.Shared.Util
 					// @formatter:off
 					ff.filters = orderNo.TrimStart('(').TrimEnd(')').Split(',').Select(x => new wsGoodsReceipt.customFilter()
 					{
-						property = nameof(CsPurchaseOrder.orderNo),
+						property = nameof(BaseMasterData.Shared.wsGoodsReceipt.purchaseOrder.orderNo),
 						@operator = x.Equals("null", StringComparison.InvariantCultureIgnoreCase) ? "is null" : "=",
 						value1 = x.Equals("null", StringComparison.InvariantCultureIgnoreCase) ? null : x.Trim('\'')
 					}) // @formatter:on
@@ -50,8 +50,8 @@ namespace BaseMasterData.Shared.Util
 					// added IS NULL branch instead.
 					string inList = String.Join(",", ff.filters.Where(x => x.value1 != null).Select(x => $"'{EscapeSqlValue(x.value1)}'"));
 					list_orderNoClause.Add(ff.filters.Any(x => x.value1 == null)
-						? $"({nameof(CsPurchaseOrder.orderNo)} IN ({inList}) OR {nameof(CsPurchaseOrder.orderNo)} IS NULL)"
-						: $"{nameof(CsPurchaseOrder.orderNo)} IN ({inList})");
+						? $"({nameof(CsPurchaseOrder.OrderNo)} IN ({inList}) OR {nameof(CsPurchaseOrder.OrderNo)} IS NULL)"
+						: $"{nameof(CsPurchaseOrder.OrderNo)} IN ({inList})");
 				}
 				else
 				{
@@ -62,15 +62,15 @@ namespace BaseMasterData.Shared.Util
 								// A single value produces an array with one filter, so the server
 								// always receives a filter list here. The literal word null again
 								// turns into an IS NULL test.
-								property = nameof(CsPurchaseOrder.orderNo),
+								property = nameof(BaseMasterData.Shared.wsGoodsReceipt.purchaseOrder.orderNo),
 								@operator = orderNo.Equals("null", StringComparison.InvariantCultureIgnoreCase) ? "is null" : "=",
 								value1 = orderNo.Equals("null", StringComparison.InvariantCultureIgnoreCase) ? null : orderNo
 							} }
 						};
 					// @formatter:on
 					list_orderNoClause.Add(orderNo.Equals("null", StringComparison.InvariantCultureIgnoreCase)
-						? $"{nameof(CsPurchaseOrder.orderNo)} IS NULL"
-						: $"{nameof(CsPurchaseOrder.orderNo)} = '{EscapeSqlValue(orderNo)}'");
+						? $"{nameof(CsPurchaseOrder.OrderNo)} IS NULL"
+						: $"{nameof(CsPurchaseOrder.OrderNo)} = '{EscapeSqlValue(orderNo)}'");
 				}
 				list_return.Add(ff);
 			}
@@ -79,7 +79,7 @@ namespace BaseMasterData.Shared.Util
 			string where = String.Join(" AND ", list_orderNoClause);
 
 			// neueste Importzeit zur Suche in der lokalen Datenbank ermitteln
-			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsPurchaseOrder), where, nameof(CsPurchaseOrder.importTime));
+			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsPurchaseOrder), where, nameof(CsPurchaseOrder.ImportTime));
 			// The default DateTime means no matching local order has an import time yet. In that
 			// case the request is never limited to newer records, even if UseAfterImportTime is
 			// set, so the first sync is always a full download.
@@ -254,7 +254,7 @@ namespace BaseMasterData.Shared.Util
 			string where = String.Join(" AND ", list_orderNoClause);
 
 			// neueste Importzeit zur Suche in der lokalen Datenbank ermitteln
-			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsTourInstance), where, nameof(CsTourInstance.importTime));
+			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsTourInstance), where, nameof(CsTourInstance.ImportTime));
 			bool afterImportTime = action.UseAfterImportTime && maxImportTime != default;
 
 			// Abfrageparameter zusammenstellen
@@ -280,12 +280,12 @@ namespace BaseMasterData.Shared.Util
 					{
 						new wsTransportManagement.customFilter
 						{
-							property = nameof(CsTourInstance.temporary),
+							property = nameof(BaseMasterData.Shared.wsTransportManagement.tourInstance.temporary),
 							@operator = "isnull"
 						},
 						new wsTransportManagement.customFilter
 						{
-							property = nameof(CsTourInstance.temporary),
+							property = nameof(BaseMasterData.Shared.wsTransportManagement.tourInstance.temporary),
 							@operator = "=",
 							value1 = "0"
 						}
@@ -688,7 +688,7 @@ namespace BaseMasterData.Shared.Util
 			List<wsTransportManagement.sender> list_od = new List<wsTransportManagement.sender>();
 
 			// neueste Importzeit zur Suche in der lokalen Datenbank ermitteln
-			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsSender), null, nameof(CsSender.importTime));
+			DateTime maxImportTime = DataAccess.Max<DateTime>(typeof(CsSender), null, nameof(CsSender.ImportTime));
 			bool afterImportTime = action.UseAfterImportTime && maxImportTime != default;
 
 			// Abfrageparameter zusammenstellen

@@ -112,7 +112,7 @@ namespace BaseMasterData.Shared.Util
             return fastWsStandardInfo;
         }
 
-        public static CompressedInventoryService GetWsInventory(bool receive)
+        public static CompressedInventoryService GetWsInventory(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -128,7 +128,7 @@ namespace BaseMasterData.Shared.Util
             return wsInventory;
         }
 
-        public static CompressedPickingService GetWsPicking(bool receive)
+        public static CompressedPickingService GetWsPicking(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -142,7 +142,7 @@ namespace BaseMasterData.Shared.Util
             return wsPicking;
         }
 
-        public static CompressedGoodsReceiptManagementService GetWsGoodsReceipt(bool receive)
+        public static CompressedGoodsReceiptManagementService GetWsGoodsReceipt(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -156,7 +156,7 @@ namespace BaseMasterData.Shared.Util
             return wsGoodsReceipt;
         }
 
-        public static CompressedStandardInfoService GetWsStandardInfo(bool receive)
+        public static CompressedStandardInfoService GetWsStandardInfo(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -170,7 +170,7 @@ namespace BaseMasterData.Shared.Util
             return wsStandardInfo;
         }
 
-        public static CompressedTransportManagementService GetWsTransportManagement(bool receive)
+        public static CompressedTransportManagementService GetWsTransportManagement(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -184,7 +184,7 @@ namespace BaseMasterData.Shared.Util
             return wsTransportManagement;
         }
 
-        public static CompressedFieldForceManagementService GetWsFieldForce(bool receive)
+        public static CompressedFieldForceManagementService GetWsFieldForce(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -198,7 +198,7 @@ namespace BaseMasterData.Shared.Util
             return wsFieldForce;
         }
 
-        public static CompressedProductionManagementService GetWsProductionManagement(bool receive)
+        public static CompressedProductionManagementService GetWsProductionManagement(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -212,7 +212,7 @@ namespace BaseMasterData.Shared.Util
             return wsProductionManagement;
         }
 
-        public static CompressedSurveyService GetWsSurvey(bool receive)
+        public static CompressedSurveyService GetWsSurvey(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 
@@ -226,7 +226,7 @@ namespace BaseMasterData.Shared.Util
             return wsSurvey;
         }
 
-        public static CompressedPaymentService GetWsPayment(bool receive)
+        public static CompressedPaymentService GetWsPayment(bool receive = false)
         {
             SmartUtil.CheckHostAndPort(SmartUtilWs.WsHost, SmartUtilWs.WsPort);
 

@@ -5,7 +5,6 @@ using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
-using BaseMasterData.Shared.Util.Plugin;
 using Xamarin.Forms;
 
 namespace BaseMasterData.Shared.Util
@@ -277,7 +276,7 @@ namespace BaseMasterData.Shared.Util
         /// flag, so all three stay consistent. Comment and lock are applied only when given, and
         /// the spec is always marked unsent and then saved.
         /// </summary>
-        public static void UpdateOrderSpec(CsOrderSpec orderSpec, string newOrderStatusSuffix, bool? newIsLocked = null, string comment = null)
+        public static void UpdateOrderSpec(CsOrderSpec orderSpec, string newOrderStatusSuffix = null, bool? isLocked = null, string comment = null)
         {
             if (!string.IsNullOrEmpty(newOrderStatusSuffix))
             {
@@ -313,12 +312,12 @@ namespace BaseMasterData.Shared.Util
                 orderSpec.Comment1 = comment;
             }
 
-            if (newIsLocked != null)
+            if (isLocked != null)
             {
-                orderSpec.IsLocked = newIsLocked;
+                orderSpec.IsLocked = isLocked;
                 // Unlocking keeps the previous LockingUserId; only locking sets it, and it needs a
                 // current user.
-                if (newIsLocked == true)
+                if (isLocked == true)
                 {
                     orderSpec.LockingUserId = SmartUtil.CurrentUser.WsId;
                 }

@@ -8,41 +8,9 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace BaseMasterData.Shared.wsFieldForce {
-    [GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [WebServiceBindingAttribute(Name="FieldForceServiceSoapBinding", Namespace="http://solutions.seldanix.de/")]
     [XmlIncludeAttribute(typeof(BaseEntityBase))]
     [XmlIncludeAttribute(typeof(baseEntity))]
     public partial class FieldForceService : SoapHttpClientProtocol {
-        
-        private SendOrPostCallback getEnumGroupsByFiltersOperationCompleted;
-        
-        private SendOrPostCallback reserveStorageOperationCompleted;
-        
-        private SendOrPostCallback getVersionOperationCompleted;
-        
-        private SendOrPostCallback setSignOperationCompleted;
-        
-        private SendOrPostCallback createPackageForDeviceOperationCompleted;
-        
-        private SendOrPostCallback getStorageLocationByStorageOperationCompleted;
-        
-        private SendOrPostCallback setSalesOrderFax2OperationCompleted;
-        
-        private SendOrPostCallback getAllClientsOperationCompleted;
-        
-        private SendOrPostCallback getAllStorageLocationByStorageAndStorageLocationTypeOperationCompleted;
-        
-        private SendOrPostCallback sendMessageOperationCompleted;
-        
-        private SendOrPostCallback getBatchSerialByProductAndBatchSerialNumberOperationCompleted;
-        
-        private SendOrPostCallback getStockTransferByStockTransferOrderIdOperationCompleted;
-        
-        private SendOrPostCallback setProductImageOperationCompleted;
-        
-        private SendOrPostCallback setSalesOrderOperationCompleted;
         
         public void getEnumGroupsByFiltersAsync(user user, queryFilter queryFilter, customFilter customFilter, object userState) {
             if ((this.getEnumGroupsByFiltersOperationCompleted == null)) {
@@ -62,7 +30,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public void reserveStorage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute("storagereservation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] storageReservation[] storagereservation) {
+        public void reserveStorage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute("storagereservation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] storageReservation[] storagereservation) {
             this.Invoke("reserveStorage", new object[] {
                         user,
                         storagereservation});
@@ -89,7 +57,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
+        [return: XmlElementAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public version getVersion() {
             object[] results = this.Invoke("getVersion", new object[0]);
             return ((version)(results[0]));
@@ -114,7 +82,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public void setSign([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] sign sign) {
+        public void setSign([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
             this.Invoke("setSign", new object[] {
                         user,
                         sign});
@@ -141,8 +109,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("SdfPackageResponse", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public sdfPackageResponse createPackageForDevice([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string device, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string custom2) {
+        [return: XmlElementAttribute("SdfPackageResponse", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sdfPackageResponse createPackageForDevice([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string device, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string custom2) {
             object[] results = this.Invoke("createPackageForDevice", new object[] {
                         user,
                         device,
@@ -172,8 +140,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public storageLocation[] getStorageLocationByStorage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storage) {
+        [return: XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation[] getStorageLocationByStorage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage) {
             object[] results = this.Invoke("getStorageLocationByStorage", new object[] {
                         user,
                         storage});
@@ -230,8 +198,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public client[] getAllClients([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user) {
+        [return: XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public client[] getAllClients([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllClients", new object[] {
                         user});
             return ((client[])(results[0]));
@@ -257,8 +225,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public storageLocation[] getAllStorageLocationByStorageAndStorageLocationType([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string storage, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] storageLocationType storageLocationType) {
+        [return: XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation[] getAllStorageLocationByStorageAndStorageLocationType([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] storageLocationType storageLocationType) {
             object[] results = this.Invoke("getAllStorageLocationByStorageAndStorageLocationType", new object[] {
                         user,
                         storage,
@@ -288,7 +256,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public void sendMessage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] message message) {
+        public void sendMessage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] message message) {
             this.Invoke("sendMessage", new object[] {
                         user,
                         message});
@@ -315,8 +283,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("batchSerial", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public batchSerial getBatchSerialByProductAndBatchSerialNumber([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] product product, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string batchSerialNumber) {
+        [return: XmlElementAttribute("batchSerial", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public batchSerial getBatchSerialByProductAndBatchSerialNumber([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchSerialNumber) {
             object[] results = this.Invoke("getBatchSerialByProductAndBatchSerialNumber", new object[] {
                         user,
                         product,
@@ -346,8 +314,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("stockTransfer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public stockTransfer getStockTransferByStockTransferOrderId([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string stockTransferOrderId) {
+        [return: XmlElementAttribute("stockTransfer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public stockTransfer getStockTransferByStockTransferOrderId([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string stockTransferOrderId) {
             object[] results = this.Invoke("getStockTransferByStockTransferOrderId", new object[] {
                         user,
                         stockTransferOrderId});
@@ -375,8 +343,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         [SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlElementAttribute("transactionNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")]
-        public string setProductImage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] string productId, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] int imageNumber, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] int imageType, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] [System.Xml.Serialization.XmlIgnoreAttribute()] bool imageTypeSpecified, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] bool isDefault, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] [System.Xml.Serialization.XmlIgnoreAttribute()] bool isDefaultSpecified, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://payment.solutions.seldanix.de/")] mediaUpload mediaUpload) {
+        [return: XmlElementAttribute("transactionNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string setProductImage([XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string productId, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageNumber, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageType, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool imageTypeSpecified, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool isDefault, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool isDefaultSpecified, [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] mediaUpload mediaUpload) {
             object[] results = this.Invoke("setProductImage", new object[] {
                         user,
                         productId,

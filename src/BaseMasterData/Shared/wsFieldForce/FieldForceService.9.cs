@@ -1,37 +1,7 @@
 namespace BaseMasterData.Shared.wsFieldForce {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="FieldForceServiceSoapBinding", Namespace="http://fieldforce.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseEntityBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
     public partial class FieldForceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback countProductCustomerPriceForAccountExecutiveOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProductsByEanTradingUnit2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCommentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback requestAsyncTaskStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback countAllProductsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllEquipmentOperationCompleted;
-
-        private System.Threading.SendOrPostCallback getAllProductListingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStockTransfersByFiltersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setStockTransferOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByStoragebinCodeAndBarcodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllEmployeesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback checkProductStorageQuantityForIncreaseOperationCompleted;
         
         private void OncountProductListingForAccountExecutiveOperationCompleted(object arg) {
             if ((this.countProductListingForAccountExecutiveCompleted != null)) {

@@ -49,11 +49,11 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// thread, or the screen freezes for the whole network round trip.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storages", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStoragesByArticleNoAndStoragebinCode(
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNo) {
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNo) {
             // The argument order must match the parameter order above. The serializer maps array
             // entries to the declared parameters by position, not by name.
             object[] results = this.Invoke("getStoragesByArticleNoAndStoragebinCode", new object[] {
@@ -98,7 +98,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// absence of an exception.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setSign([System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
+        public void setSign([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
             this.Invoke("setSign", new object[] {
                         user,
                         sign});
@@ -129,8 +129,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("clients", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public client[] getAllClients([System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public client[] getAllClients([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             // Fetches every client in a single response, so the reply size grows with the number
             // of clients on the server.
             object[] results = this.Invoke("getAllClients", new object[] {
@@ -205,10 +205,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("stockTransfer", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransfer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public stockTransfer getStockTransferByStockTransferOrderId(
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string stockTransferOrderId) {
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string stockTransferOrderId) {
             // stockTransferOrderId is sent as a string as given; no trimming or validation happens
             // on this side.
             object[] results = this.Invoke("getStockTransferByStockTransferOrderId", new object[] {
@@ -243,16 +243,16 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// service sees "not given" rather than 0 or false.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("transactionNumber", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [return: System.Xml.Serialization.XmlElementAttribute("transactionNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setProductImage(
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string productId, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageNumber, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageType, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool imageTypeSpecified, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool isDefault, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool isDefaultSpecified, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] mediaUpload mediaUpload) {
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string productId, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageNumber, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageType, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool imageTypeSpecified, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool isDefault, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool isDefaultSpecified, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] mediaUpload mediaUpload) {
             // The two Specified flags are passed alongside their values and must stay in the same
             // positions as in the signature. Swapping them would send the wrong element or omit
             // the wrong one.
@@ -334,11 +334,11 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("customers", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [return: System.Xml.Serialization.XmlElementAttribute("customers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public customer[] getCustomersByFilters(
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter) {
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter) {
             // queryFilter and customFilter may each be null. A null parameter is left out of the
             // request rather than sent empty.
             object[] results = this.Invoke("getCustomersByFilters", new object[] {
@@ -418,7 +418,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// server's version is wanted.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setReminder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref reminder reminder) {
+        public void setReminder([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref reminder reminder) {
             // The result array always has the reminder at index 0, because the service echoes the
             // reminder back as its only output.
             object[] results = this.Invoke("setReminder", new object[] {
@@ -458,12 +458,12 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// batch is not found, the reply may carry no element and the result is null.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storage", Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage getStorageByProductAndStoragebinCodeAndBatchNo(
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, 
-                    [System.Xml.Serialization.XmlElementAttribute(Namespace="http://payment.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchNo) {
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, 
+                    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchNo) {
             // The whole product object is serialized into the request, not just an identifier, so
             // any fields set on it travel to the service.
             object[] results = this.Invoke("getStorageByProductAndStoragebinCodeAndBatchNo", new object[] {

@@ -8,39 +8,9 @@ namespace BaseMasterData.Shared.wsPayment {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PaymentServiceServiceSoapBinding", Namespace="http://payment.solutions.vendor.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseEntityBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
     public partial class PaymentServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback countAllProductsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllEquipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getCustomerBalanceByFiltersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCommentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback requestAsyncTaskStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProductsByFiltersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback checkProductStorageQuantityForIncreaseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllEmployeesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByStoragebinCodeAndBarcodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByStoragebinCodeAndReferenceNoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getTransactionIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setStockTransferItemImageOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.vendor.example/", ResponseNamespace="http://payment.solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

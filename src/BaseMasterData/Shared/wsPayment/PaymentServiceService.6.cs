@@ -9,43 +9,9 @@ namespace BaseMasterData.Shared.wsPayment {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PaymentServiceServiceSoapBinding", Namespace="http://payment.solutions.seldanix.de/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseEntityBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
     public partial class PaymentServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback getAllStockTransferOrdersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllMessageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback updateParcelsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback countObjectsByFiltersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllStockTransferOrdersByStorageOrTargetStorageAndFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllComplaintCauseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesWithBatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getBatchSerialByArticleNumberAndBatchSerialNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllContainerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getFreightCarrierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setProductOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllUserWithRoleIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByProductAndClientIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback receivePackageForDeviceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setPrintOperationCompleted;
         
 
         

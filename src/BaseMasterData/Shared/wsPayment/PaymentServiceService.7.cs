@@ -6,41 +6,9 @@ namespace BaseMasterData.Shared.wsPayment {
     using System.Web.Services.Protocols;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PaymentServiceServiceSoapBinding", Namespace="http://payment.solutions.seldanix.de/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseEntityBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
     public partial class PaymentServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback getProductByArticleNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback printProductsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllProductionOrderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByStoragebinCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getPrinterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByProductAndBatchNoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllStockTransferOrdersByStockTransferTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback findProductsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProductByVendorArticleNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllMerchandiseCategoryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllProductBarcodesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCartsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setPurchaseOrderProposalOperationCompleted;
         
         private void OnsetPrintOperationCompleted(object arg) {
             if ((this.setPrintCompleted != null)) {

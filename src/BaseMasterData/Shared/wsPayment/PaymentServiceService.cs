@@ -840,5 +840,12 @@ namespace BaseMasterData.Shared.wsPayment {
             this.InvokeAsync("getAllPackageTypes", new object[] {
                         user}, this.getAllPackageTypesOperationCompleted, userState);
         }
+        
+        private void OngetAllPackageTypesOperationCompleted(object arg) {
+            if ((this.getAllPackageTypesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllPackageTypesCompleted(this, new getAllPackageTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

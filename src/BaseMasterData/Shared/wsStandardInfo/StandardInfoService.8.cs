@@ -53,8 +53,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         /// namespace here breaks matching with the service's replies.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("comments", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public comment[] getAllComments([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
+        [return: System.Xml.Serialization.XmlElementAttribute("comments", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public comment[] getAllComments([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
         {
             object[] results = this.Invoke("getAllComments", new object[] {
                         user});
@@ -93,7 +93,7 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void requestAsyncTaskStatus([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] ref asyncTask asyncTask)
+        public void requestAsyncTaskStatus([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] ref asyncTask asyncTask)
         {
             object[] results = this.Invoke("requestAsyncTaskStatus", new object[] {
                         user,
@@ -134,8 +134,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("count", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long countAllProducts([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime afterImporttime, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool afterImporttimeSpecified)
+        [return: System.Xml.Serialization.XmlElementAttribute("count", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long countAllProducts([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime afterImporttime, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool afterImporttimeSpecified)
         {
             // The array order here must match the parameter order of the method above exactly. The
             // framework pairs each value with the parameter at the same index to name its XML
@@ -181,8 +181,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("equipment", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public equipment[] getAllEquipment([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
+        [return: System.Xml.Serialization.XmlElementAttribute("equipment", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public equipment[] getAllEquipment([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
         {
             // This fetches the whole equipment list in one reply. The response size grows with the
             // master data, so on a handheld device this is better called once and then cached than
@@ -217,8 +217,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("productlistings", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public productListing[] getAllProductListing([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
+        [return: System.Xml.Serialization.XmlElementAttribute("productlistings", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public productListing[] getAllProductListing([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
         {
             // Like the other getAll operations, this returns the complete listing in a single SOAP
             // response, with no paging parameter offered.
@@ -252,8 +252,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("stockTransfers", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public stockTransfer[] getStockTransfersByFilters([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransfers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public stockTransfer[] getStockTransfersByFilters([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
         {
             object[] results = this.Invoke("getStockTransfersByFilters", new object[] {
                         user,
@@ -287,8 +287,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("return", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public stockTransfer setStockTransfer([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] stockTransfer stocktransfer, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public stockTransfer setStockTransfer([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] stockTransfer stocktransfer, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
         {
             object[] results = this.Invoke("setStockTransfer", new object[] {
                         user,
@@ -329,8 +329,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storage", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public storage[] getStoragesByStoragebinCodeAndBarcode([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string barcode)
+        [return: System.Xml.Serialization.XmlElementAttribute("storage", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storage[] getStoragesByStoragebinCodeAndBarcode([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string barcode)
         {
             object[] results = this.Invoke("getStoragesByStoragebinCodeAndBarcode", new object[] {
                         user,
@@ -366,8 +366,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("employees", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public employee[] getAllEmployees([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user arg0)
+        [return: System.Xml.Serialization.XmlElementAttribute("employees", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public employee[] getAllEmployees([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user arg0)
         {
             // The operation name string must equal the method's name as the service knows it. The
             // framework looks up the mapping for this method by that string, so a typo fails at
@@ -402,7 +402,7 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void checkProductStorageQuantityForIncrease([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("storage", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] ref storage[] storage, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter)
+        public void checkProductStorageQuantityForIncrease([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("storage", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] ref storage[] storage, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter)
         {
             object[] results = this.Invoke("checkProductStorageQuantityForIncrease", new object[] {
                         user,
@@ -446,8 +446,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("customer", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public customer[] getAllCustomer([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
+        [return: System.Xml.Serialization.XmlElementAttribute("customer", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public customer[] getAllCustomer([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user)
         {
             object[] results = this.Invoke("getAllCustomer", new object[] {
                         user});
@@ -479,8 +479,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("products", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public product[] getProductsByFilters([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
+        [return: System.Xml.Serialization.XmlElementAttribute("products", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product[] getProductsByFilters([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams)
         {
             object[] results = this.Invoke("getProductsByFilters", new object[] {
                         user,
@@ -518,8 +518,8 @@ namespace BaseMasterData.Shared.wsStandardInfo
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("transactionIds", Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string[] getTransactionIds([System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://payment.solutions.seldanix.de/", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] int count)
+        [return: System.Xml.Serialization.XmlElementAttribute("transactionIds", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] getTransactionIds([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] int count)
         {
             object[] results = this.Invoke("getTransactionIds", new object[] {
                         user,

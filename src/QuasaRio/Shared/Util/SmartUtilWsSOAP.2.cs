@@ -111,7 +111,7 @@
 				return localOrder.Id;
 			}
 
-			public static void SyncWsListWithLocalDB(WsUpdateLocal action, Type tableType, string where, List<object> wsList, bool listIsComplete, bool preserveLocalItems = false, ProgressBarBindingAdapter adapter = null)
+			public static void SyncWsListWithLocalDB(WsUpdateLocal action, Type tableType, string where, List<object> wsList, bool listIsComplete = false, bool preserveLocalItems = false, ProgressBarBindingAdapter adapter = null)
 			{
 				SyncWsListWithLocalDB(action, tableType, where, null, wsList, listIsComplete, preserveLocalItems, adapter);
 			}
@@ -128,7 +128,7 @@
 			{
 				// Product rows live in the master data database; every other table type is in the
 				// data capture database.
-				EDatabase database = tableType == DataAccess.CsProductType ? EDatabase.MasterData : EDatabase.DataCapture;
+				EDatabase database = tableType == DataAccess.CsProductType ? EDatabase.Masterdata : EDatabase.DataCapture;
 				bool b = DataAccess.IsInTransaction(database);
 				bool runInsertParallel = action != null && action.RunInsertParallel;
 				string clientColumn = new MappingTable(tableType).Client;

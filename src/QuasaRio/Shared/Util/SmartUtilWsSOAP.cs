@@ -9,7 +9,6 @@ using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.wsSurvey;
 using BaseMasterData.Shared.wsStandardInfo;
 using BaseMasterData.Shared.wsTransportManagement;
-using Group = BaseMasterData.Shared.wsStandardInfo.Group;
 using TransportProduct = BaseMasterData.Shared.wsTransportManagement.product;
 using StandardInfoProduct = BaseMasterData.Shared.wsStandardInfo.product;
 
@@ -501,7 +500,7 @@ namespace BaseMasterData.Shared.Util
             // Only ids and order item ids are loaded, enough to tell which order items already
             // have captured items.
             List<SDataClassItem> localItems = itemTableType != null 
-                ? DataAccess.GetAll(itemTableType, columns: "id, orderItemId").Cast<SDataClassItem>().ToList()
+                ? DataAccess.GetAll(itemTableType, null, select: "id, orderItemId").Cast<SDataClassItem>().ToList()
                 : new List<SDataClassItem>();
 
             LogUtil.WriteDebugToLog($"WS sync GetLocalOrdersWithItems ended (in {ordersWithItemsStopWatch.ElapsedMilliseconds}ms)");
@@ -659,7 +658,7 @@ namespace BaseMasterData.Shared.Util
                             // rows may already be present.
                             if (orderItemVariantsList.Count > 0)
                             {
-                                ConvertListFromWsToDbSQLite(orderItemTableType, orderItemVariantsList, wsOrder, localOrder.Id, localIsNotEmpty, isNotInsertedInTransaction: isNotInsertedInTransaction);
+                                ConvertListFromWsToDbSQLite(orderItemTableType, orderItemVariantsList, wsOrder, localOrder.Id, localIsNotEmpty, runInsertParallel: isNotInsertedInTransaction);
                             }
                         }
                     }
@@ -682,7 +681,7 @@ namespace BaseMasterData.Shared.Util
                             Array orderItems = (Array)propOrderItems.GetValue(wsOrder);
 
                             if (orderItems != null)
-                                ConvertListFromWsToDbSQLite(orderItemTableType, orderItems.Cast<object>().ToList(), wsOrder, orderId, localIsNotEmpty, isNotInsertedInTransaction: isNotInsertedInTransaction);
+                                ConvertListFromWsToDbSQLite(orderItemTableType, orderItems.Cast<object>().ToList(), wsOrder, orderId, localIsNotEmpty, runInsertParallel: isNotInsertedInTransaction);
                         }
 
                         adapter?.InvokeProgressChangedEvent(i);

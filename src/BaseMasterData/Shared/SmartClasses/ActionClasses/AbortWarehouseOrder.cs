@@ -1,6 +1,5 @@
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using BaseMasterData.Shared.Util;
 using System;
@@ -181,7 +180,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                         return false;
                 }
 
-                foreach (var item in DataAccess.GetAll(currentPluginCaptureTableType, $"OrderWsId IN ({replacedOrderIdList})", columns: "id, orderId").Cast<SDataClassCapture>())
+                foreach (var item in DataAccess.GetAll(currentPluginCaptureTableType, $"OrderWsId IN ({replacedOrderIdList})", select: "id, orderId").Cast<SDataClassCapture>())
                 {
                     SmartUtilWs.DeleteAllForCaptureAndResetCurrentCapture(currentPluginCaptureTableType, currentPluginItemTableType, currentPluginOrderTableType, currentPluginOrderItemTableType, item);
                 }

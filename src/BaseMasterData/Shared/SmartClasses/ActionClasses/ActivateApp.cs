@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using AndroidCommon;
 using BaseMasterData.Shared.Core.License;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.MapClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 

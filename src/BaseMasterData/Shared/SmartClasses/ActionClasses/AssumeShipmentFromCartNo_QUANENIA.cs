@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BaseMasterData.Shared.Core.License;
-using BaseMasterData.Shared.Core.License.Features;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.TopClasses;

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using AndroidCommon;
 using AndroidCommon.CameraScan;
-using AndroidCommon.Enums;
-using BaseMasterData.Shared.SmartClasses.ActionClasses.MapClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 using DE.Seldanix.Cameralibrary.Data;

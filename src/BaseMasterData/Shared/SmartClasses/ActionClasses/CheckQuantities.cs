@@ -1,9 +1,7 @@
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Data_Access.DataAccess2;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
-using BaseMasterData.Shared.SmartForms;
 using BaseMasterData.Shared.Util;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

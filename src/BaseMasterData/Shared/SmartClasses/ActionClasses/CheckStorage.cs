@@ -1,6 +1,5 @@
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using BaseMasterData.Shared.Util;
 using System;

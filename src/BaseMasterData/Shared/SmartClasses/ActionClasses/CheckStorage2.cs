@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using BaseMasterData.Shared.Core.License.Features;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Util;
 

@@ -1,4 +1,3 @@
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.Util;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

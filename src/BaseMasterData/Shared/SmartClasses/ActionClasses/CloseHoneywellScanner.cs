@@ -9,7 +9,6 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using File = Java.IO.File;
 using FileNotFoundException = Java.IO.FileNotFoundException;
-using BaseMasterData.Shared.Util.ActionClasses;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -17,7 +17,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         {
 			// Commits whichever transaction is open on the chosen database, irrespective of who
 			// opened it.
-			DataAccess.CommitTransaction(UseMasterdataDatabase ? EDatabase.MasterData : EDatabase.DataCapture);
+			DataAccess.CommitTransaction(UseMasterdataDatabase ? EDatabase.Masterdata : EDatabase.DataCapture);
 
 			return true;
 		}

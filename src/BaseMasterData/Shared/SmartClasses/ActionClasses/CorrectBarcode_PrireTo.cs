@@ -1,5 +1,4 @@
 using System;
-using AndroidCommon.SmartClasses.ActionClasses.ButtonActions;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 

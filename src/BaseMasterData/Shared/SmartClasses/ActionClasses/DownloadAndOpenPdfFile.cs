@@ -1,13 +1,11 @@
 using System;
 using System.IO;
-using AndroidCommon.BaseClasses;
 using AndroidCommon.Util;
 using Android.OS;
 using Android.Widget;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.ActionClasses;
 using Environment = Android.OS.Environment;
 using File = Java.IO.File;
 

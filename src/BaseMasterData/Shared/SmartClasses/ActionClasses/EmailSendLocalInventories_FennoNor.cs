@@ -1,6 +1,5 @@
 using System;
 using AndroidCommon.Receivers;
-using BaseMasterData.Shared.Core.License.Features;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;

@@ -4,7 +4,7 @@ using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
-using Honeywell.AIDC.CrossPlatform.BarcodeReader;
+using static Honeywell.AIDC.CrossPlatform.BarcodeReader;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 

@@ -3,7 +3,7 @@ using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
-using Honeywell.AIDC.CrossPlatform.BarcodeReader;
+using static Honeywell.AIDC.CrossPlatform.BarcodeReader;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 
@@ -20,9 +20,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             var inTransaction = DataAccess.IsInTransaction();
             
             var orderTableType = SmartUtil.GetTableTypeByEnum(OrderTable);
-            var orderItemTableType = SmartUtil.GetTableTypeByEnum(Enum.Parse<EDataTable>(OrderTable.ToString() + "Item"));
+            var orderItemTableType = SmartUtil.GetTableTypeByEnum((EDataTable)Enum.Parse(typeof(EDataTable), OrderTable.ToString() + "Item"));
             var captureTableType = SmartUtil.GetTableTypeByEnum(CaptureTable);
-            var captureItemTableType = SmartUtil.GetTableTypeByEnum(Enum.Parse<EDataTable>(CaptureTable.ToString() + "Item"));
+            var captureItemTableType = SmartUtil.GetTableTypeByEnum((EDataTable)Enum.Parse(typeof(EDataTable), CaptureTable.ToString() + "Item"));
             
             var captures =
                 DataAccess.GetAllCapturesWithItems(captureTableType, captureItemTableType, SmartUtil.ReplacePlaceholdersWithValues(CaptureWhere));

@@ -3,7 +3,6 @@ using System.Globalization;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.ActionClasses;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -2,9 +2,6 @@ using System;
 using AndroidCommon;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Mergers;
-using BaseMasterData.Shared.Misc;
-using BaseMasterData.Shared.SmartClasses.Variables;
 using BaseMasterData.Shared.Util;
 using Newtonsoft.Json;
 

@@ -5,7 +5,6 @@ using Android.App;
 using AndroidCommon;
 using AndroidCommon.Activities;
 
-using AndroidX.Core.App;
 
 using BaseMasterData.Shared.AttributeExtensions;
 using BaseMasterData.Shared.CommonData;

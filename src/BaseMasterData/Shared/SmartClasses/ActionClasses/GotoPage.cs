@@ -4,7 +4,6 @@ using AndroidCommon;
 using BaseMasterData.Shared;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Misc;
 using Newtonsoft.Json;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

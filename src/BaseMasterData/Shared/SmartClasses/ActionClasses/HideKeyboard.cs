@@ -1,5 +1,6 @@
 using System;
 using BaseMasterData.Shared;
+using BaseMasterData.Shared.Util;
 using Newtonsoft.Json;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

@@ -6,13 +6,9 @@ using System.Threading.Tasks;
 using BaseMasterData.Shared;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
-using BaseMasterData.Shared.SmartClasses.SmartActions;
-using BaseMasterData.Shared.SmartClasses.SmartControls;
-using BaseMasterData.Shared.SmartClasses.SmartForms;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.DocumentUtil.OfficeUtil;
 using BaseMasterData.Shared.Webservice;
-using BaseMasterData.Shared.Webservice.WaitForConnection;
+using static BaseMasterData.Shared.Webservice.WaitForConnection;
 using Newtonsoft.Json;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

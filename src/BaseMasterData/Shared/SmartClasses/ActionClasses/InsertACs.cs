@@ -45,8 +45,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
 				SmartUtil.CurrentOrderItem.SetMapped(EMappingColumns.ArticleNo, productWsId);
 				SmartUtil.CurrentOrderItem.SetMapped(EMappingColumns.Price, price);
-				SmartUtil.CurrentOrderItem.Set("Storage", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", strColumns: "storage").Get("Storage"));
-				SmartUtil.CurrentOrderItem.Set("StorageSection", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", strColumns: "storageSection").Get("StorageSection"));
+				SmartUtil.CurrentOrderItem.Set("Storage", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", select: "storage").Get("Storage"));
+				SmartUtil.CurrentOrderItem.Set("StorageSection", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", select: "storageSection").Get("StorageSection"));
 			}
 			else 
 			{
@@ -54,8 +54,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 				{
 					SmartUtil.CurrentOrderItem.SetMapped(EMappingColumns.ArticleNo, productWsId);
 					SmartUtil.CurrentOrderItem.SetMapped(EMappingColumns.Price, price);
-					SmartUtil.CurrentOrderItem.Set("Storage", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", strColumns: "storage").Get("Storage"));
-					SmartUtil.CurrentOrderItem.Set("StorageSection", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", strColumns: "storageSection").Get("StorageSection"));
+					SmartUtil.CurrentOrderItem.Set("Storage", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", select: "storage").Get("Storage"));
+					SmartUtil.CurrentOrderItem.Set("StorageSection", DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderItemTableType, $"orderId = {SmartUtil.CurrentOrder.Id}", select: "storageSection").Get("StorageSection"));
 					DataAccess.Insert(SmartUtil.CurrentOrderItem);
 				}
 			}

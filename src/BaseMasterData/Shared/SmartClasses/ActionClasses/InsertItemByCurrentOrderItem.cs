@@ -34,8 +34,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             // rolled back here; only a transaction begun by this method is ended by it.
             var inTransaction = Util.DataAccess.IsInTransaction(Enums.EDatabase.DataCapture);
 
-            var captureTableType = OtherCaptureTable != Enums.EDataTable.Unknown ? Util.SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : Util.SmartUtil.CurrentPluginConfig.CaptureTableType;
-            var itemTableType = OtherItemTable != Enums.EDataTable.Unknown ? Util.SmartUtil.GetTableTypeByEnum(OtherItemTable) : Util.SmartUtil.CurrentPluginConfig.ItemTableType;
+            var captureTableType = OtherCaptureTable != Enums.EDataTable.None ? Util.SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : Util.SmartUtil.CurrentPluginConfig.CaptureTableType;
+            var itemTableType = OtherItemTable != Enums.EDataTable.None ? Util.SmartUtil.GetTableTypeByEnum(OtherItemTable) : Util.SmartUtil.CurrentPluginConfig.ItemTableType;
 
             var currentOrder = Util.SmartUtil.GetCurrentOrderObjectByEnum(CurrentOrderObject);
             var currentOrderItem = Util.SmartUtil.GetCurrentOrderItemObjectByEnum(CurrentOrderItemObject);

@@ -1,7 +1,6 @@
 using System;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.SproUtil;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -7,7 +7,6 @@ using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.SproUtil;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -1,11 +1,8 @@
 using System;
-using AndroidCommon.BaseClasses;
 using AndroidCommon.Util;
 using Android.Webkit;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.SmartClasses.BaseClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.ActionClasses;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -6,7 +6,7 @@ using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Webservice.WaitForConnection;
+using static BaseMasterData.Shared.Webservice.WaitForConnection;
 using Newtonsoft.Json;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

@@ -68,15 +68,15 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 if (nextPage == SmartUtil.CurrentScm)
                     form.DataBindGuiControlWithSControl(sControl);
                     
-                string newValue = SmartUtil.ReplacePlaceholdersWithValues(this.NewAttributeValue, this.SqlStringTable, this.SqlStringColumn, "").Replace("\\r\\n", "\r\n").Replace("\\t", "\t");
+                string newInput = SmartUtil.ReplacePlaceholdersWithValues(this.NewAttributeValue, this.SqlStringTable, this.SqlStringColumn, "").Replace("\\r\\n", "\r\n").Replace("\\t", "\t");
 
                 var date = sControl as SControlDate;
-                if (date != null && !string.IsNullOrEmpty(newValue))
+                if (date != null && !string.IsNullOrEmpty(newInput))
                 {
-                    DateTime dt = DateTime.ParseExact(newValue, date.DbDateFormat, System.Globalization.CultureInfo.InvariantCulture);
-                    newValue = dt.ToString(date.DateFormat);
+                    DateTime dt = DateTime.ParseExact(newInput, date.DbDateFormat, System.Globalization.CultureInfo.InvariantCulture);
+                    newInput = dt.ToString(date.DateFormat);
                 }
-                sControl.CurrentInput = newValue;
+                sControl.CurrentInput = newInput;
 
                 return true;
             }

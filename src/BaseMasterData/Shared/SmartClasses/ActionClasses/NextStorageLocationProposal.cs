@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
-using BaseMasterData.Shared.SmartClasses.SmartControls;
 using BaseMasterData.Shared.Util;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

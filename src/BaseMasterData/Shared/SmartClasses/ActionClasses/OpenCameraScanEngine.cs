@@ -1,19 +1,16 @@
 using System;
 using System.Linq;
 using AndroidCommon;
-using AndroidCommon.BarcodeScanning;
 using Android.App;
 using Android.Widget;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.SmartClasses.BaseClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Environment = System.Environment;
 using View = Android.Views.View;
-using BaseMasterData.Shared.Util.ActionClasses;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

@@ -1,7 +1,5 @@
 using System;
-using AndroidCommon.BaseClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.ActionClasses;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {

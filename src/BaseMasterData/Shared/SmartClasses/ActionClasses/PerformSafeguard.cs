@@ -192,8 +192,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 case ESafeguardType.ShowAuthenticationDialog:
                 {
                     var password = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage(safeGuardPrefix + "password", "", true);
-                    var result = await SmartUtil.IsGranted(qrCode: null, showDialogError: null, showAuthentificationDialog: true, 
-                        password: password, isLevel1AuthSufficent: false, forceDialogWithValidationAuth: false, is3PartAdminQr: true);
+                    var result = await SmartUtil.IsGranted(null, null, useStaticPassword: true, staticPassword: password, 
+                        isAdminAlwaysAllowed: false, setToCurrentUser: false, cancelable: true, showSupportNumber: false);
 
                     return result;
                 }

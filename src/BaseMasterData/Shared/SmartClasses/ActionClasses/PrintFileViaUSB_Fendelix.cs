@@ -7,7 +7,6 @@ using Android.App;
 using Android.Content;
 using Android.Hardware.Usb;
 using AndroidCommon.Receivers;
-using BaseMasterData.Shared.Core.License.Features;
 using BaseMasterData.Shared.Util;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

@@ -2,20 +2,14 @@ using System;
 using System.Globalization;
 using System.IO.Compression;
 using System.Linq;
-using AndroidCommon.BaseClasses;
-using AndroidCommon.BluetoothPrinter;
-using AndroidCommon.Core.Interfaces;
 using AndroidCommon.Util;
 using Android.Content;
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Data.Baseclasses;
-using BaseMasterData.Shared.SmartClasses.BaseClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Environment = System.Environment;
-using BaseMasterData.Shared.Util.ActionClasses;
 using System.Text;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses

@@ -15,7 +15,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             SDataClassOrder currentOrder = SmartUtil.GetCurrentOrderObjectByEnum(CurrentOrderObject);
-            Type captureTableType = OtherCaptureTable != EDataTable.NotDefined ? SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : SmartUtil.CurrentPluginConfig.CaptureTableType;
+            Type captureTableType = OtherCaptureTable != EDataTable.None ? SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : SmartUtil.CurrentPluginConfig.CaptureTableType;
             SDataClassCapture currentCapture = DataAccess.Get(captureTableType, $"orderId = {currentOrder.Id}") as SDataClassCapture;
             if (currentCapture != null)
             {

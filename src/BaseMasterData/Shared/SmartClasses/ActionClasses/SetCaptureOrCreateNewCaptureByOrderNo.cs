@@ -12,7 +12,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             // Sonderfall: keine Auftragstabelle konfiguriert
-            if (SmartUtil.CurrentPluginConfig.OrderTable == EDataTable.NotDefined)
+            if (SmartUtil.CurrentPluginConfig.OrderTable == EDataTable.None)
             {
                 SDataClassCapture currentCapture = DataAccess.Get(SmartUtil.CurrentPluginConfig.CaptureTableType, "orderno = '" + SmartUtil.CurrentScm.SControls.Find((x) => { return x.ColumnName.Equals("orderno"); }).CurrentInput?.Replace("'", "''") + "'") as SDataClassCapture;
                 SmartUtil.CurrentCapture = currentCapture ?? SmartUtil.InsertCaptureBySControls();

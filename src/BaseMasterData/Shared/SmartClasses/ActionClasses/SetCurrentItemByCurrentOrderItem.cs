@@ -18,7 +18,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             SDataClassOrderItem currentOrderItem = SmartUtil.GetCurrentOrderItemObjectByEnum(CurrentOrderItemObject);
-            Type itemTableType = OtherItemTable != EDataTable.NotDefined ? SmartUtil.GetTableTypeByEnum(OtherItemTable) : SmartUtil.CurrentPluginConfig.ItemTableType;
+            Type itemTableType = OtherItemTable != EDataTable.None ? SmartUtil.GetTableTypeByEnum(OtherItemTable) : SmartUtil.CurrentPluginConfig.ItemTableType;
             SDataClassItem currentItem = null;
             if (currentOrderItem == null)
             {

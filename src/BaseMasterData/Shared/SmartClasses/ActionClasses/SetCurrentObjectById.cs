@@ -23,7 +23,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             Type currentObjectType;
-            if (CustomCurrentObjectTable != EDataTable.NotDefined)
+            if (CustomCurrentObjectTable != EDataTable.None)
             {
                 currentObjectType = SmartUtil.GetTableTypeByEnum(CustomCurrentObjectTable);
             }

@@ -245,7 +245,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                 // With UseExtraPositionMode off, unplanned lines are always forbidden and the
                 // switch below throws.
-                EExtraPositionMode extraPositionMode = UseExtraPositionMode ? SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("extraPositionMode", EExtraPositionMode.Ask) : EExtraPositionMode.AlwaysForbid;
+                EExtraPositionMode extraPositionMode = UseExtraPositionMode ? SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("extraPositionMode", EExtraPositionMode.Ask) : EExtraPositionMode.NeverAllow;
 
                 string confirmationMessage = null;
 

@@ -9,7 +9,6 @@ using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
-using BaseMasterData.Shared.SmartClasses.WSClasses;
 using BaseMasterData.Shared.Util;
 using System.ComponentModel;
 

@@ -15,14 +15,14 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public bool ShowErrorIfObjectIsNull = true;
         public bool SetCurrentProductByItem = false;
         public bool SetCurrentCaptureByItem = true;
-        public EDataTable OtherCaptureTable = EDataTable.Invalid;
+        public EDataTable OtherCaptureTable = EDataTable.None;
 
         public override bool Perform()
         {
             SmartUtil.SetToCurrentObject(ECurrentObject.CurrentItem, ShowErrorIfObjectIsNull,errorMessage : null);
 
             // An explicit OtherCaptureTable overrides the plugin's default capture table.
-            Type captureType = OtherCaptureTable != EDataTable.Invalid ? SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : SmartUtil.CurrentPluginConfig.CaptureTableType;
+            Type captureType = OtherCaptureTable != EDataTable.None ? SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : SmartUtil.CurrentPluginConfig.CaptureTableType;
 
 
             // Assumes CurrentItem is set; if ShowErrorIfObjectIsNull is false and no item was

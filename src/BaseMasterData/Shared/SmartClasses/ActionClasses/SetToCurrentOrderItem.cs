@@ -15,7 +15,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         public bool ShowErrorIfObjectIsNull = true;
         public bool SetCurrentOrderByOrderItem = true;
         public ECurrentOrderItemObject CurrentOrderItemObject;
-        public EDataTable OtherOrderTable = EDataTable.Invalid;
+        public EDataTable OtherOrderTable = EDataTable.None;
 
         public override bool Perform()
         {
@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             SmartUtil.SetToCurrentObject(currentObject, ShowErrorIfObjectIsNull,errorMessage : null);
 
             // An explicit OtherOrderTable overrides the plugin's default order table.
-            Type orderType = OtherOrderTable != EDataTable.Invalid ? SmartUtil.GetTableTypeByEnum(OtherOrderTable) : SmartUtil.CurrentPluginConfig.OrderTableType;
+            Type orderType = OtherOrderTable != EDataTable.None ? SmartUtil.GetTableTypeByEnum(OtherOrderTable) : SmartUtil.CurrentPluginConfig.OrderTableType;
 
             // The null-conditional makes a missing order item skip the order lookup instead of
             // throwing.

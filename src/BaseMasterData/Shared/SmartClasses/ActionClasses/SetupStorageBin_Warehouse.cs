@@ -111,7 +111,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             {
                 // With proposals, allowOtherStorageLocation decides whether any bin is accepted or
                 // it must exist in stock.
-                storageSCtrl.StorageBinValidationMode = allowOtherStorageLocation ? StorageValidationMode.NoValidation : StorageValidationMode.MustExistsInStock;
+                storageSCtrl.StorageBinValidationMode = allowOtherStorageLocation ? StorageValidationMode.DontCheck : StorageValidationMode.MustExistsInStock;
             }
 
             //always hidden and values taken from default

@@ -7,7 +7,6 @@ using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
-using BaseMasterData.Shared.SmartClasses.SmartGui.SmartSettings;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 

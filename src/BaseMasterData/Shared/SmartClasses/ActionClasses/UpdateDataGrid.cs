@@ -10,7 +10,6 @@ using BaseMasterData.Shared;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Util.WS;
 using Java.Util;
 using Android.App;
 

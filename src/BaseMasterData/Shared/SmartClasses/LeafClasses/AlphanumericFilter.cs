@@ -1,6 +1,5 @@
 using BaseMasterData.Shared.BaseConfig;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Show;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Util.Json;
@@ -34,6 +33,8 @@ namespace BaseMasterData.Shared.SmartClasses.LeafClasses
         [JsonIgnoreSerializationIfDefault]
         public string CustomFilter { get; set; }
         public bool FilterWithWhereIn { get; set; } = false;
+        [JsonIgnoreSerializationIfDefault]
+        public string TextResetValue { get; set; }
         public EStringFilterMethod StringFilterMethod { get; set; }
         /// <summary>
         /// Kept so stored configurations that still contain this field can be read.

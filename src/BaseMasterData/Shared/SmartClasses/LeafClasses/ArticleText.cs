@@ -1,5 +1,4 @@
 using BaseMasterData.Shared.Data;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Util.Json;

@@ -1,11 +1,8 @@
 using BaseMasterData.Shared.BaseConfig;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
-using BaseMasterData.Shared.Show;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
-using BaseMasterData.Shared.SmartClasses.WhizCalculation;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Util.Json;
 using Newtonsoft.Json;
@@ -14,7 +11,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using Xamarin.Essentials;
-using static BaseMasterData.Shared.SmartClasses.UtilClasses.SmartQuery;
 
 namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 {

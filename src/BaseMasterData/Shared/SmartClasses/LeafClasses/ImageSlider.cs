@@ -1,7 +1,5 @@
-using BaseMasterData.Shared.Config;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Interfaces;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using BaseMasterData.Shared.Util;

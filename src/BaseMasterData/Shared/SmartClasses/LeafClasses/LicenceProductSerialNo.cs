@@ -15,5 +15,15 @@ namespace BaseMasterData.Shared.SmartClasses.LeafClasses
         public override async Task ValidateLeafClass()
         {
         }
+
+        /// <summary>
+        /// Checks the typed serial number on the device: its length without dashes must lie
+        /// between LengthFrom and LengthTo. The licence itself is checked when unlocking.
+        /// </summary>
+        public bool LocalCheckLicenceProductSerialNo()
+        {
+            var serialNo = CurrentInput.Trim().Replace("-", "");
+            return serialNo.Length >= LengthFrom && serialNo.Length <= LengthTo;
+        }
     }
 }

@@ -29,6 +29,8 @@ namespace BaseMasterData.Shared.SmartClasses.LeafClasses
         [JsonIgnoreSerializationIfDefault]
         public string CustomFilter { get; set; }
         public bool FilterWithWhereIn { get; set; } = false;
+        [JsonIgnoreSerializationIfDefault]
+        public string TextResetValue { get; set; }
 
         public override async Task ValidateLeafClass()
         {

@@ -12,15 +12,11 @@ using Newtonsoft.Json;
 using Xamarin.Essentials;
 
 using BaseMasterData.Shared.BaseConfig;
-using BaseMasterData.Shared.Controls;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Scanner;
-using BaseMasterData.Shared.Scanner.Helper;
 using BaseMasterData.Shared.SmartClasses.TopClasses;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
 using BaseMasterData.Shared.Util;
-using BaseMasterData.Shared.Default;
 
 namespace BaseMasterData.Shared.SmartClasses.MiddleClasses
 {

@@ -3,9 +3,6 @@ using BaseMasterData.Shared.BaseConfig;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses.UtilClasses;
-using BaseMasterData.Shared.SmartClasses.XClasses;
-using BaseMasterData.Shared.SmartClasses.YClasses;
-using BaseMasterData.Shared.TemplateClasses;
 using BaseMasterData.Shared.Util;
 using System;
 using System.Collections.Generic;
@@ -71,6 +68,10 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
         public SSize SpeechRecognitionButtonSize = new SSize(40, 40);
         [BaseConfig(EBaseConfigAttributeCategory.Layout, EBaseConfigAttributeVisibility.Visible, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public SMargin SpeechRecognitionButtonMargin = new SMargin(5, 3);
+        [BaseConfig(EBaseConfigAttributeCategory.Layout, EBaseConfigAttributeVisibility.Visible, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
+        public bool SpeechRecognitionUseDialog = true;
+        [BaseConfig(EBaseConfigAttributeCategory.Layout, EBaseConfigAttributeVisibility.Visible, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
+        public bool SpeechRecognitionWithPrompt = true;
         [BaseConfig(EBaseConfigAttributeCategory.Layout, EBaseConfigAttributeVisibility.Visible, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public EVerticalAlignment SpeechRecognitionButtonVerticalAlignment = EVerticalAlignment.Bottom;        
 
@@ -272,6 +273,13 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
         public bool TriggerComboBoxItemSelectedIfReselected;
         [BaseConfig(EBaseConfigAttributeCategory.SelectionValues, EBaseConfigAttributeTriggerGUI.NoRebuild)]
         public bool PerformEsModeAfterSelectionValuesSelect;
+        /// <summary>
+        /// Columns of the master table joined as the text of a selection value.
+        /// </summary>
+        [BaseConfig(EBaseConfigAttributeCategory.SelectionValues, EBaseConfigAttributeTriggerGUI.NoRebuild), JsonIgnoreSerializationIfDefault]
+        public List<string> SelectionValuesMasterTableValueColumn = new List<string>();
+        [BaseConfig(EBaseConfigAttributeCategory.SelectionValues, EBaseConfigAttributeTriggerGUI.NoRebuild), JsonIgnoreSerializationIfDefault]
+        public string SelectionValuesMasterTableValueColumnSeparator = " ";
 
         #endregion
 
@@ -335,6 +343,11 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
         public int? SwitchGroup;
         public int? RadioButtonGroup;
         public string CommentPreferenceProfile;
+        /// <summary>
+        /// With an active but disabled user form the field takes no input.
+        /// </summary>
+        public bool IsUserFormActive;
+        public bool UserFormIsEnabled = true;
 
         #endregion
 
@@ -346,6 +359,11 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
         public int? SControlButtonActionListId;
         [BaseConfig(EBaseConfigAttributeCategory.ActionListIds, EBaseConfigAttributeVisibility.ReadOnly, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public int? SControlButton2ActionListId;
+        /// <summary>
+        /// Event names under which the two buttons of the field run their action lists.
+        /// </summary>
+        public string SControlOnClickEventName = "SControlButton";
+        public string SControlOnClick2EventName = "SControlButton2";
         [BaseConfig(EBaseConfigAttributeCategory.ActionListIds, EBaseConfigAttributeVisibility.ReadOnly, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public int? ComboBoxItemSelectedActionListId;
         [BaseConfig(EBaseConfigAttributeCategory.ActionListIds, EBaseConfigAttributeVisibility.ReadOnly, EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
@@ -389,6 +407,20 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
         /// </summary>
         [System.NonSerialized, System.Xml.Serialization.XmlIgnore, JsonIgnore]
         public string CuttedValue = "";
+
+        /// <summary>
+        /// View tags of the field's container and of its input widget on the form.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, JsonIgnore]
+        public string TagLayoutContainer => Id + ";ControlContainer";
+        [System.Xml.Serialization.XmlIgnore, JsonIgnore]
+        public string TagSaveValueWidget => Id + ";Control";
+
+        /// <summary>
+        /// A combo box is built as a spinner, every other field as label and text.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore, JsonIgnore]
+        public EControlGroup ControlGroup => ControlType == ControlType.ComboBox ? EControlGroup.Spinner : EControlGroup.LabelAndText;
 
         [System.NonSerialized, System.Xml.Serialization.XmlIgnore, JsonIgnore] private Seldanix.Decoding.Scanner.DecodeEventArgs.BarcodeType currentBarcodeType;
 
@@ -734,6 +766,14 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
             }
 
             return SmartUtil.Translate(Name) + ": ";
+        }
+
+        /// <summary>
+        /// Takes text typed on a device with a hardware scanner as the input of the field.
+        /// </summary>
+        public void SetDemoInput(string input)
+        {
+            CurrentInput = input;
         }
 
         public ECameraScanEngine GetCameraScanEngine()

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Seldanix.Barcode;
 using Seldanix.Decoding.Scanner;
 
 using BaseMasterData.Shared.Enums;

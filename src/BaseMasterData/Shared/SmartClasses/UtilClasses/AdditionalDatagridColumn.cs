@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using BaseMasterData.Shared.SmartClasses.MiddleClasses;
 using BaseMasterData.Shared.BaseConfig;
-using BaseMasterData.Shared.Controls;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Util.Json;
+using Newtonsoft.Json;
+using System.Xml.Serialization;
 
 namespace BaseMasterData.Shared.SmartClasses.UtilClasses
 {
@@ -73,6 +74,22 @@ namespace BaseMasterData.Shared.SmartClasses.UtilClasses
               EBaseConfigAttributeVisibility.Visible,
               EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
         public SSize DataGridSpace = new SSize(100, -2);
+
+        /// <summary>
+        /// Breite der Spalte (die Breite von DataGridSpace)
+        /// </summary>
+        [XmlIgnore, JsonIgnore]
+        public int DataGridWidth
+        {
+            get => DataGridSpace.Width;
+            set => DataGridSpace.Width = value;
+        }
+
+        /// <summary>
+        /// Kurzbezeichnung: ein lang:-Name mit der Endung "Short"
+        /// </summary>
+        [XmlIgnore, JsonIgnore]
+        public bool UseShortLabel => DataGridName != null && DataGridName.EndsWith("Short");
 
         /// <summary>
         /// Spalte in der Anzahl der Vielfachen einer DataRow breit machen

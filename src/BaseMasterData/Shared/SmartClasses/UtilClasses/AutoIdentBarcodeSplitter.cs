@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-using Seldanix.Barcode;
 using Seldanix.Decoding.Scanner;
 
 using BaseMasterData.Shared.Util;

@@ -41,7 +41,7 @@ public class HIBCBarcodeSplitter : BaseBarcodeSplitter
 
         // Parts set to NULL are skipped. A part is added only if the parsed barcode has a value
         // for its identifier.
-        foreach (var barcodePart in BarcodeParts.Where(x => x.HIBCIdentifier != EHIBCIdentifier.NULL))
+        foreach (var barcodePart in BarcodeParts.Where(x => x.HIBCIdentifier != EHIBCIdentifier.None))
         {
             if (hibcBarcode.GetPropertyValue(barcodePart.HIBCIdentifier.ToString()) != null)
             {

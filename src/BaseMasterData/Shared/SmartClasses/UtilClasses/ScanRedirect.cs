@@ -17,11 +17,11 @@ public class ScanRedirect
 {
     [BaseConfig(EBaseConfigAttributeCategory.Identity,
         visibility: EBaseConfigAttributeVisibility.Visible,
-        triggerGUI: EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
+        triggerGui: EBaseConfigAttributeTriggerGUI.RebuildOnlyPreview)]
     [Description("Die ID des ScanRedirects")]
     public int Id;
     
-    [BaseConfig(EBaseConfigAttributeCategory.Other, triggerGUI: EBaseConfigAttributeTriggerGUI.RebuildPreviewAndTreeViewAndAttributeList)]
+    [BaseConfig(EBaseConfigAttributeCategory.Other, triggerGui: EBaseConfigAttributeTriggerGUI.RebuildPreviewAndTreeViewAndAttributeList)]
     public string Name;
     public string RegularExpression;
     public int? TargetSControlId;

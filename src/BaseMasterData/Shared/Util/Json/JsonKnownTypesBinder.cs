@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BaseMasterData.Shared.SmartClasses.MasterDataColumns;
 using Newtonsoft.Json.Serialization;
 
 namespace BaseMasterData.Shared.Util.Json {

@@ -13,7 +13,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 		public override bool Perform()
 		{
 			// Rolls back on the data capture database unless the masterdata database is selected.
-			DataAccess.RollbackTransaction(UseMasterdataDatabase ? EDatabase.Master : EDatabase.DataCapture);
+			DataAccess.RollbackTransaction(UseMasterdataDatabase ? EDatabase.Masterdata : EDatabase.DataCapture);
 
 			return true;
 		}

@@ -6,7 +6,6 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
     using BaseMasterData.Shared.BaseConfig;
     using BaseMasterData.Shared.Data;
     using BaseMasterData.Shared.Enums;
-    using BaseMasterData.Shared.SmartClasses.Containers;
     using BaseMasterData.Shared.Util;
     using BaseMasterData.Shared.Webservice;
 

@@ -2,7 +2,6 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     using BaseMasterData.Shared.Data;
     using BaseMasterData.Shared.Enums;
-    using BaseMasterData.Shared.SmartClasses.Containers;
     using BaseMasterData.Shared.SmartClasses.LeafClasses;
     using BaseMasterData.Shared.Util;
 

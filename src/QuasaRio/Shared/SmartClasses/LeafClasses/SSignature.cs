@@ -20,6 +20,14 @@ namespace BaseMasterData.Shared.SmartClasses.LeafClasses
 
         public bool RotateHorizontally = false;
 
+        /// <summary>
+        /// Area of the page that shows the signature; set when the page is built.
+        /// </summary>
+        [NonSerialized]
+        [XmlIgnore]
+        [JsonIgnore]
+        public Android.Widget.RelativeLayout RelativeLayoutSignature;
+
         [NonSerialized]
         [XmlIgnore]
         [JsonIgnore]

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using BaseMasterData.Shared.Util;
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.Webservice.WaitForConnection;
+using static BaseMasterData.Shared.Webservice.WaitForConnection;
 
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend
 {

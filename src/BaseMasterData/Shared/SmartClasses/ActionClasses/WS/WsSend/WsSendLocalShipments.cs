@@ -82,7 +82,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend
 						oneShipment.TransactionId ??= Guid.NewGuid().ToString();
 					}
 
-					if (SmartUtil.ProjectConfig.Webservice == EWebservice.USP)
+					if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
 					{
 						SmartUtilWsREST.WsSendShipments(this, shipments);
 					}

@@ -1,5 +1,4 @@
 using System;
-using BaseMasterData.Shared.Crosstable;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;

@@ -447,7 +447,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
             string storageBinCode = SmartUtil.ReplacePlaceholdersWithValues(StorageBinCode);
             if (!string.IsNullOrEmpty(storageBinCode))
-                SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsStorage), nameof(CsStorage.StoragebinCode)), storageBinCode, customFilterWheres, customFilters, "=");
+                SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsStorage), nameof(CsStorage.StorageBinCode)), storageBinCode, customFilterWheres, customFilters, "=");
 
             string storageSection = SmartUtil.ReplacePlaceholdersWithValues(StorageSection);
             if (!string.IsNullOrEmpty(storageSection))

@@ -1,0 +1,10 @@
+namespace AndroidCommon
+{
+    /// <summary>
+    /// Suffixes of the view tags "Id;Suffix" by which the views of a field are found.
+    /// </summary>
+    public enum EChildControl
+    {
+        Control
+    }
+}

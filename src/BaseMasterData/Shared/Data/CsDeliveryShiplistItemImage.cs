@@ -1,0 +1,9 @@
+namespace BaseMasterData.Shared.Data
+{
+    /// <summary>
+    /// Photo of a delivery shiplist line.
+    /// </summary>
+    public class CsDeliveryShiplistItemImage : SDataClassImage
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace BaseMasterData.Shared.Data
+{
+    /// <summary>
+    /// Shipment captured on a delivery transport.
+    /// </summary>
+    public class CsDeliveryTransportItem : SDataClassItem
+    {
+        public int? ShipmentId { get; set; }
+        public int? ShipmentWsId { get; set; }
+        public string ShipmentNo { get; set; }
+        public int? ClientId { get; set; }
+        public int? PositionNo { get; set; }
+        public string ShipmentNo2 { get; set; }
+    }
+}

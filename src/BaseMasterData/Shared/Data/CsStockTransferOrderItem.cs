@@ -1,0 +1,16 @@
+namespace BaseMasterData.Shared.Data
+{
+    /// <summary>
+    /// Line of a stock transfer order.
+    /// </summary>
+    public class CsStockTransferOrderItem : SDataClassOrderItem
+    {
+        public string ProductWsId { get; set; }
+        public bool? IsDeleted { get; set; }
+        public string SerialNo { get; set; }
+        public string Ean { get; set; }
+        public string ArticleText1 { get; set; }
+        public string ArticleText2 { get; set; }
+        public double? Quantity { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using SQLite;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace BaseMasterData.Shared.Data
+{
+    /// <summary>
+    /// Transfer capture; its lines are held in Items and are not a column.
+    /// </summary>
+    public class CsTransfer : SDataClassCapture
+    {
+        public string TransferOrderWsId { get; set; }
+        public string AcquisitionUserId { get; set; }
+        public int? ClientId { get; set; }
+
+        [Ignore]
+        public List<CsTransferItem> Items { get; set; }
+
+        public override List<SDataClassItem> GetItems() => Items?.Cast<SDataClassItem>().ToList();
+
+        public override void SetItems(List<SDataClassItem> items) => Items = items?.Cast<CsTransferItem>().ToList();
+    }
+}

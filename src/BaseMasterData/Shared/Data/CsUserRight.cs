@@ -1,0 +1,11 @@
+namespace BaseMasterData.Shared.Data
+{
+    /// <summary>
+    /// User right.
+    /// </summary>
+    public class CsUserRight : SDataClass
+    {
+        public string RightText { get; set; }
+        public bool? IsMdeRight { get; set; }
+    }
+}

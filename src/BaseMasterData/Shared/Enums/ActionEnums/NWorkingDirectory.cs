@@ -1,0 +1,13 @@
+using System;
+
+namespace BaseMasterData.Shared.Enums.ActionEnums
+{
+    /// <summary>
+    /// Working directory a data import reads from.
+    /// </summary>
+    [Serializable]
+    public enum NWorkingDirectory
+    {
+        Masterdata,
+    }
+}

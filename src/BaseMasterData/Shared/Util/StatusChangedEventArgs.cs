@@ -1,0 +1,14 @@
+using System;
+
+namespace BaseMasterData.Shared.Util
+{
+    public class StatusChangedEventArgs : EventArgs
+    {
+        public string Status { get; }
+
+        public StatusChangedEventArgs(string status)
+        {
+            Status = status;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace BaseMasterData.Shared.Webservice.REST
+{
+    [Serializable]
+    public class SessionUpdate
+    {
+    }
+}

@@ -1,0 +1,11818 @@
+namespace BaseMasterData.Shared.wsInventory {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class BaseEntityBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class CsStorageLocationGroupBase : baseEntity {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class asyncTask : baseEntity {
+        
+        private string messageField;
+        
+        private int progressPercentField;
+        
+        private int statusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int progressPercent {
+            get {
+                return this.progressPercentField;
+            }
+            set {
+                this.progressPercentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class attachement : baseEntity {
+        
+        private byte[] contentField;
+        
+        private string contentTypeField;
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] content {
+            get {
+                return this.contentField;
+            }
+            set {
+                this.contentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string contentType {
+            get {
+                return this.contentTypeField;
+            }
+            set {
+                this.contentTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class attachment : baseEntity {
+        
+        private string attachmentTypeField;
+        
+        private bool clientIdSpecifiedField;
+        
+        private System.DateTime expirationDateField;
+        
+        private bool expirationDateFieldSpecified;
+        
+        private string fileNameField;
+        
+        private string filePathField;
+        
+        private string fileUriField;
+        
+        private string idField;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private string referenceTableField;
+        
+        private string referenceTableFkField;
+        
+        private string targetTypeField;
+        
+        private string titleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string attachmentType {
+            get {
+                return this.attachmentTypeField;
+            }
+            set {
+                this.attachmentTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdSpecifiedField;
+            }
+            set {
+                this.clientIdSpecifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime expirationDate {
+            get {
+                return this.expirationDateField;
+            }
+            set {
+                this.expirationDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool expirationDateSpecified {
+            get {
+                return this.expirationDateFieldSpecified;
+            }
+            set {
+                this.expirationDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string fileName {
+            get {
+                return this.fileNameField;
+            }
+            set {
+                this.fileNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string filePath {
+            get {
+                return this.filePathField;
+            }
+            set {
+                this.filePathField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string fileUri {
+            get {
+                return this.fileUriField;
+            }
+            set {
+                this.fileUriField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTable {
+            get {
+                return this.referenceTableField;
+            }
+            set {
+                this.referenceTableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTableFk {
+            get {
+                return this.referenceTableFkField;
+            }
+            set {
+                this.referenceTableFkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetType {
+            get {
+                return this.targetTypeField;
+            }
+            set {
+                this.targetTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class baseEntity : BaseEntityBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class batchSerial : baseEntity {
+        
+        private string articleNumberField;
+        
+        private string batchSerialNumberField;
+        
+        private System.DateTime bestBeforeDateField;
+        
+        private bool bestBeforeDateFieldSpecified;
+        
+        private bool blockedField;
+        
+        private bool blockedFieldSpecified;
+        
+        private System.DateTime creationDateField;
+        
+        private bool creationDateFieldSpecified;
+        
+        private string idField;
+        
+        private product productField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNumber {
+            get {
+                return this.articleNumberField;
+            }
+            set {
+                this.articleNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batchSerialNumber {
+            get {
+                return this.batchSerialNumberField;
+            }
+            set {
+                this.batchSerialNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime bestBeforeDate {
+            get {
+                return this.bestBeforeDateField;
+            }
+            set {
+                this.bestBeforeDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bestBeforeDateSpecified {
+            get {
+                return this.bestBeforeDateFieldSpecified;
+            }
+            set {
+                this.bestBeforeDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool blocked {
+            get {
+                return this.blockedField;
+            }
+            set {
+                this.blockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blockedSpecified {
+            get {
+                return this.blockedFieldSpecified;
+            }
+            set {
+                this.blockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime creationDate {
+            get {
+                return this.creationDateField;
+            }
+            set {
+                this.creationDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool creationDateSpecified {
+            get {
+                return this.creationDateFieldSpecified;
+            }
+            set {
+                this.creationDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class cartUsageType : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string text1Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class client : baseEntity {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class comment : baseEntity {
+        
+        private int blockIdField;
+        
+        private bool blockIdFieldSpecified;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string commentCodeField;
+        
+        private int commenttypeField;
+        
+        private bool commenttypeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importtimeField;
+        
+        private bool importtimeFieldSpecified;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int blockId {
+            get {
+                return this.blockIdField;
+            }
+            set {
+                this.blockIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blockIdSpecified {
+            get {
+                return this.blockIdFieldSpecified;
+            }
+            set {
+                this.blockIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string commentCode {
+            get {
+                return this.commentCodeField;
+            }
+            set {
+                this.commentCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int commenttype {
+            get {
+                return this.commenttypeField;
+            }
+            set {
+                this.commenttypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool commenttypeSpecified {
+            get {
+                return this.commenttypeFieldSpecified;
+            }
+            set {
+                this.commenttypeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importtime {
+            get {
+                return this.importtimeField;
+            }
+            set {
+                this.importtimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importtimeSpecified {
+            get {
+                return this.importtimeFieldSpecified;
+            }
+            set {
+                this.importtimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class complaintCause : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private System.DateTime importtimeField;
+        
+        private bool importtimeFieldSpecified;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importtime {
+            get {
+                return this.importtimeField;
+            }
+            set {
+                this.importtimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importtimeSpecified {
+            get {
+                return this.importtimeFieldSpecified;
+            }
+            set {
+                this.importtimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class containerType : baseEntity {
+        
+        private client clientField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private double customDouble1Field;
+        
+        private bool customDouble1FieldSpecified;
+        
+        private double customDouble2Field;
+        
+        private bool customDouble2FieldSpecified;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private int defaultParcelCountField;
+        
+        private bool defaultParcelCountFieldSpecified;
+        
+        private string defaultParcelTypeIdField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private string productIdField;
+        
+        private bool serialNoManagedField;
+        
+        private bool serialNoManagedFieldSpecified;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public client client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double customDouble1 {
+            get {
+                return this.customDouble1Field;
+            }
+            set {
+                this.customDouble1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDouble1Specified {
+            get {
+                return this.customDouble1FieldSpecified;
+            }
+            set {
+                this.customDouble1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double customDouble2 {
+            get {
+                return this.customDouble2Field;
+            }
+            set {
+                this.customDouble2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDouble2Specified {
+            get {
+                return this.customDouble2FieldSpecified;
+            }
+            set {
+                this.customDouble2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int defaultParcelCount {
+            get {
+                return this.defaultParcelCountField;
+            }
+            set {
+                this.defaultParcelCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool defaultParcelCountSpecified {
+            get {
+                return this.defaultParcelCountFieldSpecified;
+            }
+            set {
+                this.defaultParcelCountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string defaultParcelTypeId {
+            get {
+                return this.defaultParcelTypeIdField;
+            }
+            set {
+                this.defaultParcelTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool serialNoManaged {
+            get {
+                return this.serialNoManagedField;
+            }
+            set {
+                this.serialNoManagedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool serialNoManagedSpecified {
+            get {
+                return this.serialNoManagedFieldSpecified;
+            }
+            set {
+                this.serialNoManagedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class csPrintParamId : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class csStorageLocationGroup : CsStorageLocationGroupBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class customFilter {
+        
+        private string filterListConditionField;
+        
+        private customFilter[] filtersField;
+        
+        private string operatorField;
+        
+        private string propertyField;
+        
+        private string value1Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string filterListCondition {
+            get {
+                return this.filterListConditionField;
+            }
+            set {
+                this.filterListConditionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public customFilter[] filters {
+            get {
+                return this.filtersField;
+            }
+            set {
+                this.filtersField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string property {
+            get {
+                return this.propertyField;
+            }
+            set {
+                this.propertyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string value1 {
+            get {
+                return this.value1Field;
+            }
+            set {
+                this.value1Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class customer : baseEntity {
+        
+        private string cityField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string commentField;
+        
+        private string contactField;
+        
+        private string contactTelephoneField;
+        
+        private string countryField;
+        
+        private string customerNoField;
+        
+        private string customernoField;
+        
+        private string defaultParcelTypeIdField;
+        
+        private string emailField;
+        
+        private string idField;
+        
+        private double latitudeField;
+        
+        private bool latitudeFieldSpecified;
+        
+        private double longitudeField;
+        
+        private bool longitudeFieldSpecified;
+        
+        private string name1Field;
+        
+        private string name2Field;
+        
+        private string postcodeField;
+        
+        private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string contact {
+            get {
+                return this.contactField;
+            }
+            set {
+                this.contactField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string contactTelephone {
+            get {
+                return this.contactTelephoneField;
+            }
+            set {
+                this.contactTelephoneField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customerNo {
+            get {
+                return this.customerNoField;
+            }
+            set {
+                this.customerNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customerno {
+            get {
+                return this.customernoField;
+            }
+            set {
+                this.customernoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string defaultParcelTypeId {
+            get {
+                return this.defaultParcelTypeIdField;
+            }
+            set {
+                this.defaultParcelTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool latitudeSpecified {
+            get {
+                return this.latitudeFieldSpecified;
+            }
+            set {
+                this.latitudeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool longitudeSpecified {
+            get {
+                return this.longitudeFieldSpecified;
+            }
+            set {
+                this.longitudeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name1 {
+            get {
+                return this.name1Field;
+            }
+            set {
+                this.name1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string postcode {
+            get {
+                return this.postcodeField;
+            }
+            set {
+                this.postcodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class customerProduct : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class deviceSystemInfo : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string batteryInfoField;
+        
+        private string comment1Field;
+        
+        private string comment2Field;
+        
+        private string csDeviceIdField;
+        
+        private string currentFormField;
+        
+        private string currentProcessNamesField;
+        
+        private string customDeviceSerialField;
+        
+        private string deviceIdField;
+        
+        private string deviceNoField;
+        
+        private string deviceSerialField;
+        
+        private System.DateTime exporttimeField;
+        
+        private bool exporttimeFieldSpecified;
+        
+        private string firmwareVersionField;
+        
+        private double flashUsageField;
+        
+        private bool flashUsageFieldSpecified;
+        
+        private int gcobjectsCountField;
+        
+        private bool gcobjectsCountFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string ipAddressField;
+        
+        private int manufacturerCodeField;
+        
+        private bool manufacturerCodeFieldSpecified;
+        
+        private string manufacturerNameField;
+        
+        private string modelField;
+        
+        private string osNameField;
+        
+        private string osVersionField;
+        
+        private string projectNameField;
+        
+        private double ramUsageField;
+        
+        private bool ramUsageFieldSpecified;
+        
+        private string useridField;
+        
+        private string versionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batteryInfo {
+            get {
+                return this.batteryInfoField;
+            }
+            set {
+                this.batteryInfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment1 {
+            get {
+                return this.comment1Field;
+            }
+            set {
+                this.comment1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment2 {
+            get {
+                return this.comment2Field;
+            }
+            set {
+                this.comment2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string csDeviceId {
+            get {
+                return this.csDeviceIdField;
+            }
+            set {
+                this.csDeviceIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string currentForm {
+            get {
+                return this.currentFormField;
+            }
+            set {
+                this.currentFormField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string currentProcessNames {
+            get {
+                return this.currentProcessNamesField;
+            }
+            set {
+                this.currentProcessNamesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customDeviceSerial {
+            get {
+                return this.customDeviceSerialField;
+            }
+            set {
+                this.customDeviceSerialField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceId {
+            get {
+                return this.deviceIdField;
+            }
+            set {
+                this.deviceIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceNo {
+            get {
+                return this.deviceNoField;
+            }
+            set {
+                this.deviceNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceSerial {
+            get {
+                return this.deviceSerialField;
+            }
+            set {
+                this.deviceSerialField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exporttime {
+            get {
+                return this.exporttimeField;
+            }
+            set {
+                this.exporttimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exporttimeSpecified {
+            get {
+                return this.exporttimeFieldSpecified;
+            }
+            set {
+                this.exporttimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string firmwareVersion {
+            get {
+                return this.firmwareVersionField;
+            }
+            set {
+                this.firmwareVersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double flashUsage {
+            get {
+                return this.flashUsageField;
+            }
+            set {
+                this.flashUsageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool flashUsageSpecified {
+            get {
+                return this.flashUsageFieldSpecified;
+            }
+            set {
+                this.flashUsageFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int gcobjectsCount {
+            get {
+                return this.gcobjectsCountField;
+            }
+            set {
+                this.gcobjectsCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gcobjectsCountSpecified {
+            get {
+                return this.gcobjectsCountFieldSpecified;
+            }
+            set {
+                this.gcobjectsCountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ipAddress {
+            get {
+                return this.ipAddressField;
+            }
+            set {
+                this.ipAddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int manufacturerCode {
+            get {
+                return this.manufacturerCodeField;
+            }
+            set {
+                this.manufacturerCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool manufacturerCodeSpecified {
+            get {
+                return this.manufacturerCodeFieldSpecified;
+            }
+            set {
+                this.manufacturerCodeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string manufacturerName {
+            get {
+                return this.manufacturerNameField;
+            }
+            set {
+                this.manufacturerNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string model {
+            get {
+                return this.modelField;
+            }
+            set {
+                this.modelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string osName {
+            get {
+                return this.osNameField;
+            }
+            set {
+                this.osNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string osVersion {
+            get {
+                return this.osVersionField;
+            }
+            set {
+                this.osVersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string projectName {
+            get {
+                return this.projectNameField;
+            }
+            set {
+                this.projectNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double ramUsage {
+            get {
+                return this.ramUsageField;
+            }
+            set {
+                this.ramUsageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ramUsageSpecified {
+            get {
+                return this.ramUsageFieldSpecified;
+            }
+            set {
+                this.ramUsageFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                this.useridField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class employee : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string emailField;
+        
+        private string idField;
+        
+        private string identitycardField;
+        
+        private string lastnameField;
+        
+        private int locationIdField;
+        
+        private bool locationIdFieldSpecified;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string identitycard {
+            get {
+                return this.identitycardField;
+            }
+            set {
+                this.identitycardField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lastname {
+            get {
+                return this.lastnameField;
+            }
+            set {
+                this.lastnameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int locationId {
+            get {
+                return this.locationIdField;
+            }
+            set {
+                this.locationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool locationIdSpecified {
+            get {
+                return this.locationIdFieldSpecified;
+            }
+            set {
+                this.locationIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class @enum : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string colorField;
+        
+        private enumGroup csEnumGroupField;
+        
+        private string descriptionField;
+        
+        private int enumValueField;
+        
+        private bool enumValueFieldSpecified;
+        
+        private string idField;
+        
+        private string imageUrlField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isLockedField;
+        
+        private bool isLockedFieldSpecified;
+        
+        private string titleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string color {
+            get {
+                return this.colorField;
+            }
+            set {
+                this.colorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public enumGroup csEnumGroup {
+            get {
+                return this.csEnumGroupField;
+            }
+            set {
+                this.csEnumGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int enumValue {
+            get {
+                return this.enumValueField;
+            }
+            set {
+                this.enumValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enumValueSpecified {
+            get {
+                return this.enumValueFieldSpecified;
+            }
+            set {
+                this.enumValueFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string imageUrl {
+            get {
+                return this.imageUrlField;
+            }
+            set {
+                this.imageUrlField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isLocked {
+            get {
+                return this.isLockedField;
+            }
+            set {
+                this.isLockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isLockedSpecified {
+            get {
+                return this.isLockedFieldSpecified;
+            }
+            set {
+                this.isLockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class enumGroup : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string descriptionField;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isLockedField;
+        
+        private bool isLockedFieldSpecified;
+        
+        private string moduleIdField;
+        
+        private string moduleNameField;
+        
+        private string titleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isLocked {
+            get {
+                return this.isLockedField;
+            }
+            set {
+                this.isLockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isLockedSpecified {
+            get {
+                return this.isLockedFieldSpecified;
+            }
+            set {
+                this.isLockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string moduleId {
+            get {
+                return this.moduleIdField;
+            }
+            set {
+                this.moduleIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string moduleName {
+            get {
+                return this.moduleNameField;
+            }
+            set {
+                this.moduleNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class equipment : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class freightCarrier : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private bool deletedField;
+        
+        private bool deletedFieldSpecified;
+        
+        private string freightCarrierGroupIdField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool deleted {
+            get {
+                return this.deletedField;
+            }
+            set {
+                this.deletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deletedSpecified {
+            get {
+                return this.deletedFieldSpecified;
+            }
+            set {
+                this.deletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string freightCarrierGroupId {
+            get {
+                return this.freightCarrierGroupIdField;
+            }
+            set {
+                this.freightCarrierGroupIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string additionalCode1Field;
+        
+        private string additionalCode2Field;
+        
+        private string additionalCode3Field;
+        
+        private string additionalCode4Field;
+        
+        private string additionalCode5Field;
+        
+        private string articlegroupField;
+        
+        private string articlenoField;
+        
+        private string barcodetype1Field;
+        
+        private string batchField;
+        
+        private System.DateTime bestbeforedateField;
+        
+        private bool bestbeforedateFieldSpecified;
+        
+        private int cartFkField;
+        
+        private bool cartFkFieldSpecified;
+        
+        private string cartTypeField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string colorNoField;
+        
+        private string colorTextField;
+        
+        private int containerTypeIdField;
+        
+        private bool containerTypeIdFieldSpecified;
+        
+        private System.DateTime countdateField;
+        
+        private bool countdateFieldSpecified;
+        
+        private string countdeviceField;
+        
+        private string counteruseridField;
+        
+        private string counterusernameField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private string custom3Field;
+        
+        private string custom4Field;
+        
+        private string custom5Field;
+        
+        private string custom6Field;
+        
+        private bool deletedField;
+        
+        private bool deletedFieldSpecified;
+        
+        private System.DateTime expirationDateField;
+        
+        private bool expirationDateFieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string gtinField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string inventoryOrderIdField;
+        
+        private string inventoryOrderItemIdField;
+        
+        private string inventoryOrderNoField;
+        
+        private int isTappedField;
+        
+        private bool isTappedFieldSpecified;
+        
+        private string measurementNameField;
+        
+        private string packageTypeIdField;
+        
+        private double packageTypeQuantityField;
+        
+        private bool packageTypeQuantityFieldSpecified;
+        
+        private int positionField;
+        
+        private bool positionFieldSpecified;
+        
+        private double priceField;
+        
+        private bool priceFieldSpecified;
+        
+        private string printidField;
+        
+        private string productIdField;
+        
+        private string productVariantIdField;
+        
+        private string productVariantNoField;
+        
+        private System.DateTime productionYearField;
+        
+        private bool productionYearFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string serialnumberField;
+        
+        private int statusPercantageField;
+        
+        private bool statusPercantageFieldSpecified;
+        
+        private double stockQuantityField;
+        
+        private bool stockQuantityFieldSpecified;
+        
+        private string storageField;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private storageLocation storageLocationField;
+        
+        private string storageSectionField;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        private string text1Field;
+        
+        private string text2Field;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        private string weightUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string additionalCode1 {
+            get {
+                return this.additionalCode1Field;
+            }
+            set {
+                this.additionalCode1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string additionalCode2 {
+            get {
+                return this.additionalCode2Field;
+            }
+            set {
+                this.additionalCode2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string additionalCode3 {
+            get {
+                return this.additionalCode3Field;
+            }
+            set {
+                this.additionalCode3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string additionalCode4 {
+            get {
+                return this.additionalCode4Field;
+            }
+            set {
+                this.additionalCode4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string additionalCode5 {
+            get {
+                return this.additionalCode5Field;
+            }
+            set {
+                this.additionalCode5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articlegroup {
+            get {
+                return this.articlegroupField;
+            }
+            set {
+                this.articlegroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleno {
+            get {
+                return this.articlenoField;
+            }
+            set {
+                this.articlenoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string barcodetype1 {
+            get {
+                return this.barcodetype1Field;
+            }
+            set {
+                this.barcodetype1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime bestbeforedate {
+            get {
+                return this.bestbeforedateField;
+            }
+            set {
+                this.bestbeforedateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bestbeforedateSpecified {
+            get {
+                return this.bestbeforedateFieldSpecified;
+            }
+            set {
+                this.bestbeforedateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int cartFk {
+            get {
+                return this.cartFkField;
+            }
+            set {
+                this.cartFkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cartFkSpecified {
+            get {
+                return this.cartFkFieldSpecified;
+            }
+            set {
+                this.cartFkFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cartType {
+            get {
+                return this.cartTypeField;
+            }
+            set {
+                this.cartTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorNo {
+            get {
+                return this.colorNoField;
+            }
+            set {
+                this.colorNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorText {
+            get {
+                return this.colorTextField;
+            }
+            set {
+                this.colorTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int containerTypeId {
+            get {
+                return this.containerTypeIdField;
+            }
+            set {
+                this.containerTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool containerTypeIdSpecified {
+            get {
+                return this.containerTypeIdFieldSpecified;
+            }
+            set {
+                this.containerTypeIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime countdate {
+            get {
+                return this.countdateField;
+            }
+            set {
+                this.countdateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool countdateSpecified {
+            get {
+                return this.countdateFieldSpecified;
+            }
+            set {
+                this.countdateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string countdevice {
+            get {
+                return this.countdeviceField;
+            }
+            set {
+                this.countdeviceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string counteruserid {
+            get {
+                return this.counteruseridField;
+            }
+            set {
+                this.counteruseridField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string counterusername {
+            get {
+                return this.counterusernameField;
+            }
+            set {
+                this.counterusernameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom3 {
+            get {
+                return this.custom3Field;
+            }
+            set {
+                this.custom3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom4 {
+            get {
+                return this.custom4Field;
+            }
+            set {
+                this.custom4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom5 {
+            get {
+                return this.custom5Field;
+            }
+            set {
+                this.custom5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom6 {
+            get {
+                return this.custom6Field;
+            }
+            set {
+                this.custom6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool deleted {
+            get {
+                return this.deletedField;
+            }
+            set {
+                this.deletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deletedSpecified {
+            get {
+                return this.deletedFieldSpecified;
+            }
+            set {
+                this.deletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime expirationDate {
+            get {
+                return this.expirationDateField;
+            }
+            set {
+                this.expirationDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool expirationDateSpecified {
+            get {
+                return this.expirationDateFieldSpecified;
+            }
+            set {
+                this.expirationDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string gtin {
+            get {
+                return this.gtinField;
+            }
+            set {
+                this.gtinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string inventoryOrderId {
+            get {
+                return this.inventoryOrderIdField;
+            }
+            set {
+                this.inventoryOrderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string inventoryOrderItemId {
+            get {
+                return this.inventoryOrderItemIdField;
+            }
+            set {
+                this.inventoryOrderItemIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string inventoryOrderNo {
+            get {
+                return this.inventoryOrderNoField;
+            }
+            set {
+                this.inventoryOrderNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int isTapped {
+            get {
+                return this.isTappedField;
+            }
+            set {
+                this.isTappedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isTappedSpecified {
+            get {
+                return this.isTappedFieldSpecified;
+            }
+            set {
+                this.isTappedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string measurementName {
+            get {
+                return this.measurementNameField;
+            }
+            set {
+                this.measurementNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string packageTypeId {
+            get {
+                return this.packageTypeIdField;
+            }
+            set {
+                this.packageTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double packageTypeQuantity {
+            get {
+                return this.packageTypeQuantityField;
+            }
+            set {
+                this.packageTypeQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool packageTypeQuantitySpecified {
+            get {
+                return this.packageTypeQuantityFieldSpecified;
+            }
+            set {
+                this.packageTypeQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionSpecified {
+            get {
+                return this.positionFieldSpecified;
+            }
+            set {
+                this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priceSpecified {
+            get {
+                return this.priceFieldSpecified;
+            }
+            set {
+                this.priceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string printid {
+            get {
+                return this.printidField;
+            }
+            set {
+                this.printidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productVariantId {
+            get {
+                return this.productVariantIdField;
+            }
+            set {
+                this.productVariantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productVariantNo {
+            get {
+                return this.productVariantNoField;
+            }
+            set {
+                this.productVariantNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime productionYear {
+            get {
+                return this.productionYearField;
+            }
+            set {
+                this.productionYearField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool productionYearSpecified {
+            get {
+                return this.productionYearFieldSpecified;
+            }
+            set {
+                this.productionYearFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialnumber {
+            get {
+                return this.serialnumberField;
+            }
+            set {
+                this.serialnumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int statusPercantage {
+            get {
+                return this.statusPercantageField;
+            }
+            set {
+                this.statusPercantageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusPercantageSpecified {
+            get {
+                return this.statusPercantageFieldSpecified;
+            }
+            set {
+                this.statusPercantageFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double stockQuantity {
+            get {
+                return this.stockQuantityField;
+            }
+            set {
+                this.stockQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stockQuantitySpecified {
+            get {
+                return this.stockQuantityFieldSpecified;
+            }
+            set {
+                this.stockQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation storageLocation {
+            get {
+                return this.storageLocationField;
+            }
+            set {
+                this.storageLocationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text2 {
+            get {
+                return this.text2Field;
+            }
+            set {
+                this.text2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryOrder : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string commentField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime endDateField;
+        
+        private bool endDateFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime inventoryDateField;
+        
+        private bool inventoryDateFieldSpecified;
+        
+        private string orderNoField;
+        
+        private string orderText1Field;
+        
+        private string orderText2Field;
+        
+        private string requestedUserIdField;
+        
+        private string sectionNoField;
+        
+        private System.DateTime startDateField;
+        
+        private bool startDateFieldSpecified;
+        
+        private string storeIdField;
+        
+        private string storeNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime endDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool endDateSpecified {
+            get {
+                return this.endDateFieldSpecified;
+            }
+            set {
+                this.endDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime inventoryDate {
+            get {
+                return this.inventoryDateField;
+            }
+            set {
+                this.inventoryDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inventoryDateSpecified {
+            get {
+                return this.inventoryDateFieldSpecified;
+            }
+            set {
+                this.inventoryDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderText1 {
+            get {
+                return this.orderText1Field;
+            }
+            set {
+                this.orderText1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderText2 {
+            get {
+                return this.orderText2Field;
+            }
+            set {
+                this.orderText2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string requestedUserId {
+            get {
+                return this.requestedUserIdField;
+            }
+            set {
+                this.requestedUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sectionNo {
+            get {
+                return this.sectionNoField;
+            }
+            set {
+                this.sectionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime startDate {
+            get {
+                return this.startDateField;
+            }
+            set {
+                this.startDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool startDateSpecified {
+            get {
+                return this.startDateFieldSpecified;
+            }
+            set {
+                this.startDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storeId {
+            get {
+                return this.storeIdField;
+            }
+            set {
+                this.storeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storeNo {
+            get {
+                return this.storeNoField;
+            }
+            set {
+                this.storeNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryRecount : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private string acquisitionUserSignTextField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string counterSignField;
+        
+        private string deviceNoField;
+        
+        private string deviceSerialNoField;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private System.DateTime inventoryDateField;
+        
+        private bool inventoryDateFieldSpecified;
+        
+        private int inventoryIdField;
+        
+        private bool inventoryIdFieldSpecified;
+        
+        private inventoryInstance inventoryInstanceField;
+        
+        private string inventoryRecountOrderIdField;
+        
+        private inventoryRecountItem[] itemsField;
+        
+        private bool lockedField;
+        
+        private bool lockedFieldSpecified;
+        
+        private double quantitySumField;
+        
+        private bool quantitySumFieldSpecified;
+        
+        private int recountTypeField;
+        
+        private bool recountTypeFieldSpecified;
+        
+        private string sectionNoField;
+        
+        private string storeNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserSignText {
+            get {
+                return this.acquisitionUserSignTextField;
+            }
+            set {
+                this.acquisitionUserSignTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string counterSign {
+            get {
+                return this.counterSignField;
+            }
+            set {
+                this.counterSignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceNo {
+            get {
+                return this.deviceNoField;
+            }
+            set {
+                this.deviceNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceSerialNo {
+            get {
+                return this.deviceSerialNoField;
+            }
+            set {
+                this.deviceSerialNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime inventoryDate {
+            get {
+                return this.inventoryDateField;
+            }
+            set {
+                this.inventoryDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inventoryDateSpecified {
+            get {
+                return this.inventoryDateFieldSpecified;
+            }
+            set {
+                this.inventoryDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int inventoryId {
+            get {
+                return this.inventoryIdField;
+            }
+            set {
+                this.inventoryIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inventoryIdSpecified {
+            get {
+                return this.inventoryIdFieldSpecified;
+            }
+            set {
+                this.inventoryIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public inventoryInstance inventoryInstance {
+            get {
+                return this.inventoryInstanceField;
+            }
+            set {
+                this.inventoryInstanceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string inventoryRecountOrderId {
+            get {
+                return this.inventoryRecountOrderIdField;
+            }
+            set {
+                this.inventoryRecountOrderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public inventoryRecountItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool locked {
+            get {
+                return this.lockedField;
+            }
+            set {
+                this.lockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lockedSpecified {
+            get {
+                return this.lockedFieldSpecified;
+            }
+            set {
+                this.lockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantitySum {
+            get {
+                return this.quantitySumField;
+            }
+            set {
+                this.quantitySumField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySumSpecified {
+            get {
+                return this.quantitySumFieldSpecified;
+            }
+            set {
+                this.quantitySumFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int recountType {
+            get {
+                return this.recountTypeField;
+            }
+            set {
+                this.recountTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool recountTypeSpecified {
+            get {
+                return this.recountTypeFieldSpecified;
+            }
+            set {
+                this.recountTypeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sectionNo {
+            get {
+                return this.sectionNoField;
+            }
+            set {
+                this.sectionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storeNo {
+            get {
+                return this.storeNoField;
+            }
+            set {
+                this.storeNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryRecountItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private bool lockedField;
+        
+        private bool lockedFieldSpecified;
+        
+        private int positionField;
+        
+        private bool positionFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string sectionNoField;
+        
+        private double targetQuantityField;
+        
+        private bool targetQuantityFieldSpecified;
+        
+        private string targetQuantityUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool locked {
+            get {
+                return this.lockedField;
+            }
+            set {
+                this.lockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lockedSpecified {
+            get {
+                return this.lockedFieldSpecified;
+            }
+            set {
+                this.lockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionSpecified {
+            get {
+                return this.positionFieldSpecified;
+            }
+            set {
+                this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sectionNo {
+            get {
+                return this.sectionNoField;
+            }
+            set {
+                this.sectionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double targetQuantity {
+            get {
+                return this.targetQuantityField;
+            }
+            set {
+                this.targetQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool targetQuantitySpecified {
+            get {
+                return this.targetQuantityFieldSpecified;
+            }
+            set {
+                this.targetQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetQuantityUnit {
+            get {
+                return this.targetQuantityUnitField;
+            }
+            set {
+                this.targetQuantityUnitField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryRecountOrder : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime inventoryDateField;
+        
+        private bool inventoryDateFieldSpecified;
+        
+        private int inventoryIdField;
+        
+        private bool inventoryIdFieldSpecified;
+        
+        private inventoryInstance inventoryInstanceField;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private string orderNoField;
+        
+        private string requestedUserIdField;
+        
+        private string sectionNoField;
+        
+        private string storeNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime inventoryDate {
+            get {
+                return this.inventoryDateField;
+            }
+            set {
+                this.inventoryDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inventoryDateSpecified {
+            get {
+                return this.inventoryDateFieldSpecified;
+            }
+            set {
+                this.inventoryDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int inventoryId {
+            get {
+                return this.inventoryIdField;
+            }
+            set {
+                this.inventoryIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inventoryIdSpecified {
+            get {
+                return this.inventoryIdFieldSpecified;
+            }
+            set {
+                this.inventoryIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public inventoryInstance inventoryInstance {
+            get {
+                return this.inventoryInstanceField;
+            }
+            set {
+                this.inventoryInstanceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string requestedUserId {
+            get {
+                return this.requestedUserIdField;
+            }
+            set {
+                this.requestedUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sectionNo {
+            get {
+                return this.sectionNoField;
+            }
+            set {
+                this.sectionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storeNo {
+            get {
+                return this.storeNoField;
+            }
+            set {
+                this.storeNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class location : baseEntity {
+        
+        private string cityField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class measurementType : baseEntity {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class mediaUpload : baseEntity {
+        
+        private byte[] contentField;
+        
+        private long endByteIndexField;
+        
+        private bool endByteIndexFieldSpecified;
+        
+        private mediaUploadPK idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string mimeTypeField;
+        
+        private int partCountField;
+        
+        private bool partCountFieldSpecified;
+        
+        private long startByteIndexField;
+        
+        private bool startByteIndexFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
+        public byte[] content {
+            get {
+                return this.contentField;
+            }
+            set {
+                this.contentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long endByteIndex {
+            get {
+                return this.endByteIndexField;
+            }
+            set {
+                this.endByteIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool endByteIndexSpecified {
+            get {
+                return this.endByteIndexFieldSpecified;
+            }
+            set {
+                this.endByteIndexFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public mediaUploadPK id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string mimeType {
+            get {
+                return this.mimeTypeField;
+            }
+            set {
+                this.mimeTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int partCount {
+            get {
+                return this.partCountField;
+            }
+            set {
+                this.partCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool partCountSpecified {
+            get {
+                return this.partCountFieldSpecified;
+            }
+            set {
+                this.partCountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long startByteIndex {
+            get {
+                return this.startByteIndexField;
+            }
+            set {
+                this.startByteIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool startByteIndexSpecified {
+            get {
+                return this.startByteIndexFieldSpecified;
+            }
+            set {
+                this.startByteIndexFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class mediaUploadPK : baseEntity {
+        
+        private string idField;
+        
+        private int partNumberField;
+        
+        private bool partNumberFieldSpecified;
+        
+        private string transactionNumberField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int partNumber {
+            get {
+                return this.partNumberField;
+            }
+            set {
+                this.partNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool partNumberSpecified {
+            get {
+                return this.partNumberFieldSpecified;
+            }
+            set {
+                this.partNumberFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string transactionNumber {
+            get {
+                return this.transactionNumberField;
+            }
+            set {
+                this.transactionNumberField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class message : baseEntity {
+        
+        private byte[] attachementContentField;
+        
+        private string attachementContentTypeField;
+        
+        private string attachementIdField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private string longtextField;
+        
+        private System.DateTime messagedateField;
+        
+        private bool messagedateFieldSpecified;
+        
+        private string senderUserIdField;
+        
+        private string shorttextField;
+        
+        private string useridField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
+        public byte[] attachementContent {
+            get {
+                return this.attachementContentField;
+            }
+            set {
+                this.attachementContentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string attachementContentType {
+            get {
+                return this.attachementContentTypeField;
+            }
+            set {
+                this.attachementContentTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string attachementId {
+            get {
+                return this.attachementIdField;
+            }
+            set {
+                this.attachementIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string longtext {
+            get {
+                return this.longtextField;
+            }
+            set {
+                this.longtextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime messagedate {
+            get {
+                return this.messagedateField;
+            }
+            set {
+                this.messagedateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool messagedateSpecified {
+            get {
+                return this.messagedateFieldSpecified;
+            }
+            set {
+                this.messagedateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string senderUserId {
+            get {
+                return this.senderUserIdField;
+            }
+            set {
+                this.senderUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string shorttext {
+            get {
+                return this.shorttextField;
+            }
+            set {
+                this.shorttextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                this.useridField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class packageType : baseEntity {
+        
+        private string idField;
+        
+        private double quantityMultiplierField;
+        
+        private bool quantityMultiplierFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantityMultiplier {
+            get {
+                return this.quantityMultiplierField;
+            }
+            set {
+                this.quantityMultiplierField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantityMultiplierSpecified {
+            get {
+                return this.quantityMultiplierFieldSpecified;
+            }
+            set {
+                this.quantityMultiplierFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class parcelItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string articleNoField;
+        
+        private string articleTextField;
+        
+        private string articleText2Field;
+        
+        private string batchNoField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private product productField;
+        
+        private productionItem productionItemField;
+        
+        private string productionItemSerialNoField;
+        
+        private string productionItemSerialNo2Field;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string referenceTableField;
+        
+        private string referenceTableFkField;
+        
+        private string serialNoField;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNo {
+            get {
+                return this.articleNoField;
+            }
+            set {
+                this.articleNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText {
+            get {
+                return this.articleTextField;
+            }
+            set {
+                this.articleTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText2 {
+            get {
+                return this.articleText2Field;
+            }
+            set {
+                this.articleText2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batchNo {
+            get {
+                return this.batchNoField;
+            }
+            set {
+                this.batchNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public productionItem productionItem {
+            get {
+                return this.productionItemField;
+            }
+            set {
+                this.productionItemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productionItemSerialNo {
+            get {
+                return this.productionItemSerialNoField;
+            }
+            set {
+                this.productionItemSerialNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productionItemSerialNo2 {
+            get {
+                return this.productionItemSerialNo2Field;
+            }
+            set {
+                this.productionItemSerialNo2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTable {
+            get {
+                return this.referenceTableField;
+            }
+            set {
+                this.referenceTableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTableFk {
+            get {
+                return this.referenceTableFkField;
+            }
+            set {
+                this.referenceTableFkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNo {
+            get {
+                return this.serialNoField;
+            }
+            set {
+                this.serialNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class parcelType : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private double heightField;
+        
+        private bool heightFieldSpecified;
+        
+        private string idField;
+        
+        private double lengthField;
+        
+        private bool lengthFieldSpecified;
+        
+        private string nameField;
+        
+        private string name2Field;
+        
+        private string productionItemSerialNoRegexField;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        private double widthField;
+        
+        private bool widthFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double height {
+            get {
+                return this.heightField;
+            }
+            set {
+                this.heightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool heightSpecified {
+            get {
+                return this.heightFieldSpecified;
+            }
+            set {
+                this.heightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lengthSpecified {
+            get {
+                return this.lengthFieldSpecified;
+            }
+            set {
+                this.lengthFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productionItemSerialNoRegex {
+            get {
+                return this.productionItemSerialNoRegexField;
+            }
+            set {
+                this.productionItemSerialNoRegexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool widthSpecified {
+            get {
+                return this.widthFieldSpecified;
+            }
+            set {
+                this.widthFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class priceChange : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private string commentField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class printer : baseEntity {
+        
+        private bool defaultPrinterField;
+        
+        private bool defaultPrinterFieldSpecified;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private string location1Field;
+        
+        private string location2Field;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool defaultPrinter {
+            get {
+                return this.defaultPrinterField;
+            }
+            set {
+                this.defaultPrinterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool defaultPrinterSpecified {
+            get {
+                return this.defaultPrinterFieldSpecified;
+            }
+            set {
+                this.defaultPrinterFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string location1 {
+            get {
+                return this.location1Field;
+            }
+            set {
+                this.location1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string location2 {
+            get {
+                return this.location2Field;
+            }
+            set {
+                this.location2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productBrand : baseEntity {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productColorGrid : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productContainerType : baseEntity {
+        
+        private containerType containerTypeField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private string idField;
+        
+        private product productField;
+        
+        private double productQuantityField;
+        
+        private bool productQuantityFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public containerType containerType {
+            get {
+                return this.containerTypeField;
+            }
+            set {
+                this.containerTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double productQuantity {
+            get {
+                return this.productQuantityField;
+            }
+            set {
+                this.productQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool productQuantitySpecified {
+            get {
+                return this.productQuantityFieldSpecified;
+            }
+            set {
+                this.productQuantityFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productCustomerPrice : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productLanguage : baseEntity {
+        
+        private string idField;
+        
+        private string languageCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string languageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productListing : baseEntity {
+        
+        private string articlenoField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string customerArticlenoField;
+        
+        private string customernoField;
+        
+        private string idField;
+        
+        private System.DateTime importtimeField;
+        
+        private bool importtimeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleno {
+            get {
+                return this.articlenoField;
+            }
+            set {
+                this.articlenoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customerArticleno {
+            get {
+                return this.customerArticlenoField;
+            }
+            set {
+                this.customerArticlenoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string customerno {
+            get {
+                return this.customernoField;
+            }
+            set {
+                this.customernoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importtime {
+            get {
+                return this.importtimeField;
+            }
+            set {
+                this.importtimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importtimeSpecified {
+            get {
+                return this.importtimeFieldSpecified;
+            }
+            set {
+                this.importtimeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productSize : baseEntity {
+        
+        private int gridPositionField;
+        
+        private bool gridPositionFieldSpecified;
+        
+        private string idField;
+        
+        private string sizeNo1Field;
+        
+        private string sizeNo2Field;
+        
+        private string sizeText1Field;
+        
+        private string sizeText2Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int gridPosition {
+            get {
+                return this.gridPositionField;
+            }
+            set {
+                this.gridPositionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gridPositionSpecified {
+            get {
+                return this.gridPositionFieldSpecified;
+            }
+            set {
+                this.gridPositionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeNo1 {
+            get {
+                return this.sizeNo1Field;
+            }
+            set {
+                this.sizeNo1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeNo2 {
+            get {
+                return this.sizeNo2Field;
+            }
+            set {
+                this.sizeNo2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeText1 {
+            get {
+                return this.sizeText1Field;
+            }
+            set {
+                this.sizeText1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeText2 {
+            get {
+                return this.sizeText2Field;
+            }
+            set {
+                this.sizeText2Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productSizeGrid : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string idField;
+        
+        private string nameField;
+        
+        private productSize[] sizesField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sizes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public productSize[] sizes {
+            get {
+                return this.sizesField;
+            }
+            set {
+                this.sizesField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productVariant : baseEntity {
+        
+        private string articleNoAddOnField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string colorGridNoField;
+        
+        private string colorNoField;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string gtinField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.DateTime orderDateField;
+        
+        private bool orderDateFieldSpecified;
+        
+        private double priceField;
+        
+        private bool priceFieldSpecified;
+        
+        private string productIdField;
+        
+        private string sizeGridNoField;
+        
+        private string sizeNo1Field;
+        
+        private string sizeNo2Field;
+        
+        private string text1Field;
+        
+        private string userdefined1Field;
+        
+        private string userdefined2Field;
+        
+        private string variantNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNoAddOn {
+            get {
+                return this.articleNoAddOnField;
+            }
+            set {
+                this.articleNoAddOnField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorGridNo {
+            get {
+                return this.colorGridNoField;
+            }
+            set {
+                this.colorGridNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorNo {
+            get {
+                return this.colorNoField;
+            }
+            set {
+                this.colorNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string gtin {
+            get {
+                return this.gtinField;
+            }
+            set {
+                this.gtinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime orderDate {
+            get {
+                return this.orderDateField;
+            }
+            set {
+                this.orderDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool orderDateSpecified {
+            get {
+                return this.orderDateFieldSpecified;
+            }
+            set {
+                this.orderDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priceSpecified {
+            get {
+                return this.priceFieldSpecified;
+            }
+            set {
+                this.priceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeGridNo {
+            get {
+                return this.sizeGridNoField;
+            }
+            set {
+                this.sizeGridNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeNo1 {
+            get {
+                return this.sizeNo1Field;
+            }
+            set {
+                this.sizeNo1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sizeNo2 {
+            get {
+                return this.sizeNo2Field;
+            }
+            set {
+                this.sizeNo2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userdefined1 {
+            get {
+                return this.userdefined1Field;
+            }
+            set {
+                this.userdefined1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userdefined2 {
+            get {
+                return this.userdefined2Field;
+            }
+            set {
+                this.userdefined2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string variantNo {
+            get {
+                return this.variantNoField;
+            }
+            set {
+                this.variantNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productionItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private string commentField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime exporttimeField;
+        
+        private bool exporttimeFieldSpecified;
+        
+        private bool fromProductionField;
+        
+        private bool fromProductionFieldSpecified;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string isCodeField;
+        
+        private string itemTextField;
+        
+        private string itemText2Field;
+        
+        private double lengthField;
+        
+        private bool lengthFieldSpecified;
+        
+        private string lengthUnitField;
+        
+        private double openQuantityField;
+        
+        private bool openQuantityFieldSpecified;
+        
+        private string openQuantityUnitField;
+        
+        private int orderPositionNoField;
+        
+        private bool orderPositionNoFieldSpecified;
+        
+        private product productField;
+        
+        private string productionOrderItemIdField;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string serialNoField;
+        
+        private string serialNo2Field;
+        
+        private System.DateTime serialNo2TimeField;
+        
+        private bool serialNo2TimeFieldSpecified;
+        
+        private storageLocation storageLocationField;
+        
+        private string targetCodeField;
+        
+        private bool toProductionField;
+        
+        private bool toProductionFieldSpecified;
+        
+        private string variantNoField;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        private string weightUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exporttime {
+            get {
+                return this.exporttimeField;
+            }
+            set {
+                this.exporttimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exporttimeSpecified {
+            get {
+                return this.exporttimeFieldSpecified;
+            }
+            set {
+                this.exporttimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool fromProduction {
+            get {
+                return this.fromProductionField;
+            }
+            set {
+                this.fromProductionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fromProductionSpecified {
+            get {
+                return this.fromProductionFieldSpecified;
+            }
+            set {
+                this.fromProductionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string isCode {
+            get {
+                return this.isCodeField;
+            }
+            set {
+                this.isCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string itemText {
+            get {
+                return this.itemTextField;
+            }
+            set {
+                this.itemTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string itemText2 {
+            get {
+                return this.itemText2Field;
+            }
+            set {
+                this.itemText2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lengthSpecified {
+            get {
+                return this.lengthFieldSpecified;
+            }
+            set {
+                this.lengthFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lengthUnit {
+            get {
+                return this.lengthUnitField;
+            }
+            set {
+                this.lengthUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double openQuantity {
+            get {
+                return this.openQuantityField;
+            }
+            set {
+                this.openQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool openQuantitySpecified {
+            get {
+                return this.openQuantityFieldSpecified;
+            }
+            set {
+                this.openQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string openQuantityUnit {
+            get {
+                return this.openQuantityUnitField;
+            }
+            set {
+                this.openQuantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int orderPositionNo {
+            get {
+                return this.orderPositionNoField;
+            }
+            set {
+                this.orderPositionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool orderPositionNoSpecified {
+            get {
+                return this.orderPositionNoFieldSpecified;
+            }
+            set {
+                this.orderPositionNoFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productionOrderItemId {
+            get {
+                return this.productionOrderItemIdField;
+            }
+            set {
+                this.productionOrderItemIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNo {
+            get {
+                return this.serialNoField;
+            }
+            set {
+                this.serialNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNo2 {
+            get {
+                return this.serialNo2Field;
+            }
+            set {
+                this.serialNo2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime serialNo2Time {
+            get {
+                return this.serialNo2TimeField;
+            }
+            set {
+                this.serialNo2TimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool serialNo2TimeSpecified {
+            get {
+                return this.serialNo2TimeFieldSpecified;
+            }
+            set {
+                this.serialNo2TimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation storageLocation {
+            get {
+                return this.storageLocationField;
+            }
+            set {
+                this.storageLocationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetCode {
+            get {
+                return this.targetCodeField;
+            }
+            set {
+                this.targetCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool toProduction {
+            get {
+                return this.toProductionField;
+            }
+            set {
+                this.toProductionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool toProductionSpecified {
+            get {
+                return this.toProductionFieldSpecified;
+            }
+            set {
+                this.toProductionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string variantNo {
+            get {
+                return this.variantNoField;
+            }
+            set {
+                this.variantNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class productionOrder : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class queryFilter {
+        
+        private System.DateTime afterImportTimeField;
+        
+        private bool afterImportTimeFieldSpecified;
+        
+        private System.DateTime afterUpdateTimeField;
+        
+        private bool afterUpdateTimeFieldSpecified;
+        
+        private customFilter customFilterField;
+        
+        private bool excludeItemsField;
+        
+        private bool excludeItemsFieldSpecified;
+        
+        private bool ignoreClientField;
+        
+        private int limitField;
+        
+        private bool limitFieldSpecified;
+        
+        private int offsetField;
+        
+        private bool offsetFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime afterImportTime {
+            get {
+                return this.afterImportTimeField;
+            }
+            set {
+                this.afterImportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool afterImportTimeSpecified {
+            get {
+                return this.afterImportTimeFieldSpecified;
+            }
+            set {
+                this.afterImportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime afterUpdateTime {
+            get {
+                return this.afterUpdateTimeField;
+            }
+            set {
+                this.afterUpdateTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool afterUpdateTimeSpecified {
+            get {
+                return this.afterUpdateTimeFieldSpecified;
+            }
+            set {
+                this.afterUpdateTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public customFilter customFilter {
+            get {
+                return this.customFilterField;
+            }
+            set {
+                this.customFilterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool excludeItems {
+            get {
+                return this.excludeItemsField;
+            }
+            set {
+                this.excludeItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool excludeItemsSpecified {
+            get {
+                return this.excludeItemsFieldSpecified;
+            }
+            set {
+                this.excludeItemsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool ignoreClient {
+            get {
+                return this.ignoreClientField;
+            }
+            set {
+                this.ignoreClientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int limit {
+            get {
+                return this.limitField;
+            }
+            set {
+                this.limitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool limitSpecified {
+            get {
+                return this.limitFieldSpecified;
+            }
+            set {
+                this.limitFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int offset {
+            get {
+                return this.offsetField;
+            }
+            set {
+                this.offsetField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool offsetSpecified {
+            get {
+                return this.offsetFieldSpecified;
+            }
+            set {
+                this.offsetFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class reminder : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string commentField;
+        
+        private string comment2Field;
+        
+        private System.DateTime criticalTimeField;
+        
+        private bool criticalTimeFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isCriticalNotifiedField;
+        
+        private bool isCriticalNotifiedFieldSpecified;
+        
+        private bool isNotifiedField;
+        
+        private bool isNotifiedFieldSpecified;
+        
+        private string notificationEmailField;
+        
+        private System.DateTime notificationTimeField;
+        
+        private bool notificationTimeFieldSpecified;
+        
+        private string referenceTableField;
+        
+        private string referenceTableFkField;
+        
+        private int reminderTypeField;
+        
+        private bool reminderTypeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment2 {
+            get {
+                return this.comment2Field;
+            }
+            set {
+                this.comment2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime criticalTime {
+            get {
+                return this.criticalTimeField;
+            }
+            set {
+                this.criticalTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool criticalTimeSpecified {
+            get {
+                return this.criticalTimeFieldSpecified;
+            }
+            set {
+                this.criticalTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isCriticalNotified {
+            get {
+                return this.isCriticalNotifiedField;
+            }
+            set {
+                this.isCriticalNotifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isCriticalNotifiedSpecified {
+            get {
+                return this.isCriticalNotifiedFieldSpecified;
+            }
+            set {
+                this.isCriticalNotifiedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isNotified {
+            get {
+                return this.isNotifiedField;
+            }
+            set {
+                this.isNotifiedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isNotifiedSpecified {
+            get {
+                return this.isNotifiedFieldSpecified;
+            }
+            set {
+                this.isNotifiedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string notificationEmail {
+            get {
+                return this.notificationEmailField;
+            }
+            set {
+                this.notificationEmailField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime notificationTime {
+            get {
+                return this.notificationTimeField;
+            }
+            set {
+                this.notificationTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool notificationTimeSpecified {
+            get {
+                return this.notificationTimeFieldSpecified;
+            }
+            set {
+                this.notificationTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTable {
+            get {
+                return this.referenceTableField;
+            }
+            set {
+                this.referenceTableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTableFk {
+            get {
+                return this.referenceTableFkField;
+            }
+            set {
+                this.referenceTableFkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int reminderType {
+            get {
+                return this.reminderTypeField;
+            }
+            set {
+                this.reminderTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reminderTypeSpecified {
+            get {
+                return this.reminderTypeFieldSpecified;
+            }
+            set {
+                this.reminderTypeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class requestParams {
+        
+        private asyncTask asyncTaskField;
+        
+        private queryFilter queryFilterField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public asyncTask asyncTask {
+            get {
+                return this.asyncTaskField;
+            }
+            set {
+                this.asyncTaskField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public queryFilter queryFilter {
+            get {
+                return this.queryFilterField;
+            }
+            set {
+                this.queryFilterField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class sdfPackageResponse : baseEntity {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class settings : baseEntity {
+        
+        private string categoryField;
+        
+        private string commentField;
+        
+        private string defaultValueField;
+        
+        private bool isOverwritableField;
+        
+        private bool isOverwritableFieldSpecified;
+        
+        private string keyField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string category {
+            get {
+                return this.categoryField;
+            }
+            set {
+                this.categoryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string defaultValue {
+            get {
+                return this.defaultValueField;
+            }
+            set {
+                this.defaultValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isOverwritable {
+            get {
+                return this.isOverwritableField;
+            }
+            set {
+                this.isOverwritableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOverwritableSpecified {
+            get {
+                return this.isOverwritableFieldSpecified;
+            }
+            set {
+                this.isOverwritableFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class shippingType : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class sign : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string commentField;
+        
+        private byte[] contentField;
+        
+        private string contentTextField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime expirationDateField;
+        
+        private bool expirationDateFieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string filePathField;
+        
+        private string fileUriField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private string referenceTableField;
+        
+        private string referenceTableFkField;
+        
+        private int signTypeField;
+        
+        private bool signTypeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] content {
+            get {
+                return this.contentField;
+            }
+            set {
+                this.contentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string contentText {
+            get {
+                return this.contentTextField;
+            }
+            set {
+                this.contentTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime expirationDate {
+            get {
+                return this.expirationDateField;
+            }
+            set {
+                this.expirationDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool expirationDateSpecified {
+            get {
+                return this.expirationDateFieldSpecified;
+            }
+            set {
+                this.expirationDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string filePath {
+            get {
+                return this.filePathField;
+            }
+            set {
+                this.filePathField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string fileUri {
+            get {
+                return this.fileUriField;
+            }
+            set {
+                this.fileUriField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTable {
+            get {
+                return this.referenceTableField;
+            }
+            set {
+                this.referenceTableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string referenceTableFk {
+            get {
+                return this.referenceTableFkField;
+            }
+            set {
+                this.referenceTableFkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int signType {
+            get {
+                return this.signTypeField;
+            }
+            set {
+                this.signTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signTypeSpecified {
+            get {
+                return this.signTypeFieldSpecified;
+            }
+            set {
+                this.signTypeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class stockCorrection : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private string storageManagementStatusField;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageManagementStatus {
+            get {
+                return this.storageManagementStatusField;
+            }
+            set {
+                this.storageManagementStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class stockCorrectionItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string articleNoField;
+        
+        private string batchField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private string deviceNoField;
+        
+        private System.DateTime exporttimeField;
+        
+        private bool exporttimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importtimeField;
+        
+        private bool importtimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private double oldQuantityField;
+        
+        private bool oldQuantityFieldSpecified;
+        
+        private string oldQuantityUnitField;
+        
+        private double packageTypeQuantityField;
+        
+        private bool packageTypeQuantityFieldSpecified;
+        
+        private int positionField;
+        
+        private bool positionFieldSpecified;
+        
+        private double priceField;
+        
+        private bool priceFieldSpecified;
+        
+        private string printIdField;
+        
+        private string productVariantIdField;
+        
+        private string productVariantNoField;
+        
+        private string quantityUnitField;
+        
+        private string serialNumberField;
+        
+        private string storageField;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private string storageManagementStatusField;
+        
+        private string storageSectionField;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        private string text1Field;
+        
+        private string text2Field;
+        
+        private string userIdField;
+        
+        private string userNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNo {
+            get {
+                return this.articleNoField;
+            }
+            set {
+                this.articleNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceNo {
+            get {
+                return this.deviceNoField;
+            }
+            set {
+                this.deviceNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exporttime {
+            get {
+                return this.exporttimeField;
+            }
+            set {
+                this.exporttimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exporttimeSpecified {
+            get {
+                return this.exporttimeFieldSpecified;
+            }
+            set {
+                this.exporttimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importtime {
+            get {
+                return this.importtimeField;
+            }
+            set {
+                this.importtimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importtimeSpecified {
+            get {
+                return this.importtimeFieldSpecified;
+            }
+            set {
+                this.importtimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double oldQuantity {
+            get {
+                return this.oldQuantityField;
+            }
+            set {
+                this.oldQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool oldQuantitySpecified {
+            get {
+                return this.oldQuantityFieldSpecified;
+            }
+            set {
+                this.oldQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string oldQuantityUnit {
+            get {
+                return this.oldQuantityUnitField;
+            }
+            set {
+                this.oldQuantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double packageTypeQuantity {
+            get {
+                return this.packageTypeQuantityField;
+            }
+            set {
+                this.packageTypeQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool packageTypeQuantitySpecified {
+            get {
+                return this.packageTypeQuantityFieldSpecified;
+            }
+            set {
+                this.packageTypeQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionSpecified {
+            get {
+                return this.positionFieldSpecified;
+            }
+            set {
+                this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priceSpecified {
+            get {
+                return this.priceFieldSpecified;
+            }
+            set {
+                this.priceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string printId {
+            get {
+                return this.printIdField;
+            }
+            set {
+                this.printIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productVariantId {
+            get {
+                return this.productVariantIdField;
+            }
+            set {
+                this.productVariantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productVariantNo {
+            get {
+                return this.productVariantNoField;
+            }
+            set {
+                this.productVariantNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNumber {
+            get {
+                return this.serialNumberField;
+            }
+            set {
+                this.serialNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageManagementStatus {
+            get {
+                return this.storageManagementStatusField;
+            }
+            set {
+                this.storageManagementStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text2 {
+            get {
+                return this.text2Field;
+            }
+            set {
+                this.text2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class stockTransferOrder : baseEntity {
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string commentField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private System.DateTime customDate1Field;
+        
+        private bool customDate1FieldSpecified;
+        
+        private System.DateTime customDate2Field;
+        
+        private bool customDate2FieldSpecified;
+        
+        private double customDouble1Field;
+        
+        private bool customDouble1FieldSpecified;
+        
+        private double customDouble2Field;
+        
+        private bool customDouble2FieldSpecified;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private string documentNoField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private stockTransferOrderItem[] itemsField;
+        
+        private string orderNoField;
+        
+        private int positionCountField;
+        
+        private bool positionCountFieldSpecified;
+        
+        private bool processedField;
+        
+        private bool processedFieldSpecified;
+        
+        private double quantitySumField;
+        
+        private bool quantitySumFieldSpecified;
+        
+        private string requestedUserIdField;
+        
+        private string statusField;
+        
+        private int stockTransferTypeField;
+        
+        private bool stockTransferTypeFieldSpecified;
+        
+        private string storageField;
+        
+        private string targetStorageField;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime customDate1 {
+            get {
+                return this.customDate1Field;
+            }
+            set {
+                this.customDate1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDate1Specified {
+            get {
+                return this.customDate1FieldSpecified;
+            }
+            set {
+                this.customDate1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime customDate2 {
+            get {
+                return this.customDate2Field;
+            }
+            set {
+                this.customDate2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDate2Specified {
+            get {
+                return this.customDate2FieldSpecified;
+            }
+            set {
+                this.customDate2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double customDouble1 {
+            get {
+                return this.customDouble1Field;
+            }
+            set {
+                this.customDouble1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDouble1Specified {
+            get {
+                return this.customDouble1FieldSpecified;
+            }
+            set {
+                this.customDouble1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double customDouble2 {
+            get {
+                return this.customDouble2Field;
+            }
+            set {
+                this.customDouble2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customDouble2Specified {
+            get {
+                return this.customDouble2FieldSpecified;
+            }
+            set {
+                this.customDouble2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string documentNo {
+            get {
+                return this.documentNoField;
+            }
+            set {
+                this.documentNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public stockTransferOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int positionCount {
+            get {
+                return this.positionCountField;
+            }
+            set {
+                this.positionCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionCountSpecified {
+            get {
+                return this.positionCountFieldSpecified;
+            }
+            set {
+                this.positionCountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool processed {
+            get {
+                return this.processedField;
+            }
+            set {
+                this.processedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool processedSpecified {
+            get {
+                return this.processedFieldSpecified;
+            }
+            set {
+                this.processedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantitySum {
+            get {
+                return this.quantitySumField;
+            }
+            set {
+                this.quantitySumField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySumSpecified {
+            get {
+                return this.quantitySumFieldSpecified;
+            }
+            set {
+                this.quantitySumFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string requestedUserId {
+            get {
+                return this.requestedUserIdField;
+            }
+            set {
+                this.requestedUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int stockTransferType {
+            get {
+                return this.stockTransferTypeField;
+            }
+            set {
+                this.stockTransferTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stockTransferTypeSpecified {
+            get {
+                return this.stockTransferTypeFieldSpecified;
+            }
+            set {
+                this.stockTransferTypeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetStorage {
+            get {
+                return this.targetStorageField;
+            }
+            set {
+                this.targetStorageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class stockTransferOrderItem : baseEntity {
+        
+        private string articleNoField;
+        
+        private string articleText1Field;
+        
+        private string articleText2Field;
+        
+        private string batchField;
+        
+        private System.DateTime bestBeforeDateField;
+        
+        private bool bestBeforeDateFieldSpecified;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private containerType containerTypeField;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private string custom3Field;
+        
+        private string custom4Field;
+        
+        private int customInt1Field;
+        
+        private bool customInt1FieldSpecified;
+        
+        private int customInt2Field;
+        
+        private bool customInt2FieldSpecified;
+        
+        private string documentNoField;
+        
+        private string eanField;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private packageType packageTypeField;
+        
+        private double packageTypeQuantityField;
+        
+        private bool packageTypeQuantityFieldSpecified;
+        
+        private string poscommentField;
+        
+        private bool processedField;
+        
+        private bool processedFieldSpecified;
+        
+        private product productField;
+        
+        private productionOrder productionOrderField;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string serialField;
+        
+        private string serialNoField;
+        
+        private storage sourceStorageField;
+        
+        private string statusField;
+        
+        private string stockTransferOrderIdField;
+        
+        private int stockTransferOrderPositionField;
+        
+        private bool stockTransferOrderPositionFieldSpecified;
+        
+        private string storageField;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private double storageBinQuantityField;
+        
+        private bool storageBinQuantityFieldSpecified;
+        
+        private storageLocation storageLocationField;
+        
+        private string storageSectionField;
+        
+        private productionOrder targetProductionOrderField;
+        
+        private double targetQuantityField;
+        
+        private bool targetQuantityFieldSpecified;
+        
+        private string targetQuantityUnitField;
+        
+        private string targetStorageField;
+        
+        private string targetStorageBinField;
+        
+        private string targetStorageBinCodeField;
+        
+        private storageLocation targetStorageLocationField;
+        
+        private string targetStorageSectionField;
+        
+        private bool useExistingTargetContainerField;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        private string weightUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNo {
+            get {
+                return this.articleNoField;
+            }
+            set {
+                this.articleNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText1 {
+            get {
+                return this.articleText1Field;
+            }
+            set {
+                this.articleText1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText2 {
+            get {
+                return this.articleText2Field;
+            }
+            set {
+                this.articleText2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime bestBeforeDate {
+            get {
+                return this.bestBeforeDateField;
+            }
+            set {
+                this.bestBeforeDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bestBeforeDateSpecified {
+            get {
+                return this.bestBeforeDateFieldSpecified;
+            }
+            set {
+                this.bestBeforeDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public containerType containerType {
+            get {
+                return this.containerTypeField;
+            }
+            set {
+                this.containerTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom3 {
+            get {
+                return this.custom3Field;
+            }
+            set {
+                this.custom3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom4 {
+            get {
+                return this.custom4Field;
+            }
+            set {
+                this.custom4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt1 {
+            get {
+                return this.customInt1Field;
+            }
+            set {
+                this.customInt1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt1Specified {
+            get {
+                return this.customInt1FieldSpecified;
+            }
+            set {
+                this.customInt1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int customInt2 {
+            get {
+                return this.customInt2Field;
+            }
+            set {
+                this.customInt2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customInt2Specified {
+            get {
+                return this.customInt2FieldSpecified;
+            }
+            set {
+                this.customInt2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string documentNo {
+            get {
+                return this.documentNoField;
+            }
+            set {
+                this.documentNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public packageType packageType {
+            get {
+                return this.packageTypeField;
+            }
+            set {
+                this.packageTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double packageTypeQuantity {
+            get {
+                return this.packageTypeQuantityField;
+            }
+            set {
+                this.packageTypeQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool packageTypeQuantitySpecified {
+            get {
+                return this.packageTypeQuantityFieldSpecified;
+            }
+            set {
+                this.packageTypeQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string poscomment {
+            get {
+                return this.poscommentField;
+            }
+            set {
+                this.poscommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool processed {
+            get {
+                return this.processedField;
+            }
+            set {
+                this.processedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool processedSpecified {
+            get {
+                return this.processedFieldSpecified;
+            }
+            set {
+                this.processedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public productionOrder productionOrder {
+            get {
+                return this.productionOrderField;
+            }
+            set {
+                this.productionOrderField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serial {
+            get {
+                return this.serialField;
+            }
+            set {
+                this.serialField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNo {
+            get {
+                return this.serialNoField;
+            }
+            set {
+                this.serialNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storage sourceStorage {
+            get {
+                return this.sourceStorageField;
+            }
+            set {
+                this.sourceStorageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string stockTransferOrderId {
+            get {
+                return this.stockTransferOrderIdField;
+            }
+            set {
+                this.stockTransferOrderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int stockTransferOrderPosition {
+            get {
+                return this.stockTransferOrderPositionField;
+            }
+            set {
+                this.stockTransferOrderPositionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stockTransferOrderPositionSpecified {
+            get {
+                return this.stockTransferOrderPositionFieldSpecified;
+            }
+            set {
+                this.stockTransferOrderPositionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double storageBinQuantity {
+            get {
+                return this.storageBinQuantityField;
+            }
+            set {
+                this.storageBinQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool storageBinQuantitySpecified {
+            get {
+                return this.storageBinQuantityFieldSpecified;
+            }
+            set {
+                this.storageBinQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation storageLocation {
+            get {
+                return this.storageLocationField;
+            }
+            set {
+                this.storageLocationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public productionOrder targetProductionOrder {
+            get {
+                return this.targetProductionOrderField;
+            }
+            set {
+                this.targetProductionOrderField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double targetQuantity {
+            get {
+                return this.targetQuantityField;
+            }
+            set {
+                this.targetQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool targetQuantitySpecified {
+            get {
+                return this.targetQuantityFieldSpecified;
+            }
+            set {
+                this.targetQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetQuantityUnit {
+            get {
+                return this.targetQuantityUnitField;
+            }
+            set {
+                this.targetQuantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetStorage {
+            get {
+                return this.targetStorageField;
+            }
+            set {
+                this.targetStorageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetStorageBin {
+            get {
+                return this.targetStorageBinField;
+            }
+            set {
+                this.targetStorageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetStorageBinCode {
+            get {
+                return this.targetStorageBinCodeField;
+            }
+            set {
+                this.targetStorageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation targetStorageLocation {
+            get {
+                return this.targetStorageLocationField;
+            }
+            set {
+                this.targetStorageLocationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetStorageSection {
+            get {
+                return this.targetStorageSectionField;
+            }
+            set {
+                this.targetStorageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool useExistingTargetContainer {
+            get {
+                return this.useExistingTargetContainerField;
+            }
+            set {
+                this.useExistingTargetContainerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storage : baseEntity {
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string idField;
+        
+        private double inStockField;
+        
+        private bool inStockFieldSpecified;
+        
+        private string storage1Field;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private string storageSectionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double inStock {
+            get {
+                return this.inStockField;
+            }
+            set {
+                this.inStockField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inStockSpecified {
+            get {
+                return this.inStockFieldSpecified;
+            }
+            set {
+                this.inStockFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("storage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage1 {
+            get {
+                return this.storage1Field;
+            }
+            set {
+                this.storage1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storageLocation : baseEntity {
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string idField;
+        
+        private string setting1Field;
+        
+        private string setting2Field;
+        
+        private string storageField;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private string storageSectionField;
+        
+        private string text1Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string setting1 {
+            get {
+                return this.setting1Field;
+            }
+            set {
+                this.setting1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string setting2 {
+            get {
+                return this.setting2Field;
+            }
+            set {
+                this.setting2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storageLocationProposal : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importTimeField;
+        
+        private bool importTimeFieldSpecified;
+        
+        private int priorityField;
+        
+        private bool priorityFieldSpecified;
+        
+        private product productField;
+        
+        private storageLocation storageLocationField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime importTime {
+            get {
+                return this.importTimeField;
+            }
+            set {
+                this.importTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importTimeSpecified {
+            get {
+                return this.importTimeFieldSpecified;
+            }
+            set {
+                this.importTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int priority {
+            get {
+                return this.priorityField;
+            }
+            set {
+                this.priorityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool prioritySpecified {
+            get {
+                return this.priorityFieldSpecified;
+            }
+            set {
+                this.priorityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation storageLocation {
+            get {
+                return this.storageLocationField;
+            }
+            set {
+                this.storageLocationField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storageLocationType : baseEntity {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storageReservation : baseEntity {
+        
+        private string idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class storageSection : baseEntity {
+        
+        private string idField;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class store : baseEntity {
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string idField;
+        
+        private string nameField;
+        
+        private string name2Field;
+        
+        private string storeNoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storeNo {
+            get {
+                return this.storeNoField;
+            }
+            set {
+                this.storeNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class user : baseEntity {
+        
+        private System.DateTime acquistionTimeField;
+        
+        private bool acquistionTimeFieldSpecified;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private client[] clientListField;
+        
+        private deviceSystemInfo deviceSystemInfoField;
+        
+        private string emailField;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
+        
+        private string idField;
+        
+        private System.DateTime importtimeField;
+        
+        private bool importtimeFieldSpecified;
+        
+        private bool isInactiveField;
+        
+        private bool isInactiveFieldSpecified;
+        
+        private bool isLockedField;
+        
+        private bool isLockedFieldSpecified;
+        
+        private string languageCodeField;
+        
+        private string nameField;
+        
+        private string passwordField;
+        
+        private string passwordHashField;
+        
+        private string passwordHash2Field;
+        
+        private System.DateTime passwordHash2UpdateTimeField;
+        
+        private bool passwordHash2UpdateTimeFieldSpecified;
+        
+        private string requestDeviceIdField;
+        
+        private string sessionIdField;
+        
+        private string storageField;
+        
+        private csStorageLocationGroup[] storageLocationGroupsField;
+        
+        private store[] storesField;
+        
+        private string tokenField;
+        
+        private string userCommentField;
+        
+        private userRole userRoleField;
+        
+        private string userTypeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public System.DateTime acquistionTime {
+            get {
+                return this.acquistionTimeField;
+            }
+            set {
+                this.acquistionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquistionTimeSpecified {
+            get {
+                return this.acquistionTimeFieldSpecified;
+            }
+            set {
+                this.acquistionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        public client[] clientList {
+            get {
+                return this.clientListField;
+            }
+            set {
+                this.clientListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public deviceSystemInfo deviceSystemInfo {
+            get {
+                return this.deviceSystemInfoField;
+            }
+            set {
+                this.deviceSystemInfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public System.DateTime importtime {
+            get {
+                return this.importtimeField;
+            }
+            set {
+                this.importtimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool importtimeSpecified {
+            get {
+                return this.importtimeFieldSpecified;
+            }
+            set {
+                this.importtimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public bool isInactive {
+            get {
+                return this.isInactiveField;
+            }
+            set {
+                this.isInactiveField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isInactiveSpecified {
+            get {
+                return this.isInactiveFieldSpecified;
+            }
+            set {
+                this.isInactiveFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public bool isLocked {
+            get {
+                return this.isLockedField;
+            }
+            set {
+                this.isLockedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isLockedSpecified {
+            get {
+                return this.isLockedFieldSpecified;
+            }
+            set {
+                this.isLockedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string languageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string passwordHash {
+            get {
+                return this.passwordHashField;
+            }
+            set {
+                this.passwordHashField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string passwordHash2 {
+            get {
+                return this.passwordHash2Field;
+            }
+            set {
+                this.passwordHash2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public System.DateTime passwordHash2UpdateTime {
+            get {
+                return this.passwordHash2UpdateTimeField;
+            }
+            set {
+                this.passwordHash2UpdateTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool passwordHash2UpdateTimeSpecified {
+            get {
+                return this.passwordHash2UpdateTimeFieldSpecified;
+            }
+            set {
+                this.passwordHash2UpdateTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string requestDeviceId {
+            get {
+                return this.requestDeviceIdField;
+            }
+            set {
+                this.requestDeviceIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string sessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        public csStorageLocationGroup[] storageLocationGroups {
+            get {
+                return this.storageLocationGroupsField;
+            }
+            set {
+                this.storageLocationGroupsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        public store[] stores {
+            get {
+                return this.storesField;
+            }
+            set {
+                this.storesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string token {
+            get {
+                return this.tokenField;
+            }
+            set {
+                this.tokenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string userComment {
+            get {
+                return this.userCommentField;
+            }
+            set {
+                this.userCommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public userRole userRole {
+            get {
+                return this.userRoleField;
+            }
+            set {
+                this.userRoleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string userType {
+            get {
+                return this.userTypeField;
+            }
+            set {
+                this.userTypeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class userRole : baseEntity {
+        
+        private string idField;
+        
+        private string roleTextField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string roleText {
+            get {
+                return this.roleTextField;
+            }
+            set {
+                this.roleTextField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class version : baseEntity {
+    }
+}

@@ -1,0 +1,41 @@
+// Launcher for the Android stand-in (Mono.Android): loads the app, starts it as Android would (MainApplication, then the
+// activity marked MainLauncher) and runs the host's console on standard input or on a script file:
+//   mono QuasaRio.Launcher.exe [SCRIPT]
+// The screen goes to standard output; what the app writes to the console goes to standard error (Android's log).
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using Android.App;
+
+namespace QuasaRio.Launcher
+{
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            // As on Android, the app's home folder (SpecialFolder.Personal/MyDocuments) is its files folder under the
+            // data root. Mono reads HOME once at start, so the launcher runs itself again with HOME set.
+            var home = Path.Combine(HostConsole.DataRoot, "files");
+            if (Environment.GetEnvironmentVariable("HOME") != home)
+            {
+                Directory.CreateDirectory(home);
+                var self = Process.GetCurrentProcess().MainModule.FileName;
+                var exe = Assembly.GetEntryAssembly().Location;
+                var psi = new ProcessStartInfo(self, "\"" + exe + "\" " + string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\""))) { UseShellExecute = false };
+                psi.EnvironmentVariables["HOME"] = home;
+                psi.EnvironmentVariables["QUASARIO_DATA_ROOT"] = HostConsole.DataRoot;
+                using (var child = Process.Start(psi)) { child.WaitForExit(); return child.ExitCode; }
+            }
+
+            var screen = Console.Out;
+            Console.SetOut(Console.Error);
+            HostConsole.Launch(Assembly.Load("QuasaRio"));
+            var input = args.Length > 0 && args[0] != "-" ? File.OpenText(args[0]) : Console.In;
+            int code = HostConsole.Run(input, screen, input != Console.In || Console.IsInputRedirected);
+            screen.Flush();
+            Environment.Exit(code);
+            return code;
+        }
+    }
+}
