@@ -20,6 +20,7 @@ using Android.Media;
 using Android.OS;
 using Android.Provider;
 using Android.Runtime;
+using Android.Speech;
 using Android.Text;
 using Android.Util;
 using Android.Views;

@@ -244,7 +244,7 @@ namespace AndroidCommon
             Runtime.GetRuntime().Exit(0);
         }
 
-        public void ShowToast(string message, EToastLength length)
+        public void ShowToast(string message, EToastLength length = EToastLength.Short)
         {
             ShowToast(message, length, EToastPosition.Bottom);
         }

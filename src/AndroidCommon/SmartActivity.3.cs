@@ -269,7 +269,7 @@ namespace AndroidCommon
         /// </summary>
         /// <param name="recreateIfNecessary">If set to <c>true</c> the activity will be recreated if the language is changed.</param>
         /// <param name="resumeIfNecessary">If set to <c>true</c> the activity will be resumed if the language is changed.</param>
-        public void UpdateLanguageSettings(bool recreateIfNecessary, bool resumeIfNecessary)
+        public void UpdateLanguageSettings(bool recreateIfNecessary = true, bool resumeIfNecessary = true)
         {
             string newLanguageCode = null;
 

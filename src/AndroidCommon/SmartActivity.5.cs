@@ -463,7 +463,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
 
         RunOnUiThread(() =>
         {
-            eim();
+            Finish();
             if (showSlideAnimations)
             {
                 OverridePendingTransition(Resource.Animation.anim_slide_in_right, Resource.Animation.anim_slide_out_right);

@@ -359,7 +359,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm // Must exten
         IsSoftwareKeyboardDisabled = true;
     }
 
-    public async Task<bool> ShowBluetoothActivity(string title, bool tryAutoConnectToLastDevice)
+    public async Task<bool> ShowBluetoothActivity(string title, bool tryAutoConnectToLastDevice = false)
     {
         // Ask user to enable bluetooth
         if (!BtAdapter.IsEnabled)
@@ -621,7 +621,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm // Must exten
         }
     }
 
-    public void LoadDataSources(bool forceLoadDataSourceIfIsFilledOnce)
+    public void LoadDataSources(bool forceLoadDataSourceIfIsFilledOnce = false)
     {
         LoadDataSources(Scm, forceLoadDataSourceIfIsFilledOnce);
     }

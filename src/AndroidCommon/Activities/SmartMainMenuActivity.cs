@@ -293,7 +293,7 @@ public class SmartMainMenuActivity : SmartMenuActivity
 
             SmartPluginConfig pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == pluginId);
             SControlManager scm = pluginConfig.Scms.Find(x => x.PageId == scmId);
-            bool success = await ShowPlugin(pluginConfig, scm, showAnimations: false);
+            bool success = await ShowPlugin(pluginConfig, scm, null, false);
             if (success)
             {
                 return true;

@@ -170,7 +170,7 @@ namespace AndroidCommon.Activities
 		/// Auto update is never started here; only StartBackgroundAutoUpdate starts it. Each Start
 		/// method skips jobs that already exist, so repeated calls are harmless.
 		/// </summary>
-		public void StartBackgroundThreads(bool startBackgroundCheckAutoLogout)
+		public void StartBackgroundThreads(bool startBackgroundCheckAutoLogout = true)
 		{
 			if (SmartUtil.ProjectConfig.SendDataToWsInBackgroundThread)
 				StartBackgroundSending();
@@ -193,7 +193,7 @@ namespace AndroidCommon.Activities
 		/// The stops run one after another. Each can wait up to about 15 seconds, so this can take
 		/// about a minute in the worst case.
 		/// </summary>
-		public async Task StopBackgroundThreads(bool stopBackgroundCheckAutoLogout)
+		public async Task StopBackgroundThreads(bool stopBackgroundCheckAutoLogout = true)
 		{
 			await StopBackgroundImport();
 			await StopBackgroundWsSending();

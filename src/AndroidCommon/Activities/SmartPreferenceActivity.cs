@@ -131,7 +131,7 @@ namespace AndroidCommon.Activities {
         /// </summary>
         public Task<SmartProgressDialog> ShowSimpleWaitDialog(string message) {
             var waitDialog = new SmartProgressDialog(this);
-            waitDialog.SetMessage(Translate(message, false));
+            waitDialog.SetMessage(SmartUtil.Translate(message, false));
             waitDialog.SetCancelable(false);
             waitDialog.Show();
             return Task.FromResult(waitDialog);
@@ -185,7 +185,7 @@ namespace AndroidCommon.Activities {
             new AlertDialog.Builder(this)
                 .SetTitle("Bestandsführung wählen")
                 .SetItems(new[] { "Normal", "Charge", "Seriennummer" }, (sender, args) => onSelected(choices[args.Which]))
-                .SetNegativeButton(Translate("lang:buttonAbort", false), (sender, args) => { })
+                .SetNegativeButton(SmartUtil.Translate("lang:buttonAbort", false), (sender, args) => { })
                 .Show();
         }
     }

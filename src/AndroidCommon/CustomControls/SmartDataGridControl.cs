@@ -42,14 +42,14 @@ namespace AndroidCommon.CustomControls
 
         public BaseSmartAdapter ListAdapter;
 
-        public SmartDataGridControl(SmartActivity activity, SControlManager scm, SDataGrid dataGrid, bool fillSpace) :
+        public SmartDataGridControl(SmartActivity activity, SControlManager scm, SDataGrid dataGrid, bool fillSpace = false) :
             base(activity)
         {
             this.activity = activity;
             this.dataGrid = dataGrid;
             this.scm = scm;
             Id = 7;
-            Orientation = Orientation.Vertical;
+            Orientation = Android.Widget.Orientation.Vertical;
 
             // Under MaterialDesignV2 each known scheme is swapped for its light variant; other
             // schemes stay as they are.
@@ -131,7 +131,7 @@ namespace AndroidCommon.CustomControls
             var dataGridBoxContent = new LinearLayout(activity)
             {
                 LayoutParameters = new ViewGroup.LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent),
-                Orientation = Orientation.Vertical
+                Orientation = Android.Widget.Orientation.Vertical
             };
 
             // The columns are fetched again, so the header and adapter get a list separate from

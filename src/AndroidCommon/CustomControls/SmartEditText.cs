@@ -287,6 +287,15 @@ namespace AndroidCommon.CustomControls
 			}
 		}
 
+		/// <summary>
+		/// Takes back the error background that a failed validation set: the background of the
+		/// current state is applied again.
+		/// </summary>
+		public void RemoveError()
+		{
+			Update();
+		}
+
 		public override bool OnTouchEvent(MotionEvent e)
 		{
 			if (!isEditable)

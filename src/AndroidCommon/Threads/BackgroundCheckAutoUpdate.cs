@@ -95,7 +95,7 @@ namespace AndroidCommon.Threads {
         /// <summary>
         /// Running from Start until a stop was requested.
         /// </summary>
-        public ThreadState ThreadRunState => checkAutoUpdateThread != null && !abortCheckThread ? ThreadState.Running : ThreadState.Stopped;
+        public System.Threading.ThreadState ThreadRunState => checkAutoUpdateThread != null && !abortCheckThread ? System.Threading.ThreadState.Running : System.Threading.ThreadState.Stopped;
 
         /// <summary>
         /// A stop was requested and the check loop has ended.

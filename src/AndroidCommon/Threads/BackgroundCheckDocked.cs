@@ -316,7 +316,7 @@ namespace AndroidCommon.Threads
         /// <summary>
         /// Running from Start until a stop was requested.
         /// </summary>
-        public ThreadState ThreadRunState => this.checkDockedThread != null && !this.abortCheckThread ? ThreadState.Running : ThreadState.Stopped;
+        public System.Threading.ThreadState ThreadRunState => this.checkDockedThread != null && !this.abortCheckThread ? System.Threading.ThreadState.Running : System.Threading.ThreadState.Stopped;
 
         /// <summary>
         /// A stop was requested and no docked change is being handled any more.

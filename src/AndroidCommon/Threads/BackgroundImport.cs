@@ -253,7 +253,7 @@ namespace AndroidCommon.Threads
         /// <summary>
         /// Running from Start until a stop was requested.
         /// </summary>
-        public ThreadState ThreadRunState => this.thread != null && !this.abort ? ThreadState.Running : ThreadState.Stopped;
+        public System.Threading.ThreadState ThreadRunState => this.thread != null && !this.abort ? System.Threading.ThreadState.Running : System.Threading.ThreadState.Stopped;
 
         /// <summary>
         /// A stop was requested and no import is in progress any more.

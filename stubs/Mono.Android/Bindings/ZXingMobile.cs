@@ -93,14 +93,16 @@ namespace ZXing.Mobile
 
         internal static void Close(MobileBarcodeScanner scanner)
         {
-            foreach (var a in open.Where(a => a.scanner == scanner).ToList()) a.RunOnUiThread(a.Finish);
+            List<ZxingActivity> mine;
+            lock (open) mine = open.Where(a => a.scanner == scanner).ToList();
+            foreach (var a in mine) a.RunOnUiThread(a.Finish);
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             scanner = opening; cancel = openingCancel;
-            open.Add(this);
+            lock (open) open.Add(this);
             if (scanner == null || !scanner.scanning) { Finish(); return; }
             SetContentView(scanner.UseCustomOverlay && scanner.CustomOverlay != null ? scanner.CustomOverlay : new TextView(this) { Text = "Scanning ..." });
         }
@@ -109,7 +111,7 @@ namespace ZXing.Mobile
 
         protected override void OnDestroy()
         {
-            open.Remove(this);
+            lock (open) open.Remove(this);
             base.OnDestroy();
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Threading.Tasks;
 using AndroidCommon;
+using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 
@@ -9,6 +10,24 @@ namespace BaseMasterData.Shared.Util
 {
     public static partial class SmartUtil
     {
+        private static EBackend backend;
+
+        /// <summary>
+        /// Backend chosen in the settings; setting it switches import and export mode (SetBackend).
+        /// </summary>
+        public static EBackend Backend
+        {
+            get
+            {
+                return backend;
+            }
+            set
+            {
+                backend = value;
+                SetBackend(value);
+            }
+        }
+
         /// <summary>
         /// Set when the device drives a second display; scans are then taken only while no
         /// on-screen keyboard is shown.

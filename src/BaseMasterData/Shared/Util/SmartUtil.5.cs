@@ -321,7 +321,7 @@ namespace BaseMasterData.Shared.Util
             );
 
             // filter for usable splitters based on barcode type and barcode input mode
-            if (barcodeType == DecodeEventArgs.BarcodeType.Keyboard)
+            if (barcodeType == DecodeEventArgs.BarcodeType.None)
             {
                 splitters = splitters.Where((x) => x.BarcodeInputMode != BarcodeInputMode.Scan).ToList();
             }

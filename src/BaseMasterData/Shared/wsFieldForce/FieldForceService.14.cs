@@ -21,12 +21,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        /// <summary>
-        /// SOAP action is empty and the style is Bare, so each parameter below goes straight into
-        /// the body as its own element rather than inside one wrapper element. The parameters and
-        /// the return element use a second namespace, apart from the request namespace. Keep both
-        /// namespaces as they are, or the service will not match the elements.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] getAllStorageLocationDistinctStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {

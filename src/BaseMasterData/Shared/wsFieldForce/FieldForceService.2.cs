@@ -275,10 +275,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
 
-        /// <summary>
-        /// Like getCustomerInfo, this operation declares no Namespace on its return or parameter
-        /// elements. Keep that difference when editing the attributes.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("salesOrder", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public salesOrder[] getAllSalesOrder([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {

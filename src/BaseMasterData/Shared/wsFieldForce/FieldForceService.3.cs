@@ -4,8 +4,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
     public partial class FieldForceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// With Bare parameter style, each parameter is written as its own element directly in the
-        /// SOAP body, with no wrapper element. The empty string is the SOAPAction that is sent.
+        /// The empty string is the SOAPAction that is sent.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -193,8 +192,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public BaseMasterData.Shared.wsFieldForce.storageLocation[] getAllStorageLocationByStorageLocationType([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] BaseMasterData.Shared.wsFieldForce.user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] BaseMasterData.Shared.wsFieldForce.storageLocationType storageLocationType) {
-            // storageLocationType is serialized as an element in the payment namespace, next to
-            // user.
             object[] results = this.Invoke("getAllStorageLocationByStorageLocationType", new object[] {
                         user,
                         storageLocationType});

@@ -352,11 +352,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
                         ean}, this.getProductByEanOperationCompleted, userState);
         }
 
-        /// <summary>
-        /// Unlike most operations here, visit rates and their user parameter carry no element
-        /// namespace. Adding the namespace used by the other operations would make the service fail
-        /// to match the elements.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("visitrates", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public visitRate[] getAllVisitRate([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
@@ -380,8 +375,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
 
         /// <summary>
         /// Takes no parameters, so an empty object array is passed instead of null; Invoke expects
-        /// an array of parameter values. The "versioninfo" element is unqualified, like the visit
-        /// rate operation.
+        /// an array of parameter values.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("versioninfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -424,8 +418,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         }
         
         /// <summary>
-        /// The "version" element is namespace-qualified, unlike "versioninfo". The two version
-        /// calls are not interchangeable on the wire.
+        /// The two version calls are not interchangeable on the wire.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("version", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -511,10 +504,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
                         accountexecutive}, this.getCustomerForAccountExecutiveOperationCompleted, userState);
         }
 
-        /// <summary>
-        /// Both the user and deviceSystemInfo elements are unqualified, like the visit rate
-        /// operation. They must keep that form to match the service.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setDeviceSystemInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] deviceSystemInfo deviceSystemInfo) {
             // This is a synchronous upload. It blocks the calling thread until the service

@@ -290,10 +290,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setDailyReportAndComment([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] dailyReport dailyreport, [System.Xml.Serialization.XmlElementAttribute("dailycommentlist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] dailyComment[] dailycommentlist) {
-            // This call sends no namespace on its parameters, unlike most operations here. The
-            // elements go unqualified, and the server must expect them that way. The
-            // dailycommentlist array is written as repeated "dailycommentlist" elements. A null
-            // array sends none, and an empty array also sends none.
+            // The dailycommentlist array is written as repeated "dailycommentlist" elements. A
+            // null array sends none, and an empty array also sends none.
             this.Invoke("setDailyReportAndComment", new object[] {
                         user,
                         dailyreport,
@@ -476,8 +474,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("customerproducthistorylist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public customerProductHistory[] getCustomerProductHistoryForAccountExecutive([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string accountExecutive) {
-            // Like setDailyReportAndComment, these parameters and the return element carry no
-            // namespace and are serialized unqualified.
             object[] results = this.Invoke("getCustomerProductHistoryForAccountExecutive", new object[] {
                         user,
                         accountExecutive});

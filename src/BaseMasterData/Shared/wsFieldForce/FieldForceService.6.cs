@@ -41,9 +41,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         /// <summary>
         /// Document/literal wrapped style: the parameters become child elements of one request
-        /// wrapper element in the service namespace. The parameters themselves are unqualified
-        /// elements in a different namespace, and changing either namespace changes what goes over
-        /// the wire.
+        /// wrapper element in the service namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -455,10 +453,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        /// <summary>
-        /// Unlike the other operations, these parameter and return elements set no namespace of
-        /// their own. Aligning them with the others would change the XML that is sent and expected.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("salesOrder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public salesOrder[] getSalesOrderForRequestedOrderUserId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string requestedOrderUserId) {
@@ -467,8 +461,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             object[] results = this.Invoke("getSalesOrderForRequestedOrderUserId", new object[] {
                         user,
                         requestedOrderUserId});
-            // Each sales order is read from a "salesOrder" element without the namespace used
-            // elsewhere.
             return ((salesOrder[])(results[0]));
         }
         

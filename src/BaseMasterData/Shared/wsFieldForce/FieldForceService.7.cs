@@ -311,11 +311,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        /// <summary>
-        /// Unlike the other operations, user and softwareinfo carry no element Namespace. They are
-        /// serialized unqualified and in no namespace. Adding the namespace the other operations
-        /// use would change the request the server receives.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setSoftwareInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] softwareInfo softwareinfo) {
             // No value is returned. Only failure is observable.
@@ -507,11 +502,6 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        /// <summary>
-        /// Like setSoftwareInfo, this operation declares no element Namespace on its parameters or
-        /// its "customerInfoList" return. These elements are unqualified in no namespace, unlike
-        /// the other operations.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("customerInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public customerInfo[] getCustomerInfoForAccountExecutive([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string accountExecutive) {

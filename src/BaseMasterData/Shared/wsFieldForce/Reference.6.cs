@@ -1811,6 +1811,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public partial class customer : baseEntity {
         
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
         private string cityField;
         
         private int clientField;
@@ -1835,6 +1839,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private double latitudeField;
         
         private bool latitudeFieldSpecified;
@@ -1850,6 +1858,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
         private string postcodeField;
         
         private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string city {
@@ -1968,6 +1996,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -2873,6 +2921,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -2882,6 +2934,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -11771,6 +11843,8 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private bool clientIdFieldSpecified;
         
+        private string eanField;
+        
         private string idField;
         
         private double inStockField;
@@ -11802,6 +11876,16 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -11893,6 +11977,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string setting1Field;
         
         private string setting2Field;
@@ -11954,6 +12042,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -12337,6 +12445,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         private string name2Field;
@@ -12370,6 +12482,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -12475,7 +12607,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private string userTypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime acquistionTime {
             get {
                 return this.acquistionTimeField;
@@ -12495,7 +12627,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
             get {
                 return this.clientField;
@@ -12515,7 +12647,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public client[] clientList {
             get {
                 return this.clientListField;
@@ -12525,7 +12657,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deviceSystemInfo deviceSystemInfo {
             get {
                 return this.deviceSystemInfoField;
@@ -12535,7 +12667,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string email {
             get {
                 return this.emailField;
@@ -12545,7 +12677,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime exportTime {
             get {
                 return this.exportTimeField;
@@ -12565,7 +12697,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string id {
             get {
                 return this.idField;
@@ -12575,7 +12707,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime importtime {
             get {
                 return this.importtimeField;
@@ -12595,7 +12727,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isInactive {
             get {
                 return this.isInactiveField;
@@ -12615,7 +12747,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isLocked {
             get {
                 return this.isLockedField;
@@ -12635,7 +12767,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string languageCode {
             get {
                 return this.languageCodeField;
@@ -12645,7 +12777,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
@@ -12655,7 +12787,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string password {
             get {
                 return this.passwordField;
@@ -12665,7 +12797,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash {
             get {
                 return this.passwordHashField;
@@ -12675,7 +12807,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash2 {
             get {
                 return this.passwordHash2Field;
@@ -12685,7 +12817,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime passwordHash2UpdateTime {
             get {
                 return this.passwordHash2UpdateTimeField;
@@ -12705,7 +12837,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string requestDeviceId {
             get {
                 return this.requestDeviceIdField;
@@ -12715,7 +12847,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -12725,7 +12857,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string storage {
             get {
                 return this.storageField;
@@ -12735,7 +12867,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public csStorageLocationGroup[] storageLocationGroups {
             get {
                 return this.storageLocationGroupsField;
@@ -12745,7 +12877,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public store[] stores {
             get {
                 return this.storesField;
@@ -12755,7 +12887,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string token {
             get {
                 return this.tokenField;
@@ -12765,7 +12897,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userComment {
             get {
                 return this.userCommentField;
@@ -12775,7 +12907,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userRole userRole {
             get {
                 return this.userRoleField;
@@ -12785,7 +12917,7 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

@@ -15,12 +15,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// The server's wrapper element must be in the solutions namespace, while each parameter
-        /// and the returned "storages" element are in the payment namespace. Moving an element to
-        /// the other namespace makes it unreadable to the other side, even if its local name stays
-        /// the same.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStorageArticleNumber([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNumber) {

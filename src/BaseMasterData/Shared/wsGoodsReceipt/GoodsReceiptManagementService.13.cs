@@ -231,11 +231,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// This operation and getPurchaseOrdersWithoutItemsByArticleNoOrEan give their elements no
-        /// separate Namespace, unlike the other operations here. Adding one would change the wire
-        /// format.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("purchaseorders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public purchaseOrder[] getPurchaseOrdersWithoutItemsByStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage) {

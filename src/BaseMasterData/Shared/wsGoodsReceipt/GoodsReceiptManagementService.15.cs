@@ -157,11 +157,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// This operation sends and expects its elements unqualified with no namespace, unlike the
-        /// other operations here. Copying the namespace settings from a neighbour would make the
-        /// server miss the parameters or the client miss the reply.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("goodsReceipt", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public goodsReceipt setGoodsReceiptAsyncEnd(

@@ -330,7 +330,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string userTypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime acquistionTime {
             get {
                 return this.acquistionTimeField;
@@ -350,7 +350,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
             get {
                 return this.clientField;
@@ -370,7 +370,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public client[] clientList {
             get {
                 return this.clientListField;
@@ -380,7 +380,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deviceSystemInfo deviceSystemInfo {
             get {
                 return this.deviceSystemInfoField;
@@ -390,7 +390,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string email {
             get {
                 return this.emailField;
@@ -400,7 +400,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime exportTime {
             get {
                 return this.exportTimeField;
@@ -420,7 +420,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string id {
             get {
                 return this.idField;
@@ -430,7 +430,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime importtime {
             get {
                 return this.importtimeField;
@@ -450,7 +450,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isInactive {
             get {
                 return this.isInactiveField;
@@ -470,7 +470,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isLocked {
             get {
                 return this.isLockedField;
@@ -490,7 +490,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string languageCode {
             get {
                 return this.languageCodeField;
@@ -500,7 +500,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
@@ -510,7 +510,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string password {
             get {
                 return this.passwordField;
@@ -520,7 +520,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash {
             get {
                 return this.passwordHashField;
@@ -530,7 +530,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash2 {
             get {
                 return this.passwordHash2Field;
@@ -540,7 +540,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime passwordHash2UpdateTime {
             get {
                 return this.passwordHash2UpdateTimeField;
@@ -560,7 +560,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string requestDeviceId {
             get {
                 return this.requestDeviceIdField;
@@ -570,7 +570,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -580,7 +580,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string storage {
             get {
                 return this.storageField;
@@ -590,7 +590,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public csStorageLocationGroup[] storageLocationGroups {
             get {
                 return this.storageLocationGroupsField;
@@ -600,7 +600,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public store[] stores {
             get {
                 return this.storesField;
@@ -610,7 +610,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string token {
             get {
                 return this.tokenField;
@@ -620,7 +620,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userComment {
             get {
                 return this.userCommentField;
@@ -630,7 +630,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userRole userRole {
             get {
                 return this.userRoleField;
@@ -640,7 +640,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

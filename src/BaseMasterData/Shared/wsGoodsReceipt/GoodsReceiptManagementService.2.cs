@@ -99,8 +99,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt
                     user,
                     afterImporttime,
                     afterImporttimeSpecified});
-            // The reply's "count" element sits in a different namespace than the response wrapper.
-            // It is read only because the return attribute names that namespace exactly.
             return ((long)(results[0]));
         }
         /// <remarks/>
@@ -254,9 +252,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt
         [return: System.Xml.Serialization.XmlElementAttribute("goodsReturn", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         public goodsReturn setGoodsReturn([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)] goodsReturn goodsreturn)
         {
-            // These attributes set no namespace, unlike the other operations. So the user and
-            // goodsreturn elements, and the returned goodsReturn, use the request namespace rather
-            // than the payment namespace.
             object[] results = this.Invoke("setGoodsReturn", new object[] {
                     user,
                     goodsreturn});

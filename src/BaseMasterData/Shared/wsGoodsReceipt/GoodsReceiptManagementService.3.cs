@@ -8,10 +8,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
     public partial class GoodsReceiptManagementService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Every operation here uses bare parameter style. Each argument is serialized as its own
-        /// element directly in the SOAP body, with no wrapper element. Parameter order and element
-        /// names must therefore match what the service expects exactly. The empty SOAPAction string
-        /// is sent as-is.
+        /// Parameter order and element names must match what the service expects exactly. The
+        /// empty SOAPAction string is sent as-is.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("goodsReceipt", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -104,9 +102,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
 
         /// <summary>
-        /// The result array is read from repeated storageLocations elements in the payment
-        /// namespace, with no enclosing array element. A response with no such elements gives an
-        /// empty array or null from the serializer, so callers must handle both.
+        /// A response with no such elements gives an empty array or null from the serializer, so
+        /// callers must handle both.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -330,8 +327,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         /// <summary>
         /// Both printtype and printcount use the Specified pattern. If either flag is false, that
         /// integer is omitted from the request even when set. For example, printcount 3 with
-        /// printcountSpecified false sends no count. These elements use no namespace override,
-        /// unlike most other operations.
+        /// printcountSpecified false sends no count.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void printGoodsReceiptItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("goodsreceiptitems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] goodsReceiptItem[] goodsreceiptitems, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printcount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printcountSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer) {
@@ -477,8 +473,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
 
         /// <summary>
-        /// The global version is read from an element named version in the payment namespace. This
-        /// is not interchangeable with the version info call.
+        /// This is not interchangeable with the version info call.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -39,11 +39,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// Document/literal wrapped style: the request and response elements use the service
-        /// namespace, while each parameter element is unqualified and placed in the data namespace.
-        /// Changing either namespace breaks matching with the server's schema.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, Use=System.Web.Services.Description.SoapBindingUse.Literal)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public stockTransferOrder[] getAllStockTransferOrders([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
@@ -155,8 +150,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         /// <summary>
-        /// Unlike most operations here, these parameters carry no namespace override, so they
-        /// serialize without the data namespace. The same holds for setGoodsReceiptAsyncBegin.
+        /// The same holds for setGoodsReceiptAsyncBegin.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, Use=System.Web.Services.Description.SoapBindingUse.Literal)]
         public void releaseOrder([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] purchaseOrder purchaseOrder) {

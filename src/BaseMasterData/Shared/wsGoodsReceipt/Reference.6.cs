@@ -1867,6 +1867,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public partial class customer : baseEntity {
         
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
         private string cityField;
         
         private int clientField;
@@ -1891,6 +1895,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private double latitudeField;
         
         private bool latitudeFieldSpecified;
@@ -1906,6 +1914,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         private string postcodeField;
         
         private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string city {
@@ -2024,6 +2052,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -3253,6 +3301,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string acquisitionUserIdField;
         
+        private string acquisitionUserNameField;
+        
         private int clientField;
         
         private bool clientFieldSpecified;
@@ -3260,6 +3310,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         private int idField;
         
         private bool idFieldSpecified;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
         
         private goodsReceiptItem[] itemsField;
         
@@ -3274,6 +3328,16 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
             }
         }
         
@@ -3314,6 +3378,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -3371,19 +3455,17 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string additionalCode5Field;
         
-        private string articleNoField;
+        private string articleNumberField;
         
         private string articleText1Field;
         
         private string articleText2Field;
         
-        private string batchNoField;
+        private string batchField;
         
         private System.DateTime bestBeforeDateField;
         
         private bool bestBeforeDateFieldSpecified;
-        
-        private string binLocationField;
         
         private int cartFkField;
         
@@ -3403,9 +3485,17 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string custom4Field;
         
+        private string deviceNameField;
+        
+        private string eanField;
+        
         private bool existingContainerField;
         
         private bool existingContainerFieldSpecified;
+        
+        private System.DateTime exportTimeField;
+        
+        private bool exportTimeFieldSpecified;
         
         private int idField;
         
@@ -3445,7 +3535,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string quantityUnitField;
         
-        private string serialNoField;
+        private string serialField;
         
         private string storageField;
         
@@ -3454,6 +3544,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         private string storageLocationIdField;
         
         private string storageLocationTypeIdField;
+        
+        private string storagebinField;
+        
+        private string storagesectionField;
         
         private string syncIdField;
         
@@ -3542,12 +3636,12 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string articleNo {
+        public string articleNumber {
             get {
-                return this.articleNoField;
+                return this.articleNumberField;
             }
             set {
-                this.articleNoField = value;
+                this.articleNumberField = value;
             }
         }
         
@@ -3572,12 +3666,12 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string batchNo {
+        public string batch {
             get {
-                return this.batchNoField;
+                return this.batchField;
             }
             set {
-                this.batchNoField = value;
+                this.batchField = value;
             }
         }
         
@@ -3598,16 +3692,6 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.bestBeforeDateFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string binLocation {
-            get {
-                return this.binLocationField;
-            }
-            set {
-                this.binLocationField = value;
             }
         }
         
@@ -3702,6 +3786,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string deviceName {
+            get {
+                return this.deviceNameField;
+            }
+            set {
+                this.deviceNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool existingContainer {
             get {
                 return this.existingContainerField;
@@ -3718,6 +3822,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.existingContainerFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime exportTime {
+            get {
+                return this.exportTimeField;
+            }
+            set {
+                this.exportTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool exportTimeSpecified {
+            get {
+                return this.exportTimeFieldSpecified;
+            }
+            set {
+                this.exportTimeFieldSpecified = value;
             }
         }
         
@@ -3912,12 +4036,12 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string serialNo {
+        public string serial {
             get {
-                return this.serialNoField;
+                return this.serialField;
             }
             set {
-                this.serialNoField = value;
+                this.serialField = value;
             }
         }
         
@@ -3958,6 +4082,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.storageLocationTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storagebin {
+            get {
+                return this.storagebinField;
+            }
+            set {
+                this.storagebinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storagesection {
+            get {
+                return this.storagesectionField;
+            }
+            set {
+                this.storagesectionField = value;
             }
         }
         
@@ -4079,9 +4223,15 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public partial class goodsReturnItem : baseEntity {
         
+        private string articleText1Field;
+        
+        private string articleText2Field;
+        
         private int clientField;
         
         private bool clientFieldSpecified;
+        
+        private string eanField;
         
         private string goodsReturnOrderIdField;
         
@@ -4096,6 +4246,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         private bool positionFieldSpecified;
         
         private string syncIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText1 {
+            get {
+                return this.articleText1Field;
+            }
+            set {
+                this.articleText1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText2 {
+            get {
+                return this.articleText2Field;
+            }
+            set {
+                this.articleText2Field = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
@@ -4114,6 +4284,16 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -4277,6 +4457,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -4286,6 +4470,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -12155,6 +12359,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private bool clientIdFieldSpecified;
         
+        private string eanField;
+        
         private string idField;
         
         private double inStockField;
@@ -12186,6 +12392,16 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -12277,6 +12493,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string setting1Field;
         
         private string setting2Field;
@@ -12340,6 +12560,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -12733,6 +12973,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         private string name2Field;
@@ -12766,6 +13010,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         

@@ -288,9 +288,7 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         }
         
         /// <summary>
-        /// This operation and the other purchase-order calls give no element Namespace on their
-        /// parameters or return value, unlike the other operations. The request body must keep that
-        /// exact shape for the service to bind it.
+        /// The request body must keep that exact shape for the service to bind it.
         /// </summary>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("purchaseorder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -16,11 +16,6 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        /// <summary>
-        /// The SOAP action is empty, and with Bare style each parameter is serialized as its own
-        /// qualified element rather than inside a wrapper. Renaming a parameter or changing the
-        /// namespace in the attributes changes what goes over the wire.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")]
         public storage[] getStoragesByStoragebinCodeAndReferenceNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] string storagebinCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] string referenceNo) {
@@ -31,9 +26,7 @@ namespace BaseMasterData.Shared.wsInventory {
                         user,
                         storagebinCode,
                         referenceNo});
-            // With the Bare parameter style the response holds one element, here "storages", so
-            // results[0] is the whole array. The cast to storage[] fails at runtime if the element
-            // type does not match.
+            // The cast to storage[] fails at runtime if the element type does not match.
             return ((storage[])(results[0]));
         }
         

@@ -95,10 +95,6 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("equipment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public equipment getEquipmentByEquipmentNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string equipmentno) {
-            // Parameters and return value for this method are qualified with the payment
-            // namespace, while registerInventoryDevice and setInventoryInstance use the default
-            // namespace. Moving a parameter between namespaces changes the XML the server
-            // receives.
             object[] results = this.Invoke("getEquipmentByEquipmentNo", new object[] {
                         user,
                         equipmentno});

@@ -5,9 +5,7 @@ namespace BaseMasterData.Shared.wsInventory {
         /// <summary>
         /// All operations of this class share this attribute shape. The empty action means no
         /// SOAPAction value is sent, so the server has to tell operations apart by the wrapper
-        /// element name alone. The request and response wrappers carry the service namespace. The
-        /// parameters of this operation are qualified with the second namespace, so they must match
-        /// the server schema exactly or the server will not see them.
+        /// element name alone. The request and response wrappers carry the service namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void reserveStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("storagereservation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] storageReservation[] storagereservation) {
@@ -53,10 +51,6 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        /// <summary>
-        /// Unlike reserveStorage, the parameters here are unqualified and carry no namespace.
-        /// Copying the attributes from another operation would break what the server receives.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void countedInventoryItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("inventoryitemlist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inventoryItem[] inventoryitemlist) {
             this.Invoke("countedInventoryItems", new object[] {
@@ -126,8 +120,7 @@ namespace BaseMasterData.Shared.wsInventory {
         }
         
         /// <summary>
-        /// getVersion sends an empty wrapper, since it takes no user. The returned "version"
-        /// element is qualified with the second namespace.
+        /// getVersion sends an empty wrapper, since it takes no user.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -477,8 +470,8 @@ namespace BaseMasterData.Shared.wsInventory {
         }
         
         /// <summary>
-        /// The parameters are unqualified, like the other inventory instance operations. The
-        /// filters are whole serialized objects placed after inventoryInstanceId in this order.
+        /// The filters are whole serialized objects placed after inventoryInstanceId in this
+        /// order.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventorySection", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

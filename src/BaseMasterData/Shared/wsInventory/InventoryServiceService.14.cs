@@ -142,9 +142,6 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventory", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public inventory getInventoryByInventoryOrderId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string inventoryOrderId) {
-            // The parameter and return elements of this operation carry no namespace override,
-            // unlike most operations here. They are serialized unqualified under the request
-            // namespace and must stay so to match the service.
             object[] results = this.Invoke("getInventoryByInventoryOrderId", new object[] {
                         user,
                         inventoryOrderId});

@@ -11,9 +11,8 @@ namespace BaseMasterData.Shared.wsInventory {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void deregisterInventoryDevice([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref inventoryDevice inventoryDevice) {
-            // The parameters of this operation carry no payment namespace, unlike most other
-            // operations here. The attributes must match what the service expects, or it will not
-            // recognise the elements.
+            // The attributes must match what the service expects, or it will not recognise the
+            // elements.
             object[] results = this.Invoke("deregisterInventoryDevice", new object[] {
                         user,
                         inventoryDevice});
@@ -73,7 +72,7 @@ namespace BaseMasterData.Shared.wsInventory {
                         queryFilter,
                         customFilter});
             // The first result entry is the "users" element list, deserialized as an array of
-            // user. It comes back in the payment namespace declared on the return attribute.
+            // user.
             return ((user[])(results[0]));
         }
         
@@ -323,8 +322,7 @@ namespace BaseMasterData.Shared.wsInventory {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setInventory([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref inventory inventory, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams) {
-            // Like deregisterInventoryDevice, the parameters here carry no payment namespace. The
-            // ref inventory is sent and then read back in place.
+            // The ref inventory is sent and then read back in place.
             object[] results = this.Invoke("setInventory", new object[] {
                         user,
                         inventory,
@@ -371,8 +369,6 @@ namespace BaseMasterData.Shared.wsInventory {
                         user,
                         stocktransfer,
                         requestParams});
-            // The asyncTask is the first result entry, read from the "asyncTask" element in the
-            // payment namespace.
             return ((asyncTask)(results[0]));
         }
         

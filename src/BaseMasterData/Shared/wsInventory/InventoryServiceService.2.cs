@@ -284,10 +284,6 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventoryOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public inventoryOrder[] getAllInventoryOrders([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
-            // The attributes on this method carry no Namespace, unlike most operations in this
-            // class, so the user element and the "inventoryOrders" result are read unqualified in
-            // the request namespace. Adding a namespace here would stop the response from
-            // matching.
             object[] results = this.Invoke("getAllInventoryOrders", new object[] {
                         user});
             // The response element is repeated "inventoryOrders" items, which are collected into
@@ -419,8 +415,6 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventoryDevice", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public inventoryDevice[] getInventoryDevicesByInventoryInstanceId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string inventoryInstanceId) {
-            // As with getAllInventoryOrders, this operation uses unqualified elements with no
-            // namespace override, and the inventoryInstanceId is passed through as a string.
             object[] results = this.Invoke("getInventoryDevicesByInventoryInstanceId", new object[] {
                         user,
                         inventoryInstanceId});

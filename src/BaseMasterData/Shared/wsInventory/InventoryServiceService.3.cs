@@ -137,9 +137,6 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrderItems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public stockTransferOrderItem[] getStockTransferOrderItemsByStockTransferOrderId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string stockTransferOrderId) {
-            // Both the user and the order id are sent as unqualified elements in the payment
-            // namespace; a null id is serialized by omission, and the server decides how to treat
-            // that.
             object[] results = this.Invoke("getStockTransferOrderItemsByStockTransferOrderId", new object[] {
                         user,
                         stockTransferOrderId});
@@ -360,8 +357,6 @@ namespace BaseMasterData.Shared.wsInventory {
         public string getVersionInfo() {
             // This call sends no user and no parameters, so it can run before login.
             object[] results = this.Invoke("getVersionInfo", new object[0]);
-            // Unlike the other responses, versioninfo has no namespace on its element; changing
-            // that attribute would make the result deserialize as null.
             return ((string)(results[0]));
         }
         

@@ -7,9 +7,7 @@ namespace BaseMasterData.Shared.wsInventory {
         public customer[] getCustomerForAccountExecutive([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] string accountexecutive) {
             // Blocks the calling thread until the response arrives or the call fails. Protocol and
             // transport failures surface as exceptions from Invoke, so calling this on the Android
-            // UI thread stalls the interface for the whole round trip. The request wrapper uses
-            // one namespace while each argument element is qualified with the payment namespace
-            // declared on its parameter, and both must match what the service expects.
+            // UI thread stalls the interface for the whole round trip.
             object[] results = this.Invoke("getCustomerForAccountExecutive", new object[] {
                         user,
                         accountexecutive});
@@ -177,9 +175,8 @@ namespace BaseMasterData.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("containerTypes", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")]
         public containerType[] getContainerTypesByStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://payment.solutions.seldanix.de/")] string storagebinCode) {
-            // storagebinCode is sent as its own qualified element. The reply is matched on the
-            // "containerTypes" element name, which differs from the "containerType" name used by
-            // getAllContainerTypes, so the two must not be swapped.
+            // The reply is matched on the "containerTypes" element name, which differs from the
+            // "containerType" name used by getAllContainerTypes, so the two must not be swapped.
             object[] results = this.Invoke("getContainerTypesByStoragebinCode", new object[] {
                         user,
                         storagebinCode});

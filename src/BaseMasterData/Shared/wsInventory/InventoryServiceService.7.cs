@@ -293,8 +293,7 @@ namespace BaseMasterData.Shared.wsInventory {
                         inventoryInstanceId,
                         acquisitionTime,
                         acquisitionTimeSpecified});
-            // The result binds to "inventoryRecountOrder" in the default namespace, not the
-            // payment namespace. This matches the other inventory operations.
+            // This matches the other inventory operations.
             return ((inventoryRecountOrder[])(results[0]));
         }
         

@@ -99,9 +99,7 @@ namespace BaseMasterData.Shared.wsInventory {
         }
         
         /// <summary>
-        /// Unlike most operations here, the parameters carry no namespace, so they are written as
-        /// unqualified elements with no namespace. Keep this as it is, or the service will not
-        /// recognize them.
+        /// Keep this as it is, or the service will not recognize them.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setInventoryDeviceIsFinished([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inventoryDevice inventoryDevice) {
@@ -250,8 +248,7 @@ namespace BaseMasterData.Shared.wsInventory {
         }
 
         /// <summary>
-        /// This operation declares no namespace on its parameters or result, unlike the product
-        /// calls. The result elements are named inventoryRecount without a namespace.
+        /// The result elements are named inventoryRecount without a namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventoryRecount", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

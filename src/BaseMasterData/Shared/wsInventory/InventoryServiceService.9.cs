@@ -21,9 +21,7 @@ namespace BaseMasterData.Shared.wsInventory {
         }
 
         /// <summary>
-        /// With Bare parameter style, each argument becomes its own top-level element in the body
-        /// rather than being wrapped in an operation element. The order of the array passed to
-        /// Invoke must match the parameter order.
+        /// The order of the array passed to Invoke must match the parameter order.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("productlistings", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -306,11 +304,6 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        /// <summary>
-        /// Unlike the other operations, this return value and its parameters have no Namespace.
-        /// Their elements go out unqualified, with no namespace. Adding one would change the
-        /// message the service receives.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("inventoryOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public inventoryOrder[] getInventoryOrdersByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter) {
@@ -342,10 +335,6 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        /// <summary>
-        /// This operation declares no Namespace on its parameters either, so its elements are
-        /// unqualified. It has no return value.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void removeCountedInventoryItem([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inventoryItem inventoryitem, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string username) {
             // The results of Invoke are ignored because the operation returns nothing. A fault

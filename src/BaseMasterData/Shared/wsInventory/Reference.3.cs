@@ -1219,6 +1219,10 @@ namespace BaseMasterData.Shared.wsInventory {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public partial class customer : baseEntity {
         
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
         private string cityField;
         
         private int clientField;
@@ -1243,6 +1247,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private double latitudeField;
         
         private bool latitudeFieldSpecified;
@@ -1258,6 +1266,26 @@ namespace BaseMasterData.Shared.wsInventory {
         private string postcodeField;
         
         private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string city {
@@ -1376,6 +1404,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -4861,6 +4909,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -4870,6 +4922,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -10751,6 +10823,8 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private bool clientIdFieldSpecified;
         
+        private string eanField;
+        
         private string idField;
         
         private double inStockField;
@@ -10782,6 +10856,16 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -10873,6 +10957,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string setting1Field;
         
         private string setting2Field;
@@ -10934,6 +11022,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -11317,6 +11425,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         private string name2Field;
@@ -11350,6 +11462,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -11455,7 +11587,7 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private string userTypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime acquistionTime {
             get {
                 return this.acquistionTimeField;
@@ -11475,7 +11607,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
             get {
                 return this.clientField;
@@ -11495,7 +11627,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public client[] clientList {
             get {
                 return this.clientListField;
@@ -11505,7 +11637,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deviceSystemInfo deviceSystemInfo {
             get {
                 return this.deviceSystemInfoField;
@@ -11515,7 +11647,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string email {
             get {
                 return this.emailField;
@@ -11525,7 +11657,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime exportTime {
             get {
                 return this.exportTimeField;
@@ -11545,7 +11677,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string id {
             get {
                 return this.idField;
@@ -11555,7 +11687,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime importtime {
             get {
                 return this.importtimeField;
@@ -11575,7 +11707,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isInactive {
             get {
                 return this.isInactiveField;
@@ -11595,7 +11727,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isLocked {
             get {
                 return this.isLockedField;
@@ -11615,7 +11747,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string languageCode {
             get {
                 return this.languageCodeField;
@@ -11625,7 +11757,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
@@ -11635,7 +11767,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string password {
             get {
                 return this.passwordField;
@@ -11645,7 +11777,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash {
             get {
                 return this.passwordHashField;
@@ -11655,7 +11787,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash2 {
             get {
                 return this.passwordHash2Field;
@@ -11665,7 +11797,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime passwordHash2UpdateTime {
             get {
                 return this.passwordHash2UpdateTimeField;
@@ -11685,7 +11817,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string requestDeviceId {
             get {
                 return this.requestDeviceIdField;
@@ -11695,7 +11827,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -11705,7 +11837,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string storage {
             get {
                 return this.storageField;
@@ -11715,7 +11847,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public csStorageLocationGroup[] storageLocationGroups {
             get {
                 return this.storageLocationGroupsField;
@@ -11725,7 +11857,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public store[] stores {
             get {
                 return this.storesField;
@@ -11735,7 +11867,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string token {
             get {
                 return this.tokenField;
@@ -11745,7 +11877,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userComment {
             get {
                 return this.userCommentField;
@@ -11755,7 +11887,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userRole userRole {
             get {
                 return this.userRoleField;
@@ -11765,7 +11897,7 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

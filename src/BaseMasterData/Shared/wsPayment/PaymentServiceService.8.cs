@@ -19,10 +19,8 @@ namespace BaseMasterData.Shared.wsPayment {
             object[] results = this.Invoke("getStoragesByArticleNumber", new object[] {
                         user,
                         articleNumber});
-            // The return attribute reads the "storages" element, and with Bare style and
-            // Unqualified form it is matched without a namespace. If the reply carries no matching
-            // element, results[0] is null. The cast lets that null through, so callers must handle
-            // a null array as well as an empty one.
+            // The cast lets that null through, so callers must handle a null array as well as an
+            // empty one.
             return ((storage[])(results[0]));
         }
         

@@ -1879,6 +1879,10 @@ namespace BaseMasterData.Shared.wsPayment {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://payment.solutions.seldanix.de/")]
     public partial class customer : baseEntity {
         
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
         private string cityField;
         
         private int clientField;
@@ -1903,6 +1907,10 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private double latitudeField;
         
         private bool latitudeFieldSpecified;
@@ -1918,6 +1926,26 @@ namespace BaseMasterData.Shared.wsPayment {
         private string postcodeField;
         
         private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string city {
@@ -2036,6 +2064,26 @@ namespace BaseMasterData.Shared.wsPayment {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -3249,6 +3297,10 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -3258,6 +3310,26 @@ namespace BaseMasterData.Shared.wsPayment {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -10883,6 +10955,8 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private bool clientIdFieldSpecified;
         
+        private string eanField;
+        
         private string idField;
         
         private double inStockField;
@@ -10914,6 +10988,16 @@ namespace BaseMasterData.Shared.wsPayment {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -11005,6 +11089,10 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string setting1Field;
         
         private string setting2Field;
@@ -11066,6 +11154,26 @@ namespace BaseMasterData.Shared.wsPayment {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -11429,6 +11537,10 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         private string name2Field;
@@ -11462,6 +11574,26 @@ namespace BaseMasterData.Shared.wsPayment {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -11567,7 +11699,7 @@ namespace BaseMasterData.Shared.wsPayment {
         
         private string userTypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime acquistionTime {
             get {
                 return this.acquistionTimeField;
@@ -11587,7 +11719,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
             get {
                 return this.clientField;
@@ -11607,7 +11739,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public client[] clientList {
             get {
                 return this.clientListField;
@@ -11617,7 +11749,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deviceSystemInfo deviceSystemInfo {
             get {
                 return this.deviceSystemInfoField;
@@ -11627,7 +11759,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string email {
             get {
                 return this.emailField;
@@ -11637,7 +11769,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime exportTime {
             get {
                 return this.exportTimeField;
@@ -11657,7 +11789,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string id {
             get {
                 return this.idField;
@@ -11667,7 +11799,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime importtime {
             get {
                 return this.importtimeField;
@@ -11687,7 +11819,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isInactive {
             get {
                 return this.isInactiveField;
@@ -11707,7 +11839,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isLocked {
             get {
                 return this.isLockedField;
@@ -11727,7 +11859,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string languageCode {
             get {
                 return this.languageCodeField;
@@ -11737,7 +11869,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
@@ -11747,7 +11879,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string password {
             get {
                 return this.passwordField;
@@ -11757,7 +11889,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash {
             get {
                 return this.passwordHashField;
@@ -11767,7 +11899,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash2 {
             get {
                 return this.passwordHash2Field;
@@ -11777,7 +11909,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime passwordHash2UpdateTime {
             get {
                 return this.passwordHash2UpdateTimeField;
@@ -11797,7 +11929,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string requestDeviceId {
             get {
                 return this.requestDeviceIdField;
@@ -11807,7 +11939,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -11817,7 +11949,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string storage {
             get {
                 return this.storageField;
@@ -11827,7 +11959,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public csStorageLocationGroup[] storageLocationGroups {
             get {
                 return this.storageLocationGroupsField;
@@ -11837,7 +11969,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public store[] stores {
             get {
                 return this.storesField;
@@ -11847,7 +11979,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string token {
             get {
                 return this.tokenField;
@@ -11857,7 +11989,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userComment {
             get {
                 return this.userCommentField;
@@ -11867,7 +11999,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userRole userRole {
             get {
                 return this.userRoleField;
@@ -11877,7 +12009,7 @@ namespace BaseMasterData.Shared.wsPayment {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

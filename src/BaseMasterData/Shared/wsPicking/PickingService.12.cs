@@ -78,9 +78,7 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         /// <summary>
-        /// The parameters and the return element of this operation live in the payment namespace,
-        /// not the request namespace. Moving them to the request namespace would make the service
-        /// ignore them.
+        /// Moving them to the request namespace would make the service ignore them.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -228,10 +226,6 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        /// <summary>
-        /// These parameters use the request namespace, unlike the account executive and stock
-        /// operations.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.vendor.example/", ResponseNamespace="http://solutions.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("picklistorderitem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public picklistOrderItem[] getPicklistOrderItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int client, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool clientSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string picklistorderno) {
@@ -405,7 +399,6 @@ namespace BaseMasterData.Shared.wsPicking {
             object[] results = this.Invoke("getProductsByEanTradingUnit2", new object[] {
                         user,
                         eanTradingUnit2});
-            // The cast depends on the "products" element name in the payment namespace.
             return ((product[])(results[0]));
         }
         

@@ -108,9 +108,7 @@ namespace BaseMasterData.Shared.wsPicking {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("picklistorder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public picklistOrder getPicklistOrderById([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string picklistOrderId) {
-            // Unlike the neighbouring operations, this method and its parameters carry no extra
-            // XML namespace, so its elements are written unqualified in the request namespace. Do
-            // not copy attribute settings between methods.
+            // Do not copy attribute settings between methods.
             object[] results = this.Invoke("getPicklistOrderById", new object[] {
                         user,
                         picklistOrderId});

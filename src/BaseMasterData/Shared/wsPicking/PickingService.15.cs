@@ -28,7 +28,7 @@ namespace BaseMasterData.Shared.wsPicking {
             // The values in this array must follow the order of the method's parameters, because
             // Invoke matches them to the SOAP parameters by position, not by name. For a
             // document/literal wrapped call, the request element is built in the namespace named
-            // above. Each argument is written as an unqualified child in the payment namespace.
+            // above.
             object[] results = this.Invoke("getAllMessage", new object[] {
                         user});
             // The single return value arrives as results[0]. The return is mapped to repeated
@@ -71,9 +71,8 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         /// <summary>
-        /// The parameters and the return here carry no Namespace, unlike most calls in this class.
-        /// The user and storage elements are therefore unqualified and in no namespace. Changing
-        /// this to match the other methods would change the wire format the server must accept.
+        /// Changing this to match the other methods would change the wire format the server must
+        /// accept.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.example/", ResponseNamespace="http://solutions.seldanix.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("picklistorders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -370,8 +369,7 @@ namespace BaseMasterData.Shared.wsPicking {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.example/", ResponseNamespace="http://solutions.seldanix.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setSign([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
-            // The signature object is serialized as a single "sign" element in the payment
-            // namespace. Nothing is returned, so only a fault signals a rejected signature.
+            // Nothing is returned, so only a fault signals a rejected signature.
             this.Invoke("setSign", new object[] {
                         user,
                         sign});

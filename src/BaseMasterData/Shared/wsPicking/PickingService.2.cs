@@ -164,9 +164,8 @@ namespace BaseMasterData.Shared.wsPicking {
         public event getStoragesByBatchNoCompletedEventHandler getStoragesByBatchNoCompleted;
         
         /// <summary>
-        /// Each parameter travels as its own element in the body with no wrapper, so the element
-        /// name comes from the parameter name. Renaming a parameter here changes what the server
-        /// receives.
+        /// The element name comes from the parameter name. Renaming a parameter here changes what
+        /// the server receives.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("count", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -263,7 +262,7 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         /// <summary>
-        /// The same bare literal binding applies here: the parameter name is the element name sent
+        /// The same literal binding applies here: the parameter name is the element name sent
         /// to the server.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -419,7 +418,7 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         /// <summary>
-        /// Both filters are sent as separate top-level elements next to the user.
+        /// Both filters are sent as elements next to the user.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -342,11 +342,9 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         /// <summary>
-        /// The parameters and the return element here carry no Namespace, unlike most operations in
-        /// this class, so they serialize unqualified with no namespace. The out values are produced
-        /// by the serializer in declaration order: results[0] is the quantity and results[1] is the
-        /// returnSpecified flag. Reordering or renaming the out parameters changes which index
-        /// holds which value.
+        /// The out values are produced by the serializer in declaration order: results[0] is the
+        /// quantity and results[1] is the returnSpecified flag. Reordering or renaming the out
+        /// parameters changes which index holds which value.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void getStorageBinQuantityForPicklistOrderItem([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] picklistOrderItem arg1, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] out double @return, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] out bool returnSpecified) {

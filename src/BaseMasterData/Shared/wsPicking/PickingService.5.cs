@@ -219,9 +219,6 @@ namespace BaseMasterData.Shared.wsPicking {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("parcel", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public parcel createNewParcel([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] picklistOrder picklistOrder) {
-            // Unlike most operations in this class, createNewParcel and its parameters carry no
-            // element Namespace, so they are serialized in the request namespace. Copying the
-            // payment namespace onto them would change the XML the service receives.
             object[] results = this.Invoke("createNewParcel", new object[] {
                         user,
                         picklistOrder});
@@ -357,8 +354,7 @@ namespace BaseMasterData.Shared.wsPicking {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setPicklistItemsAndExportFile([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute("picklistitems", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] picklistItem[] picklistitems) {
-            // Like createNewParcel, this operation uses no Namespace on its elements, and the
-            // array is written as repeated "picklistitems" elements. A null array sends no items.
+            // A null array sends no items.
             this.Invoke("setPicklistItemsAndExportFile", new object[] {
                         user,
                         picklistitems});

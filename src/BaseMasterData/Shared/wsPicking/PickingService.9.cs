@@ -345,8 +345,6 @@ namespace BaseMasterData.Shared.wsPicking {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.example/", ResponseNamespace="http://solutions.seldanix.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] getDistinctStorageFromPicklistOrder([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
-            // This call returns storage identifiers as plain strings rather than storage objects,
-            // and the element has no namespace, unlike the storage lookups.
             object[] results = this.Invoke("getDistinctStorageFromPicklistOrder", new object[] {
                         user});
             // The string array can be null when the reply holds no storages elements.

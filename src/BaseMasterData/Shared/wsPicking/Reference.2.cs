@@ -1407,6 +1407,10 @@ namespace BaseMasterData.Shared.wsPicking {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public partial class customer : baseEntity {
         
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
         private string cityField;
         
         private int clientField;
@@ -1431,6 +1435,10 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private double latitudeField;
         
         private bool latitudeFieldSpecified;
@@ -1446,6 +1454,26 @@ namespace BaseMasterData.Shared.wsPicking {
         private string postcodeField;
         
         private string streetField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string city {
@@ -1564,6 +1592,26 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -2905,6 +2953,10 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -2914,6 +2966,26 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -13683,6 +13755,8 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private bool clientIdFieldSpecified;
         
+        private string eanField;
+        
         private string idField;
         
         private double inStockField;
@@ -13714,6 +13788,16 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ean {
+            get {
+                return this.eanField;
+            }
+            set {
+                this.eanField = value;
             }
         }
         
@@ -13805,6 +13889,10 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string setting1Field;
         
         private string setting2Field;
@@ -13866,6 +13954,26 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -14217,6 +14325,10 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string idField;
         
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
         private string nameField;
         
         private string name2Field;
@@ -14250,6 +14362,26 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
             }
         }
         
@@ -14355,7 +14487,7 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string userTypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime acquistionTime {
             get {
                 return this.acquistionTimeField;
@@ -14375,7 +14507,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int client {
             get {
                 return this.clientField;
@@ -14395,7 +14527,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("clientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public client[] clientList {
             get {
                 return this.clientListField;
@@ -14405,7 +14537,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deviceSystemInfo deviceSystemInfo {
             get {
                 return this.deviceSystemInfoField;
@@ -14415,7 +14547,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string email {
             get {
                 return this.emailField;
@@ -14425,7 +14557,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime exportTime {
             get {
                 return this.exportTimeField;
@@ -14445,7 +14577,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string id {
             get {
                 return this.idField;
@@ -14455,7 +14587,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime importtime {
             get {
                 return this.importtimeField;
@@ -14475,7 +14607,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isInactive {
             get {
                 return this.isInactiveField;
@@ -14495,7 +14627,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool isLocked {
             get {
                 return this.isLockedField;
@@ -14515,7 +14647,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string languageCode {
             get {
                 return this.languageCodeField;
@@ -14525,7 +14657,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string name {
             get {
                 return this.nameField;
@@ -14535,7 +14667,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string password {
             get {
                 return this.passwordField;
@@ -14545,7 +14677,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash {
             get {
                 return this.passwordHashField;
@@ -14555,7 +14687,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string passwordHash2 {
             get {
                 return this.passwordHash2Field;
@@ -14565,7 +14697,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime passwordHash2UpdateTime {
             get {
                 return this.passwordHash2UpdateTimeField;
@@ -14585,7 +14717,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string requestDeviceId {
             get {
                 return this.requestDeviceIdField;
@@ -14595,7 +14727,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -14605,7 +14737,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string storage {
             get {
                 return this.storageField;
@@ -14615,7 +14747,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("storageLocationGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public csStorageLocationGroup[] storageLocationGroups {
             get {
                 return this.storageLocationGroupsField;
@@ -14625,7 +14757,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("stores", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public store[] stores {
             get {
                 return this.storesField;
@@ -14635,7 +14767,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string token {
             get {
                 return this.tokenField;
@@ -14645,7 +14777,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userComment {
             get {
                 return this.userCommentField;
@@ -14655,7 +14787,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userRole userRole {
             get {
                 return this.userRoleField;
@@ -14665,7 +14797,7 @@ namespace BaseMasterData.Shared.wsPicking {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string userType {
             get {
                 return this.userTypeField;

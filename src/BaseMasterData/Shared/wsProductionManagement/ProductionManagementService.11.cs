@@ -9,9 +9,7 @@ namespace BaseMasterData.Shared.wsProductionManagement {
     public partial class ProductionManagementService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// With the Bare parameter style each argument becomes its own element directly under the
-        /// SOAP body, named and namespaced by its XmlElement attribute. The empty first argument
-        /// sends an empty SOAPAction header.
+        /// The empty first argument sends an empty SOAPAction header.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void updateParcels([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("parcels", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] parcel[] parcels) {
@@ -309,11 +307,6 @@ namespace BaseMasterData.Shared.wsProductionManagement {
             }
         }
         
-        /// <summary>
-        /// Unlike the other operations, the parameters and the return element of this operation
-        /// carry no Namespace. They are serialized unqualified, outside the payment namespace, so
-        /// adding one would change the wire format this operation expects.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("parcelTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public parcelType getDefaultParcelTypeForContainerTypeId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string containerTypeId) {

@@ -37,11 +37,9 @@ namespace BaseMasterData.Shared.wsProductionManagement {
         }
 
         /// <summary>
-        /// The print calls send their parameters with the Bare style, so each parameter becomes its
-        /// own top-level element in the SOAP body and is not wrapped in an operation element. The
-        /// element names and namespaces come from the attributes on each parameter, and the server
-        /// matches on these. Renaming a parameter or its XmlElement name changes what goes over the
-        /// wire.
+        /// The element names and namespaces come from the attributes on each parameter, and the
+        /// server matches on these. Renaming a parameter or its XmlElement name changes what goes
+        /// over the wire.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void printStockTransferItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("stocktransferitems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] stockTransferItem[] stocktransferitems, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printcount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printcountSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer) {
@@ -98,11 +96,6 @@ namespace BaseMasterData.Shared.wsProductionManagement {
             }
         }
         
-        /// <summary>
-        /// Unlike printStockTransferItems, these parameters have no Namespace on their XmlElement
-        /// attributes, so they are written unqualified. Copying attributes between the two print
-        /// methods would change which namespace the server sees.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void printProduction([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("productionList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] production[] productionList, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool isnottemporary, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool isnottemporarySpecified) {
             // The Invoke call has no return value because the operation is declared void. A fault
@@ -267,10 +260,6 @@ namespace BaseMasterData.Shared.wsProductionManagement {
             }
         }
         
-        /// <summary>
-        /// This method uses the same unqualified parameter form as printProduction, not the
-        /// namespaced form of printStockTransferItems.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void printContainerContents([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] container container) {
             // The container is serialized in full from the object passed in. The server prints
@@ -304,9 +293,7 @@ namespace BaseMasterData.Shared.wsProductionManagement {
         }
         
         /// <summary>
-        /// The return element "productionItem" is unqualified and has no namespace, unlike the
-        /// lookups that use the payment namespace. This must match the response for the item to
-        /// deserialize.
+        /// This must match the response for the item to deserialize.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("productionItem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -340,8 +327,8 @@ namespace BaseMasterData.Shared.wsProductionManagement {
         }
         
         /// <summary>
-        /// Both filter objects are sent as separate Bare elements. Passing null for either one
-        /// leaves its element out of the request, and the server decides what that means.
+        /// Passing null for either one leaves its element out of the request, and the server
+        /// decides what that means.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("attachment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -445,10 +432,6 @@ namespace BaseMasterData.Shared.wsProductionManagement {
             }
         }
         
-        /// <summary>
-        /// Like the production item lookup, the container lookup uses unqualified elements with no
-        /// namespace.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("container", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public container getContainerByContainerId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string containerId) {

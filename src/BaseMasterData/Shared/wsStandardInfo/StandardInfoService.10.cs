@@ -9,8 +9,7 @@ namespace BaseMasterData.Shared.wsStandardInfo {
             if ((this.getStorageLocationTypesByUserOperationCompleted == null)) {
                 this.getStorageLocationTypesByUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStorageLocationTypesByUserOperationCompleted);
             }
-            // Parameter order must match the blocking overload. Under the Bare style each entry
-            // becomes one top-level element in the request body, in this order.
+            // Parameter order must match the blocking overload.
             this.InvokeAsync("getStorageLocationTypesByUser", new object[] {
                         user,
                         userId}, this.getStorageLocationTypesByUserOperationCompleted, userState);
@@ -130,8 +129,6 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStoragesByProductAndStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode) {
-            // Both the product and the bin code are sent as separate top-level elements under the
-            // Bare style.
             object[] results = this.Invoke("getStoragesByProductAndStoragebinCode", new object[] {
                         user,
                         product,

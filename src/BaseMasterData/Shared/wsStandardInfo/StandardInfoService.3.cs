@@ -25,8 +25,6 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         }
         
         /// <summary>
-        /// Bare parameter style with literal use means each parameter is sent as its own top-level
-        /// element, in the namespace given on it. The operation is not wrapped in a single element.
         /// Renaming a parameter changes the element name on the wire.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -202,7 +200,7 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storageLocation[] getStorageLocationsByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter) {
-            // queryFilter and customFilter travel as two separate bare elements. How they combine
+            // queryFilter and customFilter travel as two separate elements. How they combine
             // is up to the service.
             object[] results = this.Invoke("getStorageLocationsByFilters", new object[] {
                         user,

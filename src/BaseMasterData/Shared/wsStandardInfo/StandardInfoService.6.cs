@@ -10,8 +10,7 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         /// <summary>
         /// Invoke finds this method's SOAP metadata by the name string it is given, so the string
         /// must match the C# method name exactly. Renaming the method without changing the string
-        /// makes the call fail at run time. The request wrapper sits in one namespace and the
-        /// parameter elements in another, and the server matches on both.
+        /// makes the call fail at run time.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("complaintcause", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -95,7 +95,7 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStoragesByProductAndBatchNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchNo) {
-            // The three arguments are serialized in this order as bare document elements; batchNo
+            // The three arguments are serialized in this order as document elements; batchNo
             // is sent as given, and a null string is serialized by the XmlSerializer rules rather
             // than rejected here.
             object[] results = this.Invoke("getStoragesByProductAndBatchNo", new object[] {
@@ -500,7 +500,7 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         [return: System.Xml.Serialization.XmlElementAttribute("products", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public product[] getProductsByEanTradingUnit2([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string eanTradingUnit2) {
             // The parameter is sent as element eanTradingUnit2; the name must stay as is because
-            // the bare parameter style binds it by element name.
+            // the service binds it by element name.
             object[] results = this.Invoke("getProductsByEanTradingUnit2", new object[] {
                         user,
                         eanTradingUnit2});

@@ -22,10 +22,8 @@ namespace BaseMasterData.Shared.wsSurvey {
         }
         
         /// <summary>
-        /// The request and response wrappers use the survey namespace, but every parameter and
-        /// return element uses the payment namespace with unqualified form. Changing either
-        /// attribute changes the XML on the wire, and the server would no longer match the
-        /// elements.
+        /// Changing either attribute changes the XML on the wire, and the server would no
+        /// longer match the elements.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

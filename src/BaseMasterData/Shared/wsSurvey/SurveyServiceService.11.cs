@@ -10,9 +10,7 @@ namespace BaseMasterData.Shared.wsSurvey {
         
         /// <summary>
         /// Every operation in this proxy has an empty SOAPAction and the survey namespace as its
-        /// wrapper element. The parameters and most return elements are instead qualified with a
-        /// second namespace. Changing either namespace changes the XML on the wire, and the server
-        /// will no longer match the elements.
+        /// wrapper element.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("SdfPackageResponse", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -212,12 +210,6 @@ namespace BaseMasterData.Shared.wsSurvey {
             }
         }
         
-        /// <summary>
-        /// This operation differs from the others: its parameters and its "transactionNumber"
-        /// return element carry no namespace override. They serialize unqualified, with no
-        /// namespace, rather than in the second namespace used elsewhere. Copying attributes from
-        /// another method here would change the request shape.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("transactionNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string setSurveyItemImage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] surveyItemImage surveyItemImage, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int imageNumber, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] mediaUpload mediaUpload) {

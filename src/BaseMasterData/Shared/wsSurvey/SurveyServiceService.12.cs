@@ -294,7 +294,6 @@ namespace BaseMasterData.Shared.wsSurvey {
                         user,
                         stockTransferType,
                         stockTransferTypeSpecified});
-            // The return element is stockTransferOrders, qualified with the payment namespace.
             // Renaming it on either side breaks deserialization.
             return ((stockTransferOrder[])(results[0]));
         }

@@ -50,10 +50,7 @@ namespace BaseMasterData.Shared.wsSurvey {
         
         /// <summary>
         /// Wrapped parameter style puts the arguments inside one element named after the operation,
-        /// in the survey request namespace. The parameter and return elements, however, are
-        /// declared in the payment namespace. Both namespaces must stay as they are to match the
-        /// service's schema, or the service will not bind the arguments and the response will not
-        /// deserialise.
+        /// in the survey request namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("transactionIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -23,8 +23,7 @@ namespace BaseMasterData.Shared.wsSurvey {
         /// <summary>
         /// Invoke finds this method's SOAP metadata by name. The method name string in each Invoke
         /// or InvokeAsync call must stay identical to the C# method name. Renaming one side alone
-        /// breaks the call at runtime. The wrapper element uses the survey namespace, while each
-        /// parameter element is named after its C# parameter and carries the payment namespace.
+        /// breaks the call at runtime.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void requestAsyncTaskStatus([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref asyncTask asyncTask) {

@@ -2,10 +2,7 @@ namespace BaseMasterData.Shared.wsSurvey {
     public partial class SurveyServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// Each SOAP method below is mapped by these attributes. The request wrapper element uses
-        /// the survey namespace, while each parameter and the return element use the payment
-        /// namespace. Both must match the server schema, or the server will not recognise the
-        /// parameters and the response will not deserialize.
+        /// Each SOAP method below is mapped by these attributes.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("products", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -23,9 +23,8 @@ namespace BaseMasterData.Shared.wsSurvey {
                         isDefault,
                         isDefaultSpecified,
                         mediaUpload});
-            // The reply element must be named "transactionNumber" in the namespace given on the
-            // return attribute. If the names do not match, the value does not bind and the method
-            // returns null instead of failing.
+            // If the names do not match, the value does not bind and the method returns null
+            // instead of failing.
             return ((string)(results[0]));
         }
         

@@ -363,9 +363,6 @@ namespace BaseMasterData.Shared.wsSurvey {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("surveyOrder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public surveyOrder[] getSurveyOrdersByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] requestParams requestParams) {
-            // Unlike the other operations, the parameter and return elements of this one carry no
-            // explicit namespace. Copying attributes between operations would change what is sent
-            // on the wire.
             object[] results = this.Invoke("getSurveyOrdersByFilters", new object[] {
                         user,
                         requestParams});

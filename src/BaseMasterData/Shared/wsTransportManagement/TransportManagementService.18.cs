@@ -7,10 +7,8 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         /// </summary>
         
         /// <summary>
-        /// The request wrapper element is in the transport namespace, but each parameter element is
-        /// in the namespace named on its own attribute. The server matches elements by name and
-        /// namespace, so changing either attribute, or renaming a parameter (its name becomes the
-        /// element name), changes what goes on the wire.
+        /// The server matches elements by name and namespace, so changing either attribute, or
+        /// renaming a parameter (its name becomes the element name), changes what goes on the wire.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -118,11 +116,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
         }
         
-        /// <summary>
-        /// The parameters here carry no Namespace setting, unlike the customer and product
-        /// operations. They serialize in the namespace the request wrapper uses, so these types
-        /// must not be given the other namespace.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setTourInstanceItem([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref tourInstanceItem tourInstanceItem) {
             object[] results = this.Invoke("setTourInstanceItem", new object[] {
@@ -193,9 +186,7 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         }
         
         /// <summary>
-        /// Senders use unqualified elements with no separate namespace. This must match the
-        /// server's schema for this operation, which differs from the carts and barcodes
-        /// operations.
+        /// Senders use unqualified elements with no separate namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("senders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -9,10 +9,7 @@ namespace BaseMasterData.Shared.wsTransportManagement {
     public partial class TransportManagementService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// The request and response elements live in the transport namespace, and with Bare
-        /// parameter style each argument is written as its own element directly under the SOAP
-        /// body, with no wrapper element named after the operation. The empty first argument sends
-        /// an empty SOAPAction.
+        /// The empty first argument sends an empty SOAPAction.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("transactionNumber", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -23,8 +20,7 @@ namespace BaseMasterData.Shared.wsTransportManagement {
                         deliveryTransportItemIdSpecified,
                         imageNumber,
                         mediaUpload});
-            // With Bare style the returned transactionNumber element is the only result, so it
-            // sits at index zero. A missing element gives null here rather than an exception.
+            // A missing element gives null here rather than an exception.
             return ((string)(results[0]));
         }
 
@@ -70,12 +66,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
         }
 
-        /// <summary>
-        /// For this operation the user, the id and the returned product are qualified with the
-        /// payment namespace, even though the request namespace is the transport one. If those
-        /// namespace settings change, the elements will not match on serialization or
-        /// deserialization.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("product", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public product getProductById([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string id) {
@@ -278,11 +268,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
         }
 
-        /// <summary>
-        /// All three parameters are qualified with the payment namespace. Both articleNumber and
-        /// batchSerialNumber are sent as given, so a null string leaves its element out of the
-        /// request.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("batchSerial", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public batchSerial getBatchSerialByArticleNumberAndBatchSerialNumber([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNumber, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchSerialNumber) {

@@ -24,17 +24,14 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("count", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long countAllProducts([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime afterImporttime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool afterImporttimeSpecified) {
-            // In bare parameter style each entry is sent as its own top-level element, so the
-            // order of this array must match the parameter order of the method signature. When
+            // The order of this array must match the parameter order of the method signature. When
             // afterImporttimeSpecified is false the date element is left out of the request, and
             // whatever is in afterImporttime is not sent.
             object[] results = this.Invoke("countAllProducts", new object[] {
                         user,
                         afterImporttime,
                         afterImporttimeSpecified});
-            // The response is read from an element named "count" in the namespace given on the
-            // return attribute, which differs from the request namespace. Both must match what the
-            // server sends, or the value is not read. Casting to long assumes a value came back.
+            // Casting to long assumes a value came back.
             return ((long)(results[0]));
         }
         
@@ -182,9 +179,8 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("deliveryShiplistOrder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public deliveryShiplistOrder[] getAllDeliveryShiplistOrderByTourNoAndTimeSpan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tourNo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime beginDate, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool beginDateSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime endDate, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool endDateSpecified) {
-            // Unlike most calls here, these elements carry no explicit namespace. Each date is
-            // sent only when its matching Specified flag is true, so either end of the span can be
-            // left open by passing false.
+            // Each date is sent only when its matching Specified flag is true, so either end of
+            // the span can be left open by passing false.
             object[] results = this.Invoke("getAllDeliveryShiplistOrderByTourNoAndTimeSpan", new object[] {
                         user,
                         tourNo,
@@ -312,8 +308,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
                         queryFilter,
                         customFilter,
                         requestParams});
-            // Products are read from the element "products" in the namespace named on the return
-            // attribute.
             return ((product[])(results[0]));
         }
         

@@ -50,10 +50,8 @@ namespace BaseMasterData.Shared.wsTransportManagement {
                         product,
                         storagebinCode,
                         batchNo});
-            // Bare, literal document style means the response body holds a single "storage"
-            // element, so Invoke returns a one-element array and index 0 is the whole result. The
-            // cast throws InvalidCastException if the deserializer yields another type, and yields
-            // null when the element is absent.
+            // The cast throws InvalidCastException if the deserializer yields another type, and
+            // yields null when the element is absent.
             return ((storage)(results[0]));
         }
         
@@ -132,10 +130,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
                         reportparam,
                         printer,
                         format});
-            // The shiplist result element and parameters carry no namespace in their attributes,
-            // unlike the other operations here, which put their parts in the payment namespace; a
-            // server that qualifies jasperExportResult differently will deserialize to null rather
-            // than fail.
             return ((jasperExportResult)(results[0]));
         }
         

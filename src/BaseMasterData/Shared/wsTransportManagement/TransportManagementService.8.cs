@@ -60,16 +60,12 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         }
         
         /// <summary>
-        /// Only the operation wrapper is in the transport namespace. The parameters and the
-        /// returned attachment elements are bound to the payment namespace, so the XmlElement
-        /// namespaces on this method must not be aligned with the other operations.
+        /// Only the operation wrapper is in the transport namespace.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("attachment", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public attachment[] getAttachmentsByFilters([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] customFilter customFilter) {
-            // The same user, queryFilter and customFilter types are serialized here under the
-            // payment namespace. The element names match the tour query, but the qualification
-            // differs.
+            // The element names match the tour query, but the qualification differs.
             object[] results = this.Invoke("getAttachmentsByFilters", new object[] {
                         user,
                         queryFilter,
@@ -214,11 +210,6 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
         }
         
-        /// <summary>
-        /// The return element is named "storages" in the payment namespace.
-        /// getStoragesByArticleNumber uses the same element, so both lookups deserialize into the
-        /// same storage type.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStoragesBySerialNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serialNo) {
@@ -413,8 +404,7 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         }
         
         /// <summary>
-        /// The return element is the lowercase "storagelocations" in the payment namespace. It is
-        /// mapped to the storageLocation type.
+        /// It is mapped to the storageLocation type.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storagelocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

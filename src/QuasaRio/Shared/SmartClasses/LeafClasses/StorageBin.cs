@@ -85,13 +85,6 @@ namespace BaseMasterData.Shared.SmartClasses.LeafClasses
                         }
                     }
                     break;
-                case StorageValidationMode.MustExistsInStock:
-                    // The bin must hold stock in the local storage table.
-                    if (!DataAccess.GetConnectionByTableType(typeof(Data.CsStorage)).Table<Data.CsStorage>().Any(x => x.StorageBinCode == CurrentInput && x.InStock > 0))
-                    {
-                        throw new ZalraRixException("Lagerplatz ohne Bestand. Bitte korrigieren!");
-                    }
-                    break;
             }
         }
     }

@@ -130,9 +130,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             }
 
             // Custom, ProductTypeId and WsId are used raw, without placeholder replacement.
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.Custom))}", Custom, where, filtersWhere, "=");
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.ProductTypeWsId))}", ProductTypeId, where, filtersWhere, "=");
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.WsId))}", WsId, where, filtersWhere, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.Custom)), Custom, where, filtersWhere, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.ProductTypeWsId)), ProductTypeId, where, filtersWhere, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.WsId)), WsId, where, filtersWhere, "=");
 
             string whereString = string.Join(" AND ", where);
 

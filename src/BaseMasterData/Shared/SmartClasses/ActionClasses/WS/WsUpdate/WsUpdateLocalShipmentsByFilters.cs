@@ -36,12 +36,12 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             var where = new List<string>();
             var filtersWhere = new List<CustomFilter>();
 
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.CustomerWsId))}", SmartUtil.ReplacePlaceholdersWithValues(CustomerWsId), where, filtersWhere, "=", "customer.id");
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ReferenceNo))}", SmartUtil.ReplacePlaceholdersWithValues(ReferenceNo), where, filtersWhere);
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ShipmentNo))}", SmartUtil.ReplacePlaceholdersWithValues(ShipmentNo), where, filtersWhere);
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ShipmentStatus))}", SmartUtil.ReplacePlaceholdersWithValues(ShipmentStatus), where, filtersWhere);
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.TourInstanceWsId))}", SmartUtil.ReplacePlaceholdersWithValues(TourInstanceWsId), where, filtersWhere);
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.WsId))}", SmartUtil.ReplacePlaceholdersWithValues(ShipmentWsId), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.CustomerWsId)), SmartUtil.ReplacePlaceholdersWithValues(CustomerWsId), where, filtersWhere, "=", "customer.id");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ReferenceNo)), SmartUtil.ReplacePlaceholdersWithValues(ReferenceNo), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ShipmentNo)), SmartUtil.ReplacePlaceholdersWithValues(ShipmentNo), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.ShipmentStatus)), SmartUtil.ReplacePlaceholdersWithValues(ShipmentStatus), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.TourInstanceWsId)), SmartUtil.ReplacePlaceholdersWithValues(TourInstanceWsId), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsShipment), nameof(CsShipment.WsId)), SmartUtil.ReplacePlaceholdersWithValues(ShipmentWsId), where, filtersWhere);
 
             // A shipment counts as non-temporary when its temporary flag is null or 0, so both
             // cases are joined with OR. This condition goes only to the web service filter, never

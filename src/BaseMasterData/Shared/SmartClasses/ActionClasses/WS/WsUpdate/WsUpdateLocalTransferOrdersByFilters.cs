@@ -43,8 +43,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             var where = new List<string>();
             var filtersWhere = new List<CustomFilter>();
 
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTable))}", ReferenceTable, where, filtersWhere, "=");
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTableFk))}", referenceTableFk, where, filtersWhere, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTable)), ReferenceTable, where, filtersWhere, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTableFk)), referenceTableFk, where, filtersWhere, "=");
             
             string whereString = string.Join(" AND ", where);
 

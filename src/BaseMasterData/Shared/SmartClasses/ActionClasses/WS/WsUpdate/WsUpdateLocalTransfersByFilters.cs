@@ -29,8 +29,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             var where = new List<string>();
             var filtersWhere = new List<CustomFilter>();
 
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTable))}", ReferenceTable, where, filtersWhere);
-            SmartUtilWsREST.AddCustomFilterAndWhere($"{SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTableFk))}", SmartUtil.ReplacePlaceholdersWithValues(ReferenceTableFk), where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTable)), ReferenceTable, where, filtersWhere);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsTransferOrder), nameof(CsTransferOrder.ReferenceTableFk)), SmartUtil.ReplacePlaceholdersWithValues(ReferenceTableFk), where, filtersWhere);
 
             // With no filters this is an empty string, and it is handed to the existence check on
             // CsTransfer.
