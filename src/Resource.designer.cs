@@ -628,12 +628,6 @@ namespace AndroidCommon
 			// aapt resource value: 0x7F050000
 			public const int action_bar_root = 2131034112;
 			
-			// aapt resource value: 0x7F050001
-			public const int adapterRow = 2131034113;
-			
-			// aapt resource value: 0x7F050002
-			public const int AndroidDataGridControlCL = 2131034114;
-			
 			// aapt resource value: 0x7F050003
 			public const int appVersion_text = 2131034115;
 			
@@ -669,9 +663,6 @@ namespace AndroidCommon
 			
 			// aapt resource value: 0x7F05000E
 			public const int currentUser_text = 2131034126;
-			
-			// aapt resource value: 0x7F05000F
-			public const int dataGridRowSelected = 2131034127;
 			
 			// aapt resource value: 0x7F050010
 			public const int deviceNo_box = 2131034128;
@@ -813,9 +804,6 @@ namespace AndroidCommon
 			
 			// aapt resource value: 0x7F05003E
 			public const int seek_bar = 2131034174;
-			
-			// aapt resource value: 0x7F05003F
-			public const int SelectedItemLayout = 2131034175;
 			
 			// aapt resource value: 0x7F050040
 			public const int smartTextNumberEditText = 2131034176;

@@ -1181,7 +1181,7 @@ namespace AndroidCommon
                 string scan = text;
                 // Parse takes the string by ref and may change the local copy. The control's text
                 // is only replaced below.
-                args = DecodeEventArgs.Parse(ref scan);
+                args = DecodeEventArgs.Parse(ref scan, true);
             }
             catch (Exception)
             {

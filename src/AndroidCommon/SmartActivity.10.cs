@@ -55,7 +55,7 @@ namespace AndroidCommon
         /// buttons. When captureSControlsCount is above 1, the control area wraps its content
         /// instead of filling the row.
         /// </summary>
-        public LinearLayout GenerateControlPanelBySControl(SControl sc, int captureSControlsCount)
+        public LinearLayout GenerateControlPanelBySControl(SControl sc, int captureSControlsCount = 1)
         {
             var scIO = sc as SControlIO;
             LinearLayout controlL = new LinearLayout(this)
@@ -248,7 +248,7 @@ namespace AndroidCommon
                     }
                     // The page style is applied before the colours below, so the explicit label
                     // colours set afterwards take precedence over the style.
-                    ApplyPageStyleToSControl(sc, isLabel: true, isLabelParent: false, control: smartLabel);
+                    ApplyPageStyleToSControl(sc, isLabel: true, isButton: false, view: smartLabel);
                     if (SmartUtil.ProjectConfig.AppDesign == EAppDesign.MaterialDesignV2)
                     {
                         // Under MaterialDesignV2 the configured label colours are ignored and the
@@ -290,7 +290,7 @@ namespace AndroidCommon
 
                     labelView.LayoutParameters = labelView_params;
 
-                    ApplyPageStyleToSControl(sc, isLabel: false, isLabelParent: false, control: labelView);
+                    ApplyPageStyleToSControl(sc, isLabel: false, isButton: false, view: labelView);
 
                     // Black counts as "not configured" here, so a label set to exactly black shows
                     // in the theme TextColor instead.
@@ -377,13 +377,13 @@ namespace AndroidCommon
                         if (scIO.UseSelectionValuesMasterTable)
                         {
                             dataObjects = DataAccess.GetAll(
-                                type: SmartUtil.GetTableTypeByEnum(scIO.SelectionValuesMasterTable),
+                                tableType: SmartUtil.GetTableTypeByEnum(scIO.SelectionValuesMasterTable),
                                 where: SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableWhere),
                                 groupBy: SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableGroupBy),
                                 orderBy: SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableOrderBy),
-                                limit: -1,
+                                maxItems: -1,
                                 offset: 0,
-                                selectedColumns: "*");
+                                select: "*");
                             // Each button text joins the chosen columns of one row, with the
                             // separator after every column, including the last. Example: columns
                             // [A, B], separator "-" and values "x", "y" give "x-y-". The order of
@@ -391,7 +391,7 @@ namespace AndroidCommon
                             // through the button index.
                             selectionValues = dataObjects.Select(x => scIO.SelectionValuesMasterTableValueColumn.Aggregate(
                                 seed: "",
-                                func: (dataObjectValue, curColumn) => dataObjectValue + x[curColumn] + scIO.SelectionValuesMasterTableValueColumnSeparator)).ToList();
+                                func: (dataObjectValue, curColumn) => dataObjectValue + x.Get(curColumn) + scIO.SelectionValuesMasterTableValueColumnSeparator)).ToList();
                         }
                         else
                         {
@@ -456,7 +456,7 @@ namespace AndroidCommon
                                 answerButton.Selected = true;
 
                                 // ReSharper disable once PossibleNullReferenceException
-                                FindViewWithTag(sc.Id.ToString() + ";Panel").Tag = sc.Id.ToString() + ";Panel" + "_NEW_INDEX_" + answerButton.Id;
+                                FindViewByTag(sc.Id.ToString() + ";Panel").Tag = sc.Id.ToString() + ";Panel" + "_NEW_INDEX_" + answerButton.Id;
 
                                 sControlAnswer.SelectedIndex = answerButton.Id;
 
@@ -470,7 +470,7 @@ namespace AndroidCommon
                                 // set focus to next control
                                 if (SetFocus(focusSetChar) && sc.HideKeyboardOnSelect)
                                 {
-                                    HideSoftKeyboard();
+                                    HideKeyboard();
                                 }
                             };
                             var tv = new TextView(this)
@@ -842,6 +842,14 @@ namespace AndroidCommon
                         innerLinear.AddView(controlSubL);
 
                         break;
+
+                        // Shows the current page and the page count under the slider, e.g. "2 / 5";
+                        // empty while there are no images.
+                        void UpdatePageCount()
+                        {
+                            var pageCount = imageSliderControl.Adapter?.Count ?? 0;
+                            imageSliderPageText.Text = pageCount > 0 ? $"{imageSliderControl.CurrentItem + 1} / {pageCount}" : "";
+                        }
                     }
             }
 
@@ -972,6 +980,17 @@ namespace AndroidCommon
                             void OnInitialInputHandler(object sender, EventArgs args)
                             {
                                 SetInitialValue(filter.TextResetValue, false);
+                            }
+
+                            // Writes the value into the field (AfterTextChanged takes it into the
+                            // model); with performFilter the grid is filtered with it at once.
+                            void SetInitialValue(string value, bool performFilter)
+                            {
+                                RunOnUiThread(() => editText.Text = value);
+                                if (performFilter)
+                                {
+                                    FilterTextChanged(scIO);
+                                }
                             }
 
                             scIO.CurrentInputCleared += OnInitialInputHandler;
@@ -1262,7 +1281,7 @@ namespace AndroidCommon
                             // hide sControls of a specific control panel after button click
                             if (scIO.SControlButtonActionListId is int actionListId)
                             {
-                                var actionList = DataAccess.GetById1<SActionList>(actionListId);
+                                var actionList = GetActionListById(actionListId);
                                 if (actionList != null)
                                 {
                                     HideSControlsAfterActionListActivations(actionList);
@@ -1294,7 +1313,7 @@ namespace AndroidCommon
                             // hide sControls of a specific control panel after button click
                             if (scIO.SControlButton2ActionListId is int actionListId)
                             {
-                                var actionList = DataAccess.GetById1<SActionList>(actionListId);
+                                var actionList = GetActionListById(actionListId);
                                 if (actionList != null)
                                 {
                                     HideSControlsAfterActionListActivations(actionList);

@@ -182,7 +182,7 @@ namespace AndroidCommon
                 if (scIO is Barcode barcode && scIO.AutoCompleteDataTable == EDataTable.CsProduct)
                 {
                     SmartUtil.CurrentProduct = (BaseCsProduct)scIO.AutoCompleteSelectedItem;
-                    barcode.CurrentBarcodeType = scIO.CurrentInput == SmartUtil.CurrentProduct.Ean ? BarcodeType.Ean13 : BarcodeType.Unknown;
+                    barcode.CurrentBarcodeType = scIO.CurrentInput == SmartUtil.CurrentProduct.Ean ? BarcodeType.EAN13 : BarcodeType.None;
                 }
 
                 var validationResult = true;

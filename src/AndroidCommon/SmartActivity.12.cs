@@ -234,7 +234,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
 
         foreach (var barcodeType in barcodeTypes)
         {
-            var barcodeFormat = (BkBarcodeFormat)DecodeEventArgs.ConvertBarcodeTypeToBkBarcodeFormat(barcodeType);
+            var barcodeFormat = (BkBarcodeFormat)DecodeEventArgs.ConvertBarcodeTypeToBkBarcodeFormat(new[] { barcodeType });
 
             // Types with no keyboard format map to Unknown and are dropped; several types may map
             // to one format, so duplicates are skipped.

@@ -117,7 +117,7 @@ namespace AndroidCommon
         {
             // Controls whose container is not in the current view hierarchy are skipped entirely,
             // including validation.
-            var linearLayout = FindViewWithTag(scIO.TagLayoutContainer);
+            var linearLayout = FindViewByTag(scIO.TagLayoutContainer);
             if (linearLayout is not null)
             {
                 ValidateControl(scIO, true);
@@ -127,11 +127,11 @@ namespace AndroidCommon
                     case EControlGroup.LabelAndText:
                         // The cast yields null if the tag points to another widget type, and the
                         // update then fails on the UI thread.
-                        var editText = FindViewWithTag(scIO.TagSaveValueWidget) as SmartEditText;
+                        var editText = FindViewByTag(scIO.TagSaveValueWidget) as SmartEditText;
                         RunOnUiThread(() => editText.Update());
                         break;
                     case EControlGroup.Spinner:
-                        var spinner = FindViewWithTag(scIO.TagSaveValueWidget) as SmartSpinner;
+                        var spinner = FindViewByTag(scIO.TagSaveValueWidget) as SmartSpinner;
                         RunOnUiThread(() => spinner.ResetValidation());
                         break;
                 }
@@ -140,7 +140,7 @@ namespace AndroidCommon
 
         public async void BarcodeText_TextChanged(object sender, Android.Text.TextChangedEventArgs args)
         {
-            if (sender is EditText editText && editText.Tag is SControlIO scIO)
+            if (sender is EditText editText && editText.Tag.Cast<SControlIO>() is SControlIO scIO)
             {
                 //if we are currently scanning multiple orders a pallet scan should not interrupt the scan process
                 if (scIO.IsCurrentlyActivated())
@@ -310,10 +310,10 @@ namespace AndroidCommon
                 var importAccess = PerformPlugIn<IImportAccess>() as ImportAccessAndroid;
                 if (importAccess != null)
                 {
-                    if (dropDown.Tag is BaseMasterData.Shared.SmartClasses.TopClasses.SControlIO)
+                    if (dropDown.Tag.Cast<BaseMasterData.Shared.SmartClasses.TopClasses.SControlIO>() != null)
                     {
                         var onCompletedSearch = new BaseMasterData.Shared.SmartClasses.LayoutClasses.OnCompletedSearch(importAccess, null);
-                        ((BaseMasterData.Shared.SmartClasses.TopClasses.SControlIO)dropDown.Tag).OnDropDownSearch(newCurrentInput, onCompletedSearch);
+                        dropDown.Tag.Cast<BaseMasterData.Shared.SmartClasses.TopClasses.SControlIO>().OnDropDownSearch(newCurrentInput, onCompletedSearch);
                     }
                     _ = importAccess.Close();
                 }
@@ -456,12 +456,12 @@ namespace AndroidCommon
                 // A custom export activity, when set, replaces the default send page.
                 if (dataMenuExportActivity != null)
                 {
-                    _ = StartActivity(dataMenuExportActivity);
+                    StartActivity(dataMenuExportActivity);
                     LogUtil.WriteInfoToLog($"Enter DataMenuExportActivity");
                 }
                 else
                 {
-                    _ = StartActivity(typeof(CentralModulesSendData_Page1));
+                    StartActivity(typeof(CentralModulesSendData_Page1));
                     LogUtil.WriteInfoToLog($"Enter CentralModulesSendData_Page1");
                 }
             }

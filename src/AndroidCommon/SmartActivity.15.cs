@@ -146,7 +146,7 @@ namespace AndroidCommon
             if (!SmartUtil.IsExternalStorageWritable())
             {
                 Toast.MakeText(Application.Context, BaseMasterData.Shared.Util.SmartUtil.Translate("lang:infoNoStorageSpace", false), ToastLength.Long).Show();
-                LogUtil.WriteWarnToLog(BaseMasterData.Shared.Util.SmartUtil.Translate("lang:infoNoStorageSpace", false));
+                LogUtil.WriteWarningToLog(BaseMasterData.Shared.Util.SmartUtil.Translate("lang:infoNoStorageSpace", false));
                 return;
             }
 
@@ -272,7 +272,7 @@ namespace AndroidCommon
                 // object is passed instead.
                 var scm = mainMenuNode.ScmPageId is not null and > 0 ? mainMenuNode.PluginConfig!.Scms.Find(x => x.PageId == mainMenuNode.ScmPageId) : null;
                 var handlType = !string.IsNullOrEmpty(mainMenuNode.ActivityTypeName) ? SmartHelper.GetType(mainMenuNode.ActivityTypeName) : null;
-                var result = await ShowPlugin(mainMenuNode.PluginConfig!, scm ?? new(), handl: handlType);
+                var result = await ShowPlugin(mainMenuNode.PluginConfig!, scm ?? new(), handlType, false);
 
                 HideWaitingCursor();
 

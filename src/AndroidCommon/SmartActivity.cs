@@ -611,12 +611,12 @@ namespace AndroidCommon
                 // changed values they depend on.
                 LoadDataSources();
 
-                FillDataParams fdParams = new FillDataParams(UpdateArticleText: true,
-                                                             SelectLastPosition: false,
-                                                             SelectNextLine: true,
-                                                             AllowLoadDataSources: true,
-                                                             UpdateIsChecked: true,
-                                                             SortColumns: true);
+                FillDataParams fdParams = new FillDataParams(selectFirstDataGridItem: true,
+                                                             tryReselectLastSelectedDataGridItem: false,
+                                                             scrollToPosition: true,
+                                                             reloadAllData: true,
+                                                             restoreIsCheckedStates: true,
+                                                             scrollToLeft: true);
                 // DO NOT EXECUTE FillData ASYNCHRONOUSLY HERE -> NAVIGATION ERROR, NullPointerException
                 if (RunFillDataAsync)
                 {
@@ -705,12 +705,12 @@ namespace AndroidCommon
 
                 if (Scm.FillDataWhenResumingPage)
                 {
-                    FillDataParams fdParams = new FillDataParams(UpdateArticleText: true,
-                                                                 SelectLastPosition: Scm.ReselectLastPositionInDataGridOnResume,
-                                                                 SelectNextLine: true,
-                                                                 AllowLoadDataSources: true,
-                                                                 UpdateIsChecked: Scm.RestoreIsCheckedStatesInDataGridWhenResumingPage,
-                                                                 SortColumns: true);
+                    FillDataParams fdParams = new FillDataParams(selectFirstDataGridItem: true,
+                                                                 tryReselectLastSelectedDataGridItem: Scm.ReselectLastPositionInDataGridOnResume,
+                                                                 scrollToPosition: true,
+                                                                 reloadAllData: true,
+                                                                 restoreIsCheckedStates: Scm.RestoreIsCheckedStatesInDataGridWhenResumingPage,
+                                                                 scrollToLeft: true);
                     // DO NOT EXECUTE FillData ASYNCHRONOUSLY HERE -> NAVIGATION ERROR, NullPointerException
                     if (RunFillDataAsync)
                     {

@@ -141,7 +141,7 @@ namespace QuasaRio.Stubs.Server
             else if (name == "getCurrentTimestamp")
                 result["currenttime"] = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss.fffzzz", CultureInfo.InvariantCulture);
             else if (name == "countObjectsByFilters")
-                result["counter"] = store.Query(EntityStore.Str(values["objectName"]), EntityStore.Get(values.Get("requestParams"), "queryFilter") as JObject, null, null, false).Count;
+                result["counter"] = store.Query(EntityStore.Str(values.Get("objectName")), EntityStore.Get(values.Get("requestParams"), "queryFilter") as JObject, null, null, false).Count;
             else if (name == "requestAsyncTaskStatus")
                 result["asyncTask"] = store.FindById("asyncTask", EntityStore.Str(EntityStore.Get(values.Get("asyncTask"), "id")));
             else if (name == "isMrnOk")

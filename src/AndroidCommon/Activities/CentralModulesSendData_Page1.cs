@@ -175,9 +175,8 @@ namespace AndroidCommon.Activities
                             }
                             else
                             {
-                                // captureDataMustBePresent is false so a module without capture
-                                // data does not count as a failure.
-                                bool wsSendLocalCaptureResult = await SmartUtilWs.WsSendLocalCurrentCapture(selectedEntry.PluginConfig.CaptureTableType, selectedEntry.ModuleId, captureDataMustBePresent: false, deleteDataAfterSending, async: sendCapturesAsync);
+                                // The user was asked once above, so the send does not ask again.
+                                bool wsSendLocalCaptureResult = await SmartUtilWs.WsSendLocalCurrentCapture(selectedEntry.PluginConfig.CaptureTableType, selectedEntry.ModuleId, false, deleteDataAfterSending, sendCapturesAsync);
 
                                 if (!wsSendLocalCaptureResult)
                                 {
@@ -206,8 +205,8 @@ namespace AndroidCommon.Activities
                                 filename = "[yyyy-MM-dd_HH-mm-ss]_" + schema;
                             }
 
-                            bool sendAsFileResult = await SmartUtilFtp.FtpSendLocal(ftpExportData: new FtpExportData { AskUserBeforeSending = false }, pluginConfig: selectedEntry.PluginConfig, moduleId: selectedEntry.ModuleId,
-                                subFolder: null, false, filename: filename);
+                            bool sendAsFileResult = await SmartUtilFtp.FtpSendLocal(new FtpExportData { AskUserBeforeSending = false }, pluginConfig: selectedEntry.PluginConfig, moduleId: selectedEntry.ModuleId,
+                                null, false, filename);
 
                             if (!sendAsFileResult)
                             {

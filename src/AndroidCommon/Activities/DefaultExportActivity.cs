@@ -60,7 +60,7 @@ namespace AndroidCommon.Activities
 
             CentralModulesSendDataEntry entry = new CentralModulesSendDataEntry {PluginConfig = plugin};
 
-            return exportToSdCard ? SmartUtil.ExportToSD(entry, posExportFormat == 0 ? EExportType.XML : EExportType.CSV) : SmartUtil.ExportToEmail(new List<CentralModulesSendDataEntry> { entry }, posExportFormat == 0 ? EExportType.XML : EExportType.CSV, emailSubject: emailSubject);
+            return exportToSdCard ? SmartUtil.ExportToSD(entry, posExportFormat == 0 ? EExportType.XML : EExportType.CSV) : SmartUtil.ExportToEmail(new List<CentralModulesSendDataEntry> { entry }, posExportFormat == 0 ? EExportType.XML : EExportType.CSV, customEmailSubject: emailSubject);
         }
     }
 }

@@ -78,13 +78,28 @@ namespace AndroidCommon.Activities
                 // Registered for every user, unlike the handler above, which exists only in the
                 // expert branch.
                 prefStorageLocationCaptureEnabled.PreferenceChange += (s, a) => SetVisibility((bool)a.NewValue, (EStorageLocations)preferenceActivity.GetPrefValue<EStorageLocations>(prefStorageLocations.Key, EStorageLocations.All), preferenceActivity.GetPrefValue<bool>(prefUseOrderItemsStorageLocationId.Key, false));
-                prefStorageLocations.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStorageLocationCaptureEnabled.Key, false), (EStorageLocations)a.NewValue, preferenceActivity.GetPrefValue<bool>(prefUseOrderItemsStorageLocationId.Key, false));
+                prefStorageLocations.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStorageLocationCaptureEnabled.Key, false), (EStorageLocations)Enum.Parse(typeof(EStorageLocations), a.NewValue.ToString()), preferenceActivity.GetPrefValue<bool>(prefUseOrderItemsStorageLocationId.Key, false));
                 // Applies the stored state once when the screen is built. Without this, dependent
                 // entries would show in their default state until the user first changes a value.
                 SetVisibility(preferenceActivity.GetPrefValue(prefStorageLocationCaptureEnabled.Key, false),
                     preferenceActivity.GetPrefValue<EStorageLocations>(prefStorageLocations.Key, EStorageLocations.All),
                     preferenceActivity.GetPrefValue(prefUseOrderItemsStorageLocationId.Key, false));
 
+                // The location choice is editable only while capture is enabled. For experts, the
+                // order-item and default location apply only while capture is disabled (the default
+                // location only without order-item locations); type id and custom where only in
+                // their own storage-location mode.
+                void SetVisibility(bool enabled, EStorageLocations storageLocations, bool useOrderItemsStorageLocationId)
+                {
+                    prefStorageLocations.Enabled = enabled;
+                    if (isExpert)
+                    {
+                        prefUseOrderItemsStorageLocationId.Enabled = !enabled;
+                        prefDefaultStorageLocationId.Enabled = !enabled && !useOrderItemsStorageLocationId;
+                        prefStorageLocationTypeId.Enabled = enabled && storageLocations == EStorageLocations.StorageLocationTypeId;
+                        prefCustomWhere.Enabled = enabled && storageLocations == EStorageLocations.CustomWhere;
+                    }
+                }
 
                 // Titles are collected in the order the groups are added, and that order is the
                 // order of the summary.
@@ -117,7 +132,7 @@ namespace AndroidCommon.Activities
 
                 // Each handler takes its own changed value from a.NewValue and reads the other two
                 // inputs from storage, because the store still holds the old value at this point.
-                prefStorageLocationProposalsMode.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStorageLocationProposalsEnabled.Key, false), preferenceActivity.GetPrefValue<bool>(prefAllowOtherStorageLocation.Key, false), (EStorageLocationProposalsMode)a.NewValue);
+                prefStorageLocationProposalsMode.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStorageLocationProposalsEnabled.Key, false), preferenceActivity.GetPrefValue<bool>(prefAllowOtherStorageLocation.Key, false), (EStorageLocationProposalsMode)Enum.Parse(typeof(EStorageLocationProposalsMode), a.NewValue.ToString()));
                 prefStorageLocationProposalsEnabled.PreferenceChange += (s, a) => SetVisibility((bool)a.NewValue, preferenceActivity.GetPrefValue <bool>(prefAllowOtherStorageLocation.Key, false), (EStorageLocationProposalsMode)preferenceActivity.GetPrefValue<EStorageLocationProposalsMode>(prefStorageLocationProposalsMode.Key, EStorageLocationProposalsMode.StorageLocationProposal));
                 prefAllowOtherStorageLocation.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStorageLocationProposalsEnabled.Key, false), (bool)a.NewValue, (EStorageLocationProposalsMode)preferenceActivity.GetPrefValue<EStorageLocationProposalsMode>(prefStorageLocationProposalsMode.Key, EStorageLocationProposalsMode.StorageLocationProposal));
                 // Initial visibility from the stored values, using the same defaults as the
@@ -125,6 +140,19 @@ namespace AndroidCommon.Activities
                 SetVisibility(preferenceActivity.GetPrefValue(prefStorageLocationProposalsEnabled.Key, false),
                     preferenceActivity.GetPrefValue(prefAllowOtherStorageLocation.Key, false),
                     preferenceActivity.GetPrefValue<EStorageLocationProposalsMode>(prefStorageLocationProposalsMode.Key, EStorageLocationProposalsMode.StorageLocationProposal));
+
+                // The button for the next proposal depends only on the proposal mode. The expert
+                // safeguard for other locations needs proposals and allow-other both on.
+                void SetVisibility(bool enabled, bool allowOtherStorageLocation, EStorageLocationProposalsMode storageLocationProposalsMode)
+                {
+                    prefStorageLocationProposalsMode.Enabled = enabled;
+                    prefAllowOtherStorageLocation.Enabled = enabled;
+                    preAllowNextStorageLocationProposalViaButton.Enabled = storageLocationProposalsMode == EStorageLocationProposalsMode.StorageLocationProposal;
+                    if (isExpert)
+                    {
+                        safeguardAllowOtherStorageLocation.Enabled = allowOtherStorageLocation & enabled;
+                    }
+                }
 
                 activatedGroups.Add(category.Title);
             }
@@ -157,6 +185,17 @@ namespace AndroidCommon.Activities
                 prefCheckStorageEnabled.PreferenceChange += (s, a) => SetVisibility((bool)a.NewValue, preferenceActivity.GetPrefValue<bool>(prefAllowFailedCheckStorage.Key, false));
                 prefAllowFailedCheckStorage.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefCheckStorageEnabled.Key, false), (bool)a.NewValue);
                 SetVisibility(preferenceActivity.GetPrefValue(prefCheckStorageEnabled.Key, false), preferenceActivity.GetPrefValue(prefAllowFailedCheckStorage.Key, false));
+
+                // The expert safeguard is offered only while checking is on and failed checks are
+                // allowed.
+                void SetVisibility(bool checkStorageEnabled, bool allowFailedCheckStorage)
+                {
+                    prefAllowFailedCheckStorage.Enabled = checkStorageEnabled;
+                    if (isExpert)
+                    {
+                        safeguardAllowFailedCheckStorage.Enabled = checkStorageEnabled & allowFailedCheckStorage;
+                    }
+                }
 
                 activatedGroups.Add(category.Title);
             }
@@ -210,6 +249,16 @@ namespace AndroidCommon.Activities
 
                 cat.AddPreference(serialScreen);
 
+                // The display mode of a type can be chosen only while its display is enabled.
+                void SetVisibilityDisplay(bool enabled) => storageDisplayMode.Enabled = enabled;
+                void SetVisibilityDisplayBatch(bool enabled) => storageDisplayModeBatch.Enabled = enabled;
+                void SetVisibilityDisplaySerial(bool enabled) => storageDisplayModeSerial.Enabled = enabled;
+                // Each group holds its type's enabled switch while that switch is stored as on; it
+                // is evaluated anew on every click.
+                var normalPreferenceGroup = new[] { prefStorageDisplayModeNormalEnabled }.Where(p => preferenceActivity.GetPrefValue(p.Key, false));
+                var batchPreferenceGroup = new[] { prefStorageDisplayModeBatchEnabled }.Where(p => preferenceActivity.GetPrefValue(p.Key, false));
+                var serialPreferenceGroup = new[] { prefStorageDisplayModeSerialEnabled }.Where(p => preferenceActivity.GetPrefValue(p.Key, false));
+
                 // Reapplies the display visibility of all three types whenever an entry on this
                 // screen is clicked. Each call receives whether its group currently contains any
                 // entries.
@@ -255,6 +304,18 @@ namespace AndroidCommon.Activities
                 // Applies the stored state when the screen is built.
                 SetVisibility(preferenceActivity.GetPrefValue(prefSsccCaptureEnabled.Key, false), preferenceActivity.GetPrefValue(prefAllowNewSsccViaButton.Key, false));
 
+                // The expert safeguard also needs the button allowed; the column name is editable
+                // only while capture is on.
+                void SetVisibility(bool ssccCaptureEnabled, bool allowNewSsccViaButton)
+                {
+                    prefAllowNewSsccViaButton.Enabled = ssccCaptureEnabled;
+                    if (isExpert)
+                    {
+                        safeguardAllowNewSsccViaButton.Enabled = ssccCaptureEnabled & allowNewSsccViaButton;
+                        ssccColumName.Enabled = ssccCaptureEnabled;
+                    }
+                }
+
                 activatedGroups.Add(category.Title);
             }
 
@@ -287,9 +348,19 @@ namespace AndroidCommon.Activities
                 // Uses a.NewValue for the changed entry, since PreferenceChange fires before the
                 // value is saved.
                 prefStagingStorageLocationCaptureEnabled.PreferenceChange += (s, a) => SetVisibility((bool)a.NewValue, (EStorageLocations)preferenceActivity.GetPrefValue<EStorageLocations>(prefStagingStorageLocations.Key, EStorageLocations.All));
-                prefStagingStorageLocations.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStagingStorageLocationCaptureEnabled.Key, false), (EStorageLocations)a.NewValue);
+                prefStagingStorageLocations.PreferenceChange += (s, a) => SetVisibility(preferenceActivity.GetPrefValue<bool>(prefStagingStorageLocationCaptureEnabled.Key, false), (EStorageLocations)Enum.Parse(typeof(EStorageLocations), a.NewValue.ToString()));
                 // Initial visibility from the stored values.
                 SetVisibility(preferenceActivity.GetPrefValue(prefStagingStorageLocationCaptureEnabled.Key, false), preferenceActivity.GetPrefValue<EStorageLocations>(prefStagingStorageLocations.Key, EStorageLocations.All));
+
+                void SetVisibility(bool enabled, EStorageLocations storageLocations)
+                {
+                    prefStagingStorageLocations.Enabled = enabled;
+                    if (isExpert)
+                    {
+                        prefStorageLocationTypeId.Enabled = enabled && storageLocations == EStorageLocations.StorageLocationTypeId;
+                        prefCustomWhere.Enabled = enabled && storageLocations == EStorageLocations.CustomWhere;
+                    }
+                }
                 
                 activatedGroups.Add(category.Title);
             }

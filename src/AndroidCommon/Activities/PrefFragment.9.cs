@@ -469,6 +469,14 @@ namespace AndroidCommon.Activities
         }
 
         /// <summary>
+        /// Updates the storage display-mode list to the choices of the given capture mode.
+        /// </summary>
+        internal static void HandleChange_StorageDisplayMode(ListPreferenceMultiSelect preference, ECaptureMode captureMode)
+        {
+            GetNumScanningPreferenceValues(preference, captureMode);
+        }
+
+        /// <summary>
         /// Fills the capture-page choices for the given capture mode. Disabled and None get empty
         /// lists.
         /// </summary>

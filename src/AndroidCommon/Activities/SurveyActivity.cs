@@ -370,7 +370,7 @@ namespace AndroidCommon.Activities
                 ComesFromPicturePage = false;
             }
 
-            await ShowPage(2, SmartUtil.CurrentScm);
+            await ShowPage(2, SmartUtil.CurrentScm, true);
 
             PlayBeep(EBeep.GoodBeep);
         }
@@ -446,7 +446,7 @@ namespace AndroidCommon.Activities
 
                 // Opens a new SurveyActivity for the next page. Its OnCreate builds the controls
                 // from the raised CurrentPage.
-                await ShowPage(typeof(SurveyActivity), new SControlManager(), Scm);
+                await ShowPage(typeof(SurveyActivity), new SControlManager(), Scm, true);
             });
 
             HideWaitingCursor();
@@ -901,7 +901,7 @@ namespace AndroidCommon.Activities
             ComesFromPicturePage = false;
 
             currentActivity.PlayBeep(EBeep.GoodBeep);
-            await currentActivity.ShowPage(1);
+            await currentActivity.ShowPage(1, SmartUtil.CurrentScm, true);
         }
 
         async Task<bool> Validate()
@@ -1132,15 +1132,15 @@ namespace AndroidCommon.Activities
             {
                 Scm.DataGridSControl.AdditionalDatagridColumns = new List<AdditionalDatagridColumn>()
                 {
-                    new AdditionalDatagridColumn { ColumnName = "ean", DataGridIndex = 1, DataGridName = "Kartonnr.", DataGridSpace = new SSize(150, LayoutParams.WrapContent, 0f)},
+                    new AdditionalDatagridColumn { ColumnName = "ean", DataGridIndex = 1, DataGridName = "Kartonnr.", DataGridSpace = new SSize(150, LayoutParams.WrapContent, 0)},
                 };
             }
             else
             {
                 Scm.DataGridSControl.AdditionalDatagridColumns = new List<AdditionalDatagridColumn>()
                 {
-                    new AdditionalDatagridColumn { ColumnName = "ean", DataGridIndex = 1, DataGridName = "EAN", DataGridSpace = new SSize(120, LayoutParams.WrapContent, 0f)},
-                    new AdditionalDatagridColumn { ColumnName = "text1", DataGridIndex = 2, DataGridName = "lang:labelArticleText", DataGridSpace = new SSize(150, LayoutParams.WrapContent, 0f)},
+                    new AdditionalDatagridColumn { ColumnName = "ean", DataGridIndex = 1, DataGridName = "EAN", DataGridSpace = new SSize(120, LayoutParams.WrapContent, 0)},
+                    new AdditionalDatagridColumn { ColumnName = "text1", DataGridIndex = 2, DataGridName = "lang:labelArticleText", DataGridSpace = new SSize(150, LayoutParams.WrapContent, 0)},
                 };
             }
 
@@ -1180,7 +1180,7 @@ namespace AndroidCommon.Activities
                 TabIndex = 1,
                 ControlType = ControlType.Signature,
                 Name = "lang:labelSignature",
-                ControlSize = new SSize(0, 120, 1f, addValues: false),
+                ControlSize = new SSize(0, 120, 1),
                 ColumnName = nameof(CsSurvey.AcquisitionUserSign),
                 DataSource = DataSource.None
             };

@@ -82,10 +82,10 @@ namespace AndroidCommon.Adapters
             if (dataGrid.AllDataGridColumns == null)
                 dataGrid.AllDataGridColumns = SmartUtil.GetAllDataGridColumns(activity.Scm);
 
-            LinearLayout llDataGrid = resultView.FindViewById<LinearLayout>(Resource.Id.AndroidDataGridControlCL);
+            LinearLayout llDataGrid = resultView.FindViewById<LinearLayout>(1);
             TypefaceStyle fontStyle = (position == SelectedPosition) ? TypefaceStyle.Bold : TypefaceStyle.Normal;
 
-            LinearLayout llDetails = resultView.FindViewById<LinearLayout>(Resource.Id.SelectedItemLayout);
+            LinearLayout llDetails = resultView.FindViewById<LinearLayout>(2);
             // Invisible rather than Gone, so rows keep the same height whether selected or not.
             llDetails.Visibility = position == SelectedPosition ? ViewStates.Visible : ViewStates.Invisible;
 

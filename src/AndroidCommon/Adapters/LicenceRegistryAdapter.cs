@@ -72,11 +72,11 @@ namespace AndroidCommon.Adapters
             if (t_DataGridControl.AllDataGridColumns == null)
                 t_DataGridControl.AllDataGridColumns = SmartUtil.GetAllDataGridColumns(activity.Scm);
 
-            LinearLayout row = view.FindViewById<LinearLayout>(Resource.Id.adapterRow);
+            LinearLayout row = view.FindViewById<LinearLayout>(1);
 
             Android.Graphics.TypefaceStyle typeFaceStyle = position == SelectedPosition ? Android.Graphics.TypefaceStyle.Bold : Android.Graphics.TypefaceStyle.Normal;
 
-            LinearLayout selectedRow = view.FindViewById<LinearLayout>(Resource.Id.dataGridRowSelected);
+            LinearLayout selectedRow = view.FindViewById<LinearLayout>(2);
 
             selectedRow.Visibility = position == SelectedPosition ? ViewStates.Visible : ViewStates.Invisible;
 

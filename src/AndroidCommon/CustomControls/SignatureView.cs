@@ -137,6 +137,17 @@ namespace AndroidCommon.CustomControls
             CurrentMark = bitmapData;
         }
 
+        /// <summary>
+        /// Shows the stored mark of the signature field again: the drawn strokes are cleared and
+        /// the saved image (CurrentSignature) is displayed; without one the pad is empty.
+        /// </summary>
+        public void ReLoadTypeWriterView(SSignature signature)
+        {
+            path.Reset();
+            SetImageBitmap(signature.CurrentSignature != null ? BitmapFactory.DecodeStream(new MemoryStream(signature.CurrentSignature)) : null);
+            Invalidate();
+        }
+
         public float GetPathLength()
         {
             var measurePath = new PathMeasure(path, false);

@@ -680,17 +680,16 @@ namespace AndroidCommon.CustomControls
             if (activity.IsFillDataAsyncInProgress()) return;
 
             // The page counter is advanced before the fill, so the fill requests the next page;
-            // clearList false appends it to the rows already shown.
+            // reloadAllData false keeps it and appends the page to the rows already shown.
             scm.DataGridSControl.CurrentPage++;
 
             // Bypass Sms.FillData() because some methods are not necessary
             var fillDataParams = new FillDataParams(
-                saveCurrentState: true,
-                doFilter: true,
-                clearList: false,
-                returnToCurrentState: false,
-                setFiltersToDefault: false,
-                useThread: true);
+                selectFirstDataGridItem: false,
+                tryReselectLastSelectedDataGridItem: true,
+                scrollToPosition: false,
+                scrollToLeft: false,
+                reloadAllData: false);
             await activity.FillDataAsync(fillDataParams);
         }
 

@@ -197,7 +197,7 @@ namespace Android.App
         public string Subtitle { get; set; }
         public bool IsShowing { get; private set; } = true;
         public ActionBarDisplayOptions DisplayOptions { get; set; }
-        public View CustomView { get; private set; }
+        public View CustomView { get; set; }
         public Context ThemedContext => HostConsole.FrontActivity ?? (Context)HostConsole.Application;
         public void SetCustomView(View view) => CustomView = view;
         public void SetCustomView(int resId) => CustomView = LayoutInflater.From(ThemedContext).Inflate(resId, null);
@@ -507,6 +507,8 @@ namespace Android.App
         public Activity Activity => activity;
         public Context Context => activity;
         public bool IsAdded => activity != null;
+        public bool IsVisible => IsAdded && View != null && View.IsShown && InWindow;
+        internal virtual bool InWindow => View.Parent != null;
         public View View { get; internal set; }
         public Resources Resources => Resources.Instance;
         public FragmentManager FragmentManager => activity?.FragmentManager;
@@ -544,6 +546,7 @@ namespace Android.App
     {
         public Dialog Dialog { get; private set; }
         public bool Cancelable { get; set; } = true;
+        internal override bool InWindow => Dialog?.IsShowing == true;
         public void SetStyle(DialogFragmentStyle style, int theme) { }
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
         public virtual void OnDismiss(IDialogInterface dialog) { }

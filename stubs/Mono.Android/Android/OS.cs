@@ -240,6 +240,8 @@ namespace Android.OS
     {
         public static string DirectoryDownloads => "Download";
         public static string MediaMounted => "mounted";
+        /// <summary>The storage is a folder under the data root: always mounted.</summary>
+        public static string ExternalStorageState => MediaMounted;
         public static Java.IO.File ExternalStorageDirectory => Dir(Android.App.HostConsole.DataPath("storage"));
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => Dir(System.IO.Path.Combine(ExternalStorageDirectory.Path, type ?? ""));
         public static bool InvokeIsExternalStorageEmulated(Java.IO.File path) => true;

@@ -253,6 +253,8 @@ namespace Android.Views
         protected virtual void OnDraw(Canvas canvas) { }
         public virtual void Draw(Canvas canvas) => OnDraw(canvas);
         public void Invalidate() { }
+        public void Invalidate(int l, int t, int r, int b) { }
+        public ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
         public void RequestLayout() { }
         protected virtual int ComputeVerticalScrollRange() => Height;
         public void GetWindowVisibleDisplayFrame(Rect outRect) { var m = Resources.DisplayMetrics; outRect.Set(0, 0, m.WidthPixels, m.HeightPixels); }
@@ -261,6 +263,18 @@ namespace Android.Views
         public bool Post(Action action) { Looper.MainLooper.Enqueue(action, 0); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Looper.MainLooper.Enqueue(action, delayMillis); return true; }
         internal void RaiseSystemUiVisibilityChange() => SystemUiVisibilityChange?.Invoke(this, new SystemUiVisibilityChangeEventArgs(StatusBarVisibility.Visible));
+    }
+
+    /// <summary>Runs on the UI thread: after the duration the view has the end values.</summary>
+    public class ViewPropertyAnimator : Java.Lang.Object
+    {
+        readonly View view;
+        float rotationBy;
+        long duration = 300;
+        internal ViewPropertyAnimator(View view) { this.view = view; }
+        public ViewPropertyAnimator RotationBy(float value) { rotationBy += value; return this; }
+        public ViewPropertyAnimator SetDuration(long duration) { this.duration = duration; return this; }
+        public void Start() { float by = rotationBy; rotationBy = 0; Looper.MainLooper.Enqueue(() => view.Rotation += by, duration); }
     }
 
     public interface IBinder { }

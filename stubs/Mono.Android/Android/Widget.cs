@@ -207,7 +207,7 @@ namespace Android.Widget
         public AutoCompleteTextView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         protected AutoCompleteTextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         IListAdapter adapter;
-        public IListAdapter Adapter => adapter;
+        public IListAdapter Adapter { get => adapter; set => adapter = value; }
         public void SetAdapter<T>(T adapter) where T : IListAdapter, IFilterable { this.adapter = adapter; }
         public void SetAdapter(IListAdapter adapter) => this.adapter = adapter;
         public int Threshold { get; set; } = 2;

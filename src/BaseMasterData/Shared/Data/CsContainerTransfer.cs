@@ -71,5 +71,18 @@ namespace BaseMasterData.Shared.Data
         {
             Items = items != null ? items.Cast<CsContainerTransferItem>().ToList() : null;
         }
+
+        /// <summary>
+        /// Hands the sent transfer's transaction over to its order: the container transfer order
+        /// and its items no longer carry an open TransactionId.
+        /// </summary>
+        public void SendTransactionToTransactionManagement()
+        {
+            if (OrderId == null || !Util.DataAccess.TableExists(typeof(CsContainerTransferOrder)))
+                return;
+            var connection = Util.DataAccess.GetConnectionByTableType(typeof(CsContainerTransferOrder));
+            connection.Execute("UPDATE CsContainerTransferOrder SET transactionId = NULL WHERE id = ?", OrderId);
+            connection.Execute("UPDATE CsContainerTransferOrderItem SET transactionId = NULL WHERE orderId = ?", OrderId);
+        }
     }
 }

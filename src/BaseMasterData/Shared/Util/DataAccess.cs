@@ -284,7 +284,7 @@ namespace BaseMasterData.Shared.Util
       return Get(tableType, where, null, "*");
     }
 
-    public static SDataClass Get(Type tableType, string where, string orderBy, string select = "*")
+    public static SDataClass Get(Type tableType, string where, string orderBy = null, string select = "*")
     {
       return GetAll(tableType, where, orderBy, 1, select)?.FirstOrDefault();
     }

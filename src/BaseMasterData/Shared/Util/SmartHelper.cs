@@ -188,7 +188,7 @@ namespace BaseMasterData.Shared.Util
             }
         }
 
-        public static object GetNewInstanceOfType(Type type)
+        public static object GetNewInstanceOfType(this Type type)
         {
             if (type == typeof(Double))
             {

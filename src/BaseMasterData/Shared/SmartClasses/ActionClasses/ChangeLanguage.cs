@@ -36,7 +36,7 @@ public class ChangeLanguage : IBaseSAction
             SmartUtil.CurrentSmartForm.SetPrefValue("language", newLanguageCode);
 
         // The UI is refreshed only after the new language and the preference are both set.
-        SmartUtil.CurrentSmartForm.UpdateLanguageSettings(refreshUi: true);
+        SmartUtil.CurrentSmartForm.UpdateLanguageSettings(true, true);
 
         var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
         if (activity.ActionBarSelectLanguage is not null)

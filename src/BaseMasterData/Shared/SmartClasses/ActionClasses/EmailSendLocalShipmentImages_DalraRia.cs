@@ -106,16 +106,12 @@ public class EmailSendLocalShipmentImages_DalraRia : EmailSendLocal
         // A false result, for example when the user declines sending, stops here with nothing
         // sent.
         if (!SmartUtilWs.PrepareCapturesForSending(prepareDataForSending: PrepareDataForSending,
-                                                    tables: tables,
-                                                    whereCondition: isSendWhere,
-                                                    whereConditionForSelectingCaptures: null,
+                                                    pluginTables: tables,
+                                                    captureWhere: isSendWhere,
+                                                    itemWhere: null,
                                                     askUserBeforeSending: AskUserBeforeSending,
-                                                    showApiErrorsOnly: false,
-                                                    setCaptureInProgress: false,
-                                                    setCaptureProcessed: false,
-                                                    setCaptureProcessedDateTime: false,
-                                                    returnAffectedCaptures: false,
-                                                    questionSetCaptureProcessed: "lang:questionSaveBooking"))
+                                                    ignoreProcessed: true,
+                                                    questionSaveBooking: "lang:questionSaveBooking"))
             return false;
 
         var senderUser = SmartUtil.CurrentSmartForm.GetPrefValue("emailSenderUsername", "");

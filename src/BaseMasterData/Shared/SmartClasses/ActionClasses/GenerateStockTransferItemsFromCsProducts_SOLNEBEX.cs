@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             Type typeCapture = typeof(CsStockTransfer);
             Type typeItem = typeof(CsStockTransferItem);
-            SmartUtil.CurrentCapture = SmartUtil.GetOrCreateCapture(oldCapture, typeCapture, typeItem, CreateNewCapture:false, IgnoreCurrentCapture:true);
+            SmartUtil.CurrentCapture = SmartUtil.GetOrCreateCapture(oldCapture, typeCapture, typeItem, trySetCaptureByDataGridOrDb:false, setCaptureProcessed:false);
 
             foreach (var article in DataAccess.GetAll<CsProduct>("userdefined1 = '" + _PaletteCode_?.Replace("'", "''") + "'", null))
             {

@@ -31,7 +31,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 {
                     throw new ZalraRixException($"Page mit ID {PageId} nicht gefunden!");
                 }
-                activity.ShowPlugin(plugin, scm).Wait();
+                activity.ShowPlugin(plugin, scm, null, true).Wait();
             }
             else if (PageId == -1)
             {

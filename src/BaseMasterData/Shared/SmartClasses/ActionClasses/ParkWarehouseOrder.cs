@@ -119,7 +119,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                             // below.
                             if (CommentSControlId > 0)
                             {
-                                var commentSControl = SmartUtil.FindSControl(childId: CommentSControlId);
+                                var commentSControl = SmartUtil.FindSControl(null, null, CommentSControlId);
 
                                 if (!new Validate
                                     {

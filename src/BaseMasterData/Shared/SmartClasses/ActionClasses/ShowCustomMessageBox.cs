@@ -55,9 +55,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 SmartUtil.ReplacePlaceholdersWithValues(MessageBoxCaption),
                 MessageBoxButtons,
                 customButtons: CustomMessageBoxButtons,
-                beep: MessageBoxBeep,
+                beepType: MessageBoxBeep,
                 icon: MessageBoxIcon,
-                defaultMessageBoxButton: MessageDefaultButton
+                defaultButton: MessageDefaultButton
                 ).Result;
 
             // A short pause after the dialog closes before further actions run.

@@ -776,6 +776,17 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
             CurrentInput = input;
         }
 
+        /// <summary>
+        /// Searches the rows of the selection values master table whose value columns contain
+        /// the text and hands them to the Completed callback of the search.
+        /// </summary>
+        public void OnDropDownSearch(string searchText, LayoutClasses.OnCompletedSearch onCompletedSearch)
+        {
+            var rows = DataAccess.GetAll(SmartUtil.GetTableTypeByEnum(SelectionValuesMasterTable), SmartUtil.ReplacePlaceholdersWithValues(SelectionValuesMasterTableWhere),
+                SmartUtil.ReplacePlaceholdersWithValues(SelectionValuesMasterTableOrderBy));
+            onCompletedSearch.Completed?.Invoke(rows.Where(x => SelectionValuesMasterTableValueColumn.Any(c => x.GetFieldValueString(c)?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) >= 0)).ToList());
+        }
+
         public ECameraScanEngine GetCameraScanEngine()
         {
             if (CustomCameraScanEngine == ECameraScanEngine.Default)
