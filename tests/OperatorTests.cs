@@ -1,21 +1,40 @@
 using BaseMasterData.Shared.Enums;
-using BaseMasterData.Shared.SmartClasses.UtilClasses;
+using BaseMasterData.Shared.Util;
 using Xunit;
 
 namespace QuasaRio.Tests
 {
-    public class OperatorTests
+    [Collection("Rules")]
+    public class OperatorTests : RulesStateTest
     {
-        // Operator.Perform answers whether a number breaks the bound that min/max and the operator set.
-        [Fact]
-        public void PerformTellsWhenANumberBreaksItsBound()
+        private static double Validate(string text, EOperator minOp = EOperator.BiggerEquals, double min = 1, EOperator maxOp = EOperator.SmallerEquals, double max = 10,
+            bool floatAllowed = true, bool zeroAllowed = false, int? maxDecimalPlaces = 2)
         {
-            Assert.False(Operator.Perform(3, 5, EOperator.Smaller));
-            Assert.True(Operator.Perform(5, 5, EOperator.Smaller));
-            Assert.False(Operator.Perform(5, 5, EOperator.SmallerEquals));
-            Assert.True(Operator.Perform(5, 5, EOperator.Bigger));
-            Assert.True(Operator.Perform(4, 5, EOperator.BiggerEquals));
-            Assert.False(Operator.Perform(4, 5, EOperator.None));
+            return SmartUtil.ValidateNumber(text, floatAllowed, null, zeroAllowed, maxDecimalPlaces, minOp, min, maxOp, max);
+        }
+
+        // A number input is refused when it breaks its bounds (via Operator.Perform), its decimals, zero or number rules.
+        [Fact]
+        public void ValidateNumberEnforcesBoundsAndFormat()
+        {
+            Assert.Equal(5, Validate("5"));
+            Assert.Equal(1, Validate("1"));
+            Assert.Equal(10, Validate("10"));
+            Assert.Throws<ZalraRixException>(() => Validate("10.5"));
+            Assert.Throws<ZalraRixException>(() => Validate("0.99"));
+            Assert.Throws<ZalraRixException>(() => Validate("1", minOp: EOperator.Bigger));
+            Assert.Throws<ZalraRixException>(() => Validate("10", maxOp: EOperator.Smaller));
+            Assert.Equal(9.99, Validate("9.99", maxOp: EOperator.Smaller));
+            Assert.Equal(5000, Validate("5000", max: -1));
+            Assert.Equal(-3, Validate("-3", minOp: EOperator.None));
+
+            Assert.Throws<ZalraRixException>(() => Validate("abc"));
+            Assert.Throws<ZalraRixException>(() => Validate("0", minOp: EOperator.None));
+            Assert.Equal(0, Validate("0", minOp: EOperator.None, zeroAllowed: true));
+            Assert.Throws<ZalraRixException>(() => Validate("2.5", floatAllowed: false));
+            Assert.Equal(1.5, Validate("1.500"));
+            Assert.Throws<ZalraRixException>(() => Validate("1.555"));
+            Assert.Throws<ZalraRixException>(() => Validate("10000000000000", max: -1));
         }
     }
 }

@@ -207,7 +207,7 @@ namespace AndroidCommon
                 {
                     if (mainMenuNode.ScmPageId > 0)
                     {
-                        await SmartUtil.LoadScmFormAndShowAsync(SmartUtil.CurrentPluginConfig, (int)mainMenuNode.ScmPageId, Args);
+                        await SmartUtil.LoadScmFormAndShowAsync(mainMenuNode.PluginConfig, (int)mainMenuNode.ScmPageId, Args);
                     }
                     else if (!string.IsNullOrEmpty(mainMenuNode.ActivityTypeName))
                     {

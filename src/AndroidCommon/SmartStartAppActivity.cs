@@ -59,6 +59,7 @@ namespace AndroidCommon
         protected override async void OnCreate(Bundle bundle)
         {
             Window.SetSoftInputMode(SoftInput.StateAlwaysHidden);
+            AppStartedCorrectly = true;
             base.OnCreate(bundle);
 
             // When the app is brought back from the launcher while other activities exist, this

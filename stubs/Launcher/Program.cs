@@ -30,6 +30,8 @@ namespace QuasaRio.Launcher
 
             var screen = Console.Out;
             Console.SetOut(Console.Error);
+            // the app ended its process (Runtime.Exit, KillProcess, its last activity finished): so does the program
+            HostConsole.Exited += code => { screen.Flush(); Environment.Exit(code); };
             HostConsole.Launch(Assembly.Load("QuasaRio"));
             var input = args.Length > 0 && args[0] != "-" ? File.OpenText(args[0]) : Console.In;
             int code = HostConsole.Run(input, screen, input != Console.In || Console.IsInputRedirected);

@@ -35,7 +35,7 @@ namespace QuasaRio.Stubs.Server
         public StubServer(int port, string dataDir = null)
         {
             Port = port;
-            this.dataDir = dataDir ?? Path.GetDirectoryName(typeof(StubServer).Assembly.Location);
+            this.dataDir = dataDir ?? Path.GetDirectoryName(new Uri(typeof(StubServer).Assembly.CodeBase).LocalPath);
             Store = new EntityStore(Path.Combine(this.dataDir, "seed.json"));
             soap = new SoapService(Store, Path.Combine(this.dataDir, "ops.txt"));
             listener.Prefixes.Add(BaseUrl + "/");

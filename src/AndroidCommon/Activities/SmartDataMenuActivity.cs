@@ -9,9 +9,9 @@ namespace AndroidCommon.Activities
     public class SmartDataMenuActivity : SmartMenuActivity
     {
         /// <summary>
-        /// Must be assigned before this menu is built; it is the activity the export entry opens.
+        /// The activity the export entry opens; the central send page unless an app assigns its own.
         /// </summary>
-        public static Type DataMenuExportActivity;
+        public static Type DataMenuExportActivity = typeof(CentralModulesSendData_Page1);
 
         protected override void OnCreate(Bundle bundle)
         {

@@ -551,7 +551,7 @@ namespace AndroidCommon.CustomControls
                         switch (view)
                         {
                             case TextView textView:
-                                textView.Text = column.DataGridName;
+                                textView.Text = SmartUtil.Translate(column.DataGridName);
                                 break;
                             case NonClickableWebView nonClickableWebView:
                                 nonClickableWebView.LoadDataWithBaseURL(null, column.DataGridName, "text/html", "utf-8", null);

@@ -221,7 +221,7 @@ namespace Android.App
         IDialogInterfaceOnDismissListener dismissListener;
         IDialogInterfaceOnCancelListener cancelListener;
         IDialogInterfaceOnKeyListener keyListener;
-        internal bool cancelable = true;
+        internal bool cancelable = true, cancelOnTouchOutside = true;
         internal string title;
 
         public Dialog(Context context) { this.context = context; }
@@ -243,7 +243,7 @@ namespace Android.App
         public void SetTitle(string title) => this.title = title;
         public void SetTitle(int titleId) { }
         public void SetCancelable(bool flag) => cancelable = flag;
-        public void SetCanceledOnTouchOutside(bool cancel) { }
+        public void SetCanceledOnTouchOutside(bool cancel) => cancelOnTouchOutside = cancel;
         public void SetContentView(View view) => Window.SetContentView(view);
         public void SetContentView(int layoutResID) => Window.SetContentView(LayoutInflater.From(context).Inflate(layoutResID, null));
         public T FindViewById<T>(int id) where T : View => Window.FindViewById<T>(id);
@@ -480,7 +480,7 @@ namespace Android.App
             {
                 if (DateTime.TryParseExact(field.Text, "yyyy-MM-dd", null, System.Globalization.DateTimeStyles.None, out var d)) listener?.OnDateSet(null, d.Year, d.Month - 1, d.Day);
             });
-            SetButton(DialogButtonType.Negative, "Cancel", null);
+            SetButton(DialogButtonType.Negative, Android.Content.Res.Resources.CancelText, null);
         }
     }
     /// <summary>A time picker: the console types the time (HH:mm) into its field and answers OK.</summary>
@@ -495,7 +495,7 @@ namespace Android.App
             {
                 if (TimeSpan.TryParseExact(field.Text, "hh\\:mm", null, out var t)) listener?.OnTimeSet(null, t.Hours, t.Minutes);
             });
-            SetButton(DialogButtonType.Negative, "Cancel", null);
+            SetButton(DialogButtonType.Negative, Android.Content.Res.Resources.CancelText, null);
         }
     }
 

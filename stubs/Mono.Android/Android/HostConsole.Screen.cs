@@ -26,6 +26,7 @@ namespace Android.App
         /// <summary>The front screen as text; the numbers refer to views, rows, menu items and buttons for the next command.</summary>
         public static string Render()
         {
+            if (ExitCode != null) return "";
             try { return Looper.MainLooper.Invoke(RenderOnUi, 60000); }
             catch (TimeoutException) { return "(the app does not respond)" + System.Environment.NewLine; }
         }
@@ -122,7 +123,9 @@ namespace Android.App
                 case SeekBar sk: line = "seekbar " + sk.Progress + "/" + sk.Max + States(!sk.Enabled, false, false, null); break;
                 case ProgressBar pb: line = pb.Indeterminate ? "progress (busy)" : "progress " + pb.Progress + "/" + pb.Max; break;
                 case ViewGroup g when g.HasClick || g.HasLongClick:
-                    line = "item " + Q(TextOf(g)) + States(!g.Enabled, false, false, g.Selected ? "selected" : null);
+                    var gt = TextOf(g);
+                    if (gt.Length == 0) gt = g.GetType().GetProperty("Title")?.GetValue(g) as string ?? g.ContentDescription;
+                    line = "item " + Q(gt) + States(!g.Enabled, false, false, g.Selected ? "selected" : null);
                     descend = Flatten(g).Skip(1).Any(x => x.HasClick || x is EditText || x is CompoundButton || x is AdapterView);
                     inner = true;
                     break;
@@ -189,6 +192,11 @@ namespace Android.App
                 return null;
             }
             if (verb == "quit" || verb == "exit") { Exit(0); return null; }
+            if (ExitCode != null) return "the app has ended";
+            // a stand-in scanner that reads now (camera scan, open hardware reader) takes the code, and Back cancels its scan,
+            // on this thread: the app may wait for the scan on the UI thread
+            if (verb == "scan" && parts.Length > 1 && Vendor.ScannerStandIns.Deliver(parts[1], parts.Length > 2 ? parts[2].Trim() : null)) return null;
+            if (verb == "key" && parts.Length > 1 && parts[1].Equals("back", StringComparison.OrdinalIgnoreCase) && OpenMenu == null && Vendor.ScannerStandIns.Cancel()) return null;
             try
             {
                 var r = Looper.MainLooper.Invoke(() => ExecuteOnUi(verb, parts), 60000);
@@ -208,10 +216,11 @@ namespace Android.App
             {
                 switch (verb)
                 {
-                    case "tap": Tap(Target(Arg(1))); return null;
+                    case "tap": { var o = Target(Arg(1)); return Outside(o, p[1]) ?? Tap(o); }
                     case "long":
                         {
                             var o = Target(Arg(1));
+                            if (Outside(o, p[1]) is string outside) return outside;
                             if (p.Length > 2 && o is AdapterView lav) { LongRow(lav, int.Parse(p[2])); return null; }
                             if (o is View v && !v.PerformLongClick() && FrontActivity is Activity a) OpenContextMenu(a, v, null);
                             return null;
@@ -219,6 +228,7 @@ namespace Android.App
                     case "type":
                         {
                             var o = Target(Arg(1)); var text = p.Length > 2 ? p[2] : "";
+                            if (Outside(o, p[1]) is string outside) return outside;
                             if (o is SeekBar sk) { sk.UserSet(int.Parse(text)); return null; }
                             if (!(o is TextView tv) || !(tv is EditText)) return "element " + p[1] + " takes no text";
                             if (!tv.Enabled) return "element " + p[1] + " is disabled";
@@ -231,6 +241,7 @@ namespace Android.App
                     case "row":
                         {
                             var o = Target(Arg(1)); int k = int.Parse(Arg(2));
+                            if (Outside(o, p[1]) is string outside) return outside;
                             if (o is AutoCompleteTextView ac) { ac.PickItem(k); return null; }
                             if (!(o is AdapterView av)) return "element " + p[1] + " has no rows";
                             if (k < 0 || k >= av.Count) return "no row " + k;
@@ -242,22 +253,21 @@ namespace Android.App
                         }
                     case "scan":
                         {
-                            // a stand-in scanner that reads now (camera scan, open hardware reader) takes the code first,
-                            // else it comes as the scanner app's broadcast (GeneralReceiver)
-                            var code = Arg(1); var rest = p.Length > 2 ? p[2].Trim() : null;
-                            if (Vendor.ScannerStandIns.Deliver(code, rest)) return null;
-                            SendBroadcast(new Intent("de.seldanix.scanner.ACTION").PutExtra("data", code));
+                            // no stand-in scanner took the code (see Execute): it comes as the scanner app's broadcast (GeneralReceiver)
+                            SendBroadcast(new Intent("de.seldanix.scanner.ACTION").PutExtra("data", Arg(1)));
                             return null;
                         }
                     case "scroll":
                         {
                             var o = Target(Arg(1));
+                            if (Outside(o, p[1]) is string outside) return outside;
                             if (o is AbsListView lv) { lv.RaiseScrollStateChanged(ScrollState.TouchScroll); lv.RaiseScrollStateChanged(ScrollState.Idle); return null; }
                             for (var v = o as View; v != null; v = v.Parent as View) if (v is ScrollView sv) { sv.FullScroll(FocusSearchDirection.Down); return null; }
                             return "element " + p[1] + " does not scroll";
                         }
                     case "key": return Key(Arg(1));
                     case "menu":
+                        if (OpenDialogs.Count > 0) return "the menu is behind the dialog";
                         if (FrontActivity is Activity ma) OpenOptionsMenu(ma);
                         return OpenMenu == null ? "no menu" : null;
                     case "answer": return Answer(string.Join(" ", p.Skip(1)));
@@ -268,13 +278,23 @@ namespace Android.App
             catch (FormatException) { return "usage: " + verb + " N ..."; }
         }
 
-        static void Tap(object o)
+        static string Tap(object o)
         {
-            if (o is MenuItem mi) { SelectMenuItem(mi); return; }
+            if (o is MenuItem mi) { SelectMenuItem(mi); return null; }
             var v = (View)o;
             FrontActivity?.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));
-            if (!v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0))) return;
+            if (!v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0))) return null;
             v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Up, 0, 0));
+            return null;
+        }
+
+        /// <summary>As on Android, an open dialog takes the touches: one outside it reaches no view and cancels the dialog if it may.</summary>
+        static string Outside(object o, string n)
+        {
+            var d = OpenDialogs.LastOrDefault();
+            if (d == null || !(o is View v) || v.RootView == d.Window.DecorView) return null;
+            if (d.cancelable && d.cancelOnTouchOutside) d.Cancel();
+            return "element " + n + " is behind the dialog";
         }
 
         static void LongRow(AdapterView av, int k)
@@ -292,7 +312,6 @@ namespace Android.App
             else if (n.Length == 1 && char.IsDigit(n[0])) code = Keycode.Num0 + (n[0] - '0');
             else if (!Enum.TryParse(n.Length > 1 && n[0] == 'f' && char.IsDigit(n[1]) ? n.ToUpperInvariant() : name, true, out code)) return "unknown key " + name;
             if (code == Keycode.Back && OpenMenu != null) { CloseMenu(); return null; }
-            if (code == Keycode.Back && Vendor.ScannerStandIns.Cancel()) return null;
             var down = new KeyEvent(KeyEventActions.Down, code);
             var up = new KeyEvent(KeyEventActions.Up, code);
             var dialog = OpenDialogs.LastOrDefault();

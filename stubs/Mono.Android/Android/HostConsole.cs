@@ -269,11 +269,12 @@ namespace Android.App
             if (empty) Exit(0);
         }
 
-        /// <summary>Ends the app: the console stops and the program exits with the code.</summary>
+        /// <summary>Ends the app as its process would end: the UI thread runs nothing more, the console stops.</summary>
         public static void Exit(int status)
         {
             if (ExitCode != null) return;
             ExitCode = status;
+            Looper.MainLooper.Quit();
             Exited?.Invoke(status);
         }
 
@@ -369,9 +370,10 @@ namespace Android.App
         internal static void ShowToast(Toast t) { lock (toasts) toasts.Add(t); }
         internal static void CancelToast(Toast t) { lock (toasts) toasts.Remove(t); }
 
-        /// <summary>A layout pass: the global-layout listeners of the window's views hear of it.</summary>
+        /// <summary>A layout pass: the views get their sizes, then the global-layout listeners of the window's views hear of it.</summary>
         internal static void DispatchLayout(View root)
         {
+            LayoutWindow(root);
             foreach (var v in Flatten(root).ToList()) v.TreeObserverIfAny?.DispatchGlobalLayout();
         }
 

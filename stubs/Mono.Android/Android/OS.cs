@@ -129,6 +129,7 @@ namespace Android.OS
             {
                 while (true)
                 {
+                    if (quit) return true;
                     long now = Now;
                     bool asyncBusy = Volatile.Read(ref pendingAsync) > 0 && System.Environment.TickCount - start < asyncMillis && !(waitsForUser?.Invoke() ?? false);
                     bool busy = running || asyncBusy || queue.Any(m => m.When <= now + horizonMillis);

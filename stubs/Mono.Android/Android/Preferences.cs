@@ -249,7 +249,7 @@ namespace Android.Preferences
         public string DialogTitle { get; set; }
         public string DialogMessage { get; set; }
         public string PositiveButtonText { get; set; } = "OK";
-        public string NegativeButtonText { get; set; } = "Cancel";
+        public string NegativeButtonText { get; set; } = Android.Content.Res.Resources.CancelText;
         protected virtual View OnCreateDialogView() => null;
         protected virtual void OnBindDialogView(View view) { }
         protected virtual void OnPrepareDialogBuilder(AlertDialog.Builder builder) { }

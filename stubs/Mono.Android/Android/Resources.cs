@@ -52,6 +52,8 @@ namespace Android.Content.Res
 
         public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
         public Configuration Configuration { get; } = new Configuration();
+        /// <summary>The framework's android.R.string.cancel in the configured language.</summary>
+        internal static string CancelText => Instance.Configuration.Locale?.Language == "de" ? "Abbrechen" : "Cancel";
         public void UpdateConfiguration(Configuration config, DisplayMetrics metrics) { if (config != null) { Configuration.Locale = config.Locale; Configuration.UiMode = config.UiMode; } }
 
         public Color GetColor(int id) => GetColor(id, null);

@@ -411,7 +411,7 @@ namespace Android.Views
                 if (decor != null) return decor;
                 var d = new Android.Widget.FrameLayout(context);
                 var root = new Android.Widget.LinearLayout(context) { Id = Android.App.ResourceTable.IdFor("action_bar_root"), Orientation = Android.Widget.Orientation.Vertical };
-                root.AddView(content = new Android.Widget.FrameLayout(context) { Id = Android.Resource.Id.Content });
+                root.AddView(content = new Android.Widget.FrameLayout(context) { Id = Android.Resource.Id.Content, LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) });
                 d.AddView(root);
                 return decor = d;
             }

@@ -375,6 +375,7 @@ namespace Android.Widget
             public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
             public void AddRule(LayoutRules verb) => rules[verb] = -1;
             public void AddRule(LayoutRules verb, int subject) => rules[verb] = subject;
+            internal int? Rule(LayoutRules verb) => rules.TryGetValue(verb, out var s) ? s : (int?)null;
         }
     }
 

@@ -217,15 +217,16 @@ namespace BaseMasterData.Shared.Util
                 switch (barcode[0])
                 {
                     case '8':
-                        secondaryRegex += @"(<?Quantity>[0-9]{2})";
-                        barcode = barcode.Substring(2);
+                        secondaryRegex += @"8(?<Quantity>[0-9]{2})";
+                        barcode = barcode.Substring(3);
                         break;
                     case '9':
-                        secondaryRegex += @"(<?Quantity>[0-9]{5})";
-                        barcode = barcode.Substring(5);
+                        secondaryRegex += @"9(?<Quantity>[0-9]{5})";
+                        barcode = barcode.Substring(6);
                         break;
                 }
-                secondaryRegex += GetExpRegex(barcode[0], ref returnValue);
+                // Flags 2 to 7 stand before the date; with 0 or 1 the flag is the first digit of MMYY.
+                secondaryRegex += ("234567".IndexOf(barcode[0]) >= 0 ? barcode.Substring(0, 1) : "") + GetExpRegex(barcode[0], ref returnValue);
                 secondaryRegex += @"(?<LOT>[0-9A-Z-,]{0,18})";
             }
             else if (barcode.StartsWith("+$"))

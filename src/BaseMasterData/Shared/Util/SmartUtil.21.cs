@@ -70,7 +70,7 @@ namespace BaseMasterData.Shared.Util
         public static void ToggleSControlVisibility(SControl sc)
         {
             CurrentSmartForm.SetSControlVisibility(sc,
-                sc.IsCurrentlyVisible() ? EVisibility.Gone : EVisibility.Visible);
+                sc.IsCurrentlyVisible() ? EVisibility.Visible : EVisibility.Gone);
         }
 
         public static void ToggleSControlEditability(SControlIO scIO)

@@ -5431,6 +5431,10 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private string productVariantNoField;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private string serialNumberField;
@@ -6144,6 +6148,26 @@ namespace BaseMasterData.Shared.wsPicking {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string quantityUnit {
             get {
                 return this.quantityUnitField;
@@ -6467,6 +6491,8 @@ namespace BaseMasterData.Shared.wsPicking {
         
         private bool isDeletedFieldSpecified;
         
+        private picklistOrderItem[] itemsField;
+        
         private string orderCommentField;
         
         private System.DateTime orderDateField;
@@ -6786,6 +6812,16 @@ namespace BaseMasterData.Shared.wsPicking {
             }
             set {
                 this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public picklistOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
             }
         }
         

@@ -71,7 +71,7 @@ public class GS1BarcodeSplitter : BaseBarcodeSplitter
             {
                 // Matches by the end of the enum name, for example a name ending in "_17" matches
                 // AI "17".
-                var parsedBarcodePart = parsedBarcode.FirstOrDefault(x => barcodePart.GS1Identifier.ToString().EndsWith(x.Key.AI));
+                var parsedBarcodePart = parsedBarcode.FirstOrDefault(x => barcodePart.GS1Identifier.ToString().EndsWith("_" + x.Key.AI));
 
                 // A missing required AI rejects the whole scan at once, even if other parts have
                 // already been filled.

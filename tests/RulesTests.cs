@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BaseMasterData.Shared.Core.License;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.LeafClasses;
+using BaseMasterData.Shared.Util;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    [Collection("Rules")]
+    public class RulesTests : RulesStateTest
+    {
+        // A licence key is 16 hex digits (a test product may end its id in T), plain or in four dash groups.
+        [Fact]
+        public void LicenceKeyFormatIsEnforced()
+        {
+            var savedDevice = SmartUtilLicense.LicenseDevice;
+            SmartUtilLicense.LicenseDevice ??= new LicenseProperties.Device { Serial = "RULES-TEST-SERIAL" };
+            try
+            {
+                Assert.Throws<ArgumentNullException>(() => LicenseProperties.Create(null));
+                Assert.Throws<LicensingException>(() => LicenseProperties.Create("815000000000000"));
+                Assert.Throws<LicensingException>(() => LicenseProperties.Create("81500000000000001"));
+                Assert.Throws<LicensingException>(() => LicenseProperties.Create("8150G00000000000"));
+                Assert.Throws<LicensingException>(() => LicenseProperties.Create("8150-00000-000-000"));
+                Assert.Throws<LicensingException>(() => LicenseProperties.Create("815X000000000000"));
+
+                Assert.Equal("8150ABCD00000001", LicenseProperties.Create("8150-abcd-0000-0001").LicenseKey);
+                Assert.Equal("815T000000000001", LicenseProperties.Create("815T000000000001").LicenseKey);
+            }
+            finally
+            {
+                SmartUtilLicense.LicenseDevice = savedDevice;
+            }
+        }
+
+        // Manual licensing refuses a wrong unlock code, a key of another product and an unknown product.
+        [Fact]
+        public void UnlockSerialRefusesWrongCodesAndKeys()
+        {
+            var savedDevice = SmartUtilLicense.LicenseDevice;
+            var savedManager = SmartUtilLicense.LicenseManager;
+            SmartUtilLicense.LicenseDevice ??= new LicenseProperties.Device { Serial = "RULES-TEST-SERIAL" };
+            SmartUtilLicense.LicenseManager ??= LicenseManager.Default;
+            try
+            {
+                var entry = new LicenseRegistryEntry("de.seldanix.inventory", "8150");
+                Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial(entry, "8150-0000-0000-0001", "0000000000000000"));
+                Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial(entry, "8150000000000001", ""));
+                Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial(entry, "8250000000000001", "0000000000000000"));
+                Assert.False(entry.IsLicensed);
+                Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial("1234000000000001", "0000000000000000"));
+
+                Assert.True(SmartUtilLicense.IsLicensed("de.seldanix.basemasterdata"));
+                Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.rules.unregistered"));
+            }
+            finally
+            {
+                SmartUtilLicense.LicenseDevice = savedDevice;
+                SmartUtilLicense.LicenseManager = savedManager;
+            }
+        }
+
+        // Translate looks a "lang:" key up and falls back to the bare key; other words pass through.
+        [Fact]
+        public void TranslateFallsBackToTheKey()
+        {
+            Assert.Equal("rulesNoSuchKey", SmartUtil.Translate("lang:rulesNoSuchKey"));
+            Assert.Equal("Scan rulesNoSuchKey", SmartUtil.Translate("Scan lang:rulesNoSuchKey"));
+            Assert.Equal("a" + Environment.NewLine + "b", SmartUtil.Translate(@"a\r\nb"));
+            Assert.Equal("", SmartUtil.Translate(null));
+        }
+
+        // Placeholders: {Self.x} reads the given object, {compute:...} calculates, {a > b ? 'x' : 'y'} chooses.
+        [Fact]
+        public void PlaceholdersAreReplacedWithValues()
+        {
+            var plugin = new SmartPluginConfig { ModuleName = "de.seldanix.inventory", Id = 7 };
+            Assert.Equal("Module de.seldanix.inventory (7)", "Module {Self.ModuleName} ({Self.Id})".ReplacePlaceholdersWithValues(plugin));
+            Assert.Equal("6", "{compute:2*3}".ReplacePlaceholdersWithValues());
+            Assert.Equal("big", "{5 > 3 ? 'big' : 'small'}".ReplacePlaceholdersWithValues());
+            Assert.Equal("small", "{2 > 3 ? 'big' : 'small'}".ReplacePlaceholdersWithValues());
+            Assert.True(SmartUtil.EvaluateConditionString("'A1' == 'A1' && 4 >= 4"));
+            Assert.False(SmartUtil.EvaluateConditionString("abc == 'abd'"));
+        }
+
+        // CheckCondition: -1 ends the list with the result, -2 ignores a failure, any other id must name a list.
+        [Fact]
+        public void CheckConditionFollowsItsResultCodes()
+        {
+            var parent = new SActionList { Id = 1, ActionLists = new List<SActionList>() };
+            parent.ActionLists.Add(parent);
+            bool inTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
+            Assert.False(inTransaction);
+
+            var fails = new CheckCondition { ActionList = parent, ActionListCondition = EActionListCondition.IsDataCaptureInTransaction };
+            fails.PerformActionListOnFail = -1;
+            Assert.False(fails.Perform());
+            fails.PerformActionListOnFail = -2;
+            Assert.True(fails.Perform());
+            fails.PerformActionListOnFail = 99;
+            Assert.Throws<ZalraRixException>(() => fails.Perform());
+
+            var succeeds = new CheckCondition { ActionList = parent, ActionListCondition = EActionListCondition.IsDataCaptureNotInTransaction, PerformActionListOnSuccess = -1, PerformActionListOnFail = -1 };
+            Assert.True(succeeds.Perform());
+        }
+
+        // A project config naming SActionList, Back and SDataGrid loads them, from JSON and from XML, with back-references set.
+        [Fact]
+        public void ProjectConfigLoadsActionListsBackAndDataGrid()
+        {
+            const string json = @"{ ""PluginConfigs"": [ { ""Id"": 2, ""ModuleName"": ""de.seldanix.inventory"", ""Scms"": [ { ""PageId"": 1,
+                ""SControls"": [ { ""$type"": ""SDataGrid"", ""Id"": 3 } ],
+                ""PageActionLists"": [ { ""Id"": 1, ""Name"": ""Back"", ""Actions"": [ { ""$type"": ""Back"" } ] } ] } ] } ],
+                ""ProjectActionLists"": [ { ""Id"": 5, ""Actions"": [ { ""$type"": ""Back"" } ] } ] }";
+            const string xml = @"<?xml version=""1.0""?><SmartProjectConfig><PluginConfigs><SmartPluginConfig><Id>2</Id>
+                <ModuleName>de.seldanix.inventory</ModuleName><Scms><SControlManager><PageId>1</PageId>
+                <SControls><SDataGrid><Id>3</Id></SDataGrid></SControls>
+                <PageActionLists><SActionList><Id>1</Id><Name>Back</Name><Actions><Back /></Actions></SActionList></PageActionLists>
+                </SControlManager></Scms></SmartPluginConfig></PluginConfigs>
+                <ProjectActionLists><SActionList><Id>5</Id><Actions><Back /></Actions></SActionList></ProjectActionLists></SmartProjectConfig>";
+
+            foreach (var (text, format) in new[] { (json, EDataFormat.Json), (xml, EDataFormat.Xml) })
+            {
+                string path = Path.GetTempFileName();
+                try
+                {
+                    File.WriteAllText(path, text);
+                    SmartProjectConfig config = SmartUtil.DeserializeProjectConfig(path, format);
+
+                    SmartPluginConfig plugin = Assert.Single(config.PluginConfigs);
+                    Assert.Equal("de.seldanix.inventory", plugin.ModuleName);
+                    SControlManager scm = Assert.Single(plugin.Scms);
+                    Assert.Same(plugin, scm.PluginConfig);
+                    Assert.Same(config, plugin.ProjectConfig);
+                    SDataGrid grid = Assert.IsType<SDataGrid>(Assert.Single(scm.SControls));
+                    Assert.Equal(3, grid.Id);
+                    Assert.Same(scm, grid.Scm);
+                    SActionList list = Assert.Single(scm.PageActionLists);
+                    Assert.Equal(1, list.Id);
+                    Assert.IsType<Back>(Assert.Single(list.Actions));
+                    Assert.Same(scm.PageActionLists, list.ActionLists);
+                    SActionList projectList = Assert.Single(config.ProjectActionLists);
+                    Assert.IsType<Back>(Assert.Single(projectList.Actions));
+                    Assert.Same(config.ProjectActionLists, projectList.ActionLists);
+                }
+                finally
+                {
+                    File.Delete(path);
+                }
+            }
+        }
+    }
+}

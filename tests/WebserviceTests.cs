@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Webservice.REST;
+using QuasaRio.Stubs.Server;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>
+    /// The app's own web-service sync (SmartUtilWsSOAP / SmartUtilWsREST, driven by the WS actions as the config runs
+    /// them) against the server stand-in: log in, download picklist orders into the local tables, send a picklist back.
+    /// </summary>
+    [Collection("App")]
+    public class WebserviceTests
+    {
+        private readonly AppHost app;
+
+        public WebserviceTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        // Jobs 9, 24, 25 over SOAP: StandardInfo.login refuses a wrong password with a SOAP fault and accepts demo/demo,
+        // getPicklistOrdersByFiltersOrderedByPriority fills the order tables, setPicklist sends a capture of P-2001.
+        [Fact]
+        public void SoapLogsInDownloadsPicklistOrdersAndSendsAPicklist()
+        {
+            var refused = Record.Exception(() => SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "wrong" }));
+            Assert.Equal("System.Web.Services.Protocols.SoapException", refused?.GetType().FullName);
+            RoundTrip(EWebservice.SOAP, new WsUpdateLocalPicklistOrdersByFiltersOrderedByPriority(), 7);
+        }
+
+        // Jobs 9, 24, 25 over REST: login answers a wrong password with the error envelope's code, POST
+        // /PicklistOrder/byFilters fills the order tables, POST /Picklist sends a capture of P-2001.
+        [Fact]
+        public void RestLogsInDownloadsPicklistOrdersAndSendsAPicklist()
+        {
+            var refused = Assert.Throws<RestException>(() => SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "wrong" }));
+            Assert.Equal(109100101, refused.Error?.ErrorCode);
+            RoundTrip(EWebservice.REST, new WsUpdateLocalPicklistOrdersByFilters(), 5);
+        }
+
+        // REST login gives a CS-Token that later requests carry; a token the server does not know (401) makes the
+        // client log in again and repeat the request.
+        [Fact]
+        public void RestRenewsItsTokenOn401()
+        {
+            SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+            var token = SmartUtilWsREST.CurrentCsToken;
+            Assert.False(string.IsNullOrEmpty(token));
+            SmartUtilWsREST.GetWsRestClient(true).Authenticator = new RestSharp.Authenticators.JwtAuthenticator("stale." + token.Split('.')[1] + ".x");
+            Assert.False(string.IsNullOrEmpty(SmartUtilWsREST.WsGetNoPool()));
+            Assert.NotEqual(token, SmartUtilWsREST.CurrentCsToken);
+        }
+
+        private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
+        {
+            var before = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = webservice;
+            try
+            {
+                // the picking tables, which InitApp makes for a config that uses them (this one has only inventory)
+                SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsPicklistOrder, EDataTable.CsPicklistOrderItem, EDataTable.CsPicklist, EDataTable.CsPicklistItem, EDataTable.CsOrderSpec });
+                SmartUtil.InitDatabaseTables();
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(webservice, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(DataAccess.Exists(typeof(CsUser), "wsId = 'demo' AND name = 'Demo User'"));
+                download.Perform();
+                var order = DataAccess.Get<CsPicklistOrder>("wsId = '2001'");
+                Assert.NotNull(order);
+                var orderItem = DataAccess.Get<CsPicklistOrderItem>("orderId = " + order.Id + " AND wsId = '20011'");
+                Assert.NotNull(orderItem);
+
+                var capture = new CsPicklist { OrderId = order.Id, OrderWsId = "2001", PicklistOrderNo = order.OrderNo, Processed = true };
+                DataAccess.Insert(capture);
+                DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, OrderId = order.Id, OrderWsId = "2001", OrderItemId = orderItem.Id, OrderItemWsId = "20011", ProductWsId = "1001", ArticleNumber = "A-1001", Quantity = quantity, Processed = true });
+                Assert.True(new WsSendLocalPicklists { CaptureWhere = "id = " + capture.Id, AskUserBeforeSending = false, CheckIfItemsCapturedForCurrentOrder = false }.Perform());
+
+                var sent = app.Server.Store.All("picklist").Last();
+                Assert.Equal("2001", EntityStore.Str(EntityStore.Get(sent, "picklistOrderId")));
+                Assert.Equal((decimal)quantity, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
+                Assert.False(DataAccess.Exists(typeof(CsPicklist), "id = " + capture.Id + " AND isSended = 0"));
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = before;
+            }
+        }
+    }
+}
