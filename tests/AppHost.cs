@@ -151,6 +151,7 @@ namespace QuasaRio.Tests
         {
             HostConsole.Exit(0);
             Server.Dispose();
+            try { Directory.Delete(DataRoot, true); } catch (Exception) { }
         }
     }
 }

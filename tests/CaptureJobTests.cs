@@ -1,14 +1,17 @@
-using System.IO;
+using System.Linq;
 using Android.App;
+using AndroidCommon.Activities;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Util;
 using Xunit;
 
 namespace QuasaRio.Tests
 {
+    /// <summary>Scanning and capture jobs on the base plugin's page "Erfassung" (config ids 200-299).</summary>
     [Collection("App")]
     public class CaptureJobTests
     {
+        private const string Ean = "4012345000016";
         private readonly AppHost app;
 
         public CaptureJobTests(AppHost app)
@@ -16,20 +19,190 @@ namespace QuasaRio.Tests
             this.app = app;
         }
 
-        [Fact]
-        public void Explore()
+        /// <summary>The main menu (logging in or going back first).</summary>
+        private string OpenMainMenu()
         {
-            var log = new System.Text.StringBuilder();
-            var s = app.LoginAsDemo(); log.AppendLine(s);
-            if (!DataAccess.Exists(typeof(CsProduct), "ean = '4012345000016'"))
-                DataAccess.Insert(new CsProduct { WsId = "jc-1", ArticleNo = "JC-1", Ean = "4012345000016", Text1 = "Capture test article", QuantityUnit = "PCS" });
-            s = app.Do("tap " + AppHost.Number(s, "Erfassung")); log.AppendLine(s);
-            s = app.Do("scan 4012345000016"); log.AppendLine(s);
-            s = app.Do("answer Ja"); log.AppendLine(s);
-            s = app.Do("type " + AppHost.Number(s, "] edit", 1) + " 3"); log.AppendLine(s);
-            s = app.Do("key enter"); log.AppendLine(s);
-            log.AppendLine("ITEMS " + DataAccess.GetAll<CsInventoryItem>("").Count);
-            log.AppendLine("CRASH " + HostConsole.Crashed); File.WriteAllText("/tmp/jc/explore.txt", log.ToString());
+            var s = app.LoginAsDemo();
+            for (int i = 0; i < 6 && !(HostConsole.FrontActivity is SmartMainMenuActivity && s.Contains("\"Erfassung\"")); i++)
+            {
+                if (HostConsole.OpenDialogs.Count > 0) s = app.Do("answer OK");
+                s = HostConsole.FrontActivity is LoginActivity ? app.LoginAsDemo() : app.Do("key back");
+            }
+            return s;
+        }
+
+        /// <summary>The capture page from the main menu, with the test article in the master data.</summary>
+        private string OpenPage()
+        {
+            var s = OpenMainMenu();
+            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + Ean + "'"))
+                DataAccess.Insert(new CsProduct { WsId = "jc-1", ArticleNo = "JC-1", Ean = Ean, Text1 = "Capture test article", QuantityUnit = "PCS" });
+            return app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+        }
+
+        /// <summary>Waits while an action list still runs on its worker thread (progress shown).</summary>
+        private string Settled()
+        {
+            for (int i = 0; i < 100 && app.Screen.Contains("progress (busy)"); i++) System.Threading.Thread.Sleep(100);
+            return app.Do("wait 0.2");
+        }
+
+        private string Tap(string screen, string text) => app.Do("tap " + AppHost.Number(screen, text));
+
+        /// <summary>Scans the article, confirms it as an extra position and enters the quantity: the Save list stores it.</summary>
+        private string Capture(string quantity)
+        {
+            app.Do("scan " + Ean);
+            var s = app.Do("answer Ja");
+            app.Do("type " + AppHost.Number(s, "] edit", 1) + " " + quantity);
+            app.Do("key enter");
+            return Settled();
+        }
+
+        private string Leave() => Tap(Settled(), "\"Zurück\"");
+
+        // Job 18 (issue 9): the scanner app's broadcast reaches GeneralReceiver, which fills the focused Barcode field; the
+        // article search runs the ArticleWasFound list and the field's Enter list asks for the extra position; its nested
+        // ExecuteActionList (issue 6's classes, loaded by name from the config) sets the current item and moves on.
+        [Fact]
+        public void ScanFillsTheFocusedFieldAndRunsItsEnterList()
+        {
+            OpenPage();
+            var s = app.Do("scan " + Ean);
+            Assert.Contains("edit-auto \"" + Ean + "\"", s);
+            Assert.Contains("Der Artikel " + Ean + " gehört nicht zum Auftrag. Als Zusatzposition erfassen?", s);
+            Assert.Equal(Ean, SmartUtil.CurrentProduct.Ean);
+            s = app.Do("answer Ja");
+            Assert.Contains("edit-auto \"\" (focused)", s);
+            Assert.IsType<CsInventoryItem>(SmartUtil.CurrentItem);
+            Leave();
+        }
+
+        // Job 18, refusal: a scan into a field that takes no scans (the quantity) is refused with an error.
+        [Fact]
+        public void ScanIntoTheQuantityFieldIsRefused()
+        {
+            var s = OpenPage();
+            app.Do("tap " + AppHost.Number(s, "] edit", 1));
+            s = app.Do("scan " + Ean);
+            Assert.Contains("Eine Scaneingabe ist hier nicht erlaubt!", s);
+            app.Do("answer OK");
+            Leave();
+        }
+
+        // Job 18/21, unknown article: the article search fails, so the Enter list stops (no extra-position question)
+        // and the Barcode field keeps the focus; nothing is stored.
+        [Fact]
+        public void ScanOfAnUnknownArticleStopsTheEnterList()
+        {
+            OpenPage();
+            int before = DataAccess.Count<CsInventoryItem>();
+            var s = app.Do("scan 4099999999990");
+            Assert.Contains("edit-auto \"4099999999990\" (focused)", s);
+            Assert.DoesNotContain("Zusatzposition", s);
+            Assert.Equal(before, DataAccess.Count<CsInventoryItem>());
+            Leave();
+        }
+
+        // Job 15: a button runs its action list (PerformMainActionList -> SActionList.Perform -> Back.Perform).
+        [Fact]
+        public void ButtonRunsItsActionList()
+        {
+            var s = Tap(OpenPage(), "\"Zurück\"");
+            Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
+            Assert.Contains("\"Erfassung\"", s);
+        }
+
+        // Job 21: scan, confirm and enter the quantity: capture and item rows are stored and the grid shows the item;
+        // the Delete button removes the selected item and, as no item is left, its capture.
+        [Fact]
+        public void CaptureStoresItemAndDeleteRemovesIt()
+        {
+            OpenPage();
+            int before = DataAccess.Count<CsInventoryItem>();
+            var s = Capture("3");
+            var row = s.Split('\n').Single(l => l.EndsWith(": " + Ean + " | 3")).Trim();
+            var item = DataAccess.GetAll<CsInventoryItem>("gtin = '" + Ean + "'").Last();
+            Assert.Equal(3, item.Quantity);
+            Assert.True(DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
+
+            app.Do("row " + AppHost.Number(s, "] list") + " " + row.Substring(0, row.IndexOf(':')));
+            s = Tap(s, "\"Löschen\"");
+            s = app.Do("answer Ja");
+            Assert.Equal(before, DataAccess.Count<CsInventoryItem>());
+            Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
+            Leave();
+        }
+
+        // Job 19: the camera button opens the (ZXing) camera screen; the scan it returns fills the field and runs its Enter list.
+        [Fact]
+        public void CameraScanFillsTheField()
+        {
+            var s = Tap(OpenPage(), "\"Kamera\"");
+            Assert.IsType<ZXing.Mobile.ZxingActivity>(HostConsole.FrontActivity);
+            s = app.Do("scan " + Ean);
+            Assert.Contains("edit-auto \"" + Ean + "\"", s);
+            Assert.Contains("Als Zusatzposition erfassen?", s);
+            app.Do("answer Nein");
+            Leave();
+        }
+
+        // Job 38: the Print button sends the captured items to the server's printer (printInventoryItems), which records the job.
+        [Fact]
+        public void PrintSendsTheItemsToTheServer()
+        {
+            OpenPage();
+            if (!DataAccess.Exists(typeof(CsPrinter), "wsId = '821'")) DataAccess.Insert(new CsPrinter { WsId = "821", Name = "Label printer hall 1" });
+            var s = Capture("2");
+            int jobs = app.Server.Store.All("printJob").Count;
+            Tap(s, "\"Drucken\"");
+            Settled();
+            var job = app.Server.Store.All("printJob").Skip(jobs).Single();
+            Assert.Equal("printInventoryItems", (string)job["operation"]);
+            Assert.Contains(Ean, job.ToString());
+            Assert.Contains("Label printer hall 1", job.ToString());
+            Leave();
+        }
+
+        // Job 39: the receipt print looks for the Bluetooth printer first; this device has no Bluetooth radio (no adapter),
+        // so the list fails and the app shows the failure instead of printing.
+        [Fact]
+        public void BluetoothPrintWithoutRadioShowsTheFailure()
+        {
+            Tap(OpenPage(), "\"Beleg\"");
+            var s = Settled();
+            Assert.Contains("-- dialog: Fehler --", s);
+            Assert.Contains("Object reference not set to an instance of an object", s);
+            app.Do("answer OK");
+            Leave();
+        }
+
+        // Job 23: a survey order (as downloaded) opens in SurveyActivity from the base plugin's survey list; the answer is
+        // saved as a survey capture and, on finishing, sent to the server (WsSendLocalSurveys -> setSurvey); the sent capture and
+        // the done order are removed and the survey list (page 1, which SurveyActivity returns to) shows again.
+        [Fact]
+        public void SurveyIsAnsweredAndSent()
+        {
+            var s = OpenMainMenu();
+            DataAccess.Insert(new CsSurveyOrder { WsId = "jc-s1", IsSignRequired = false });
+            DataAccess.Insert(new CsSurveyOrderItem { WsId = "jc-s1-1", SurveyOrderId = "jc-s1", Title = "Is the shelf tidy?", ControlType = "textBox", Priority = 1 });
+            s = Tap(s, "\"Umfragen\"");
+            Assert.Contains("list (1 rows) (selected row 0)", s);
+            s = Tap(s, "\"Starten\"");
+            Assert.IsType<SurveyActivity>(HostConsole.FrontActivity);
+            Assert.Contains("\"1) Is the shelf tidy?\"", s);
+            app.Do("type " + AppHost.Number(s, "] edit") + " Yes, tidy");
+            Assert.Contains("Soll die Umfrage abgeschlossen werden?", Tap(s, "\"Abschließen\""));
+            app.Do("answer Ja");
+            Settled();
+            var sent = app.Server.Store.All("survey").Last();
+            Assert.Equal("jc-s1", (string)sent["surveyOrderId"]);
+            Assert.Equal("Yes, tidy", (string)sent["items"][0]["answerText"]);
+            Assert.False(DataAccess.Exists(typeof(CsSurveyOrder), "wsId = 'jc-s1'"));
+            Assert.Equal(0, DataAccess.Count<CsSurvey>());
+            Assert.Contains("== Umfragen ==", s = app.Screen);
+            Assert.Contains("list (0 rows)", s);
+            OpenMainMenu();
         }
     }
 }

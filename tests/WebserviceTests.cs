@@ -72,7 +72,7 @@ namespace QuasaRio.Tests
                 download.Perform();
                 var order = DataAccess.Get<CsPicklistOrder>("wsId = '2001'");
                 Assert.NotNull(order);
-                var orderItem = DataAccess.Get<CsPicklistOrderItem>("orderId = " + order.Id + " AND wsId = '20011'");
+                var orderItem = DataAccess.GetAll<CsPicklistOrderItem>().SingleOrDefault(x => x.OrderId == order.Id && x.WsId == "20011");
                 Assert.NotNull(orderItem);
 
                 var capture = new CsPicklist { OrderId = order.Id, OrderWsId = "2001", PicklistOrderNo = order.OrderNo, Processed = true };
@@ -83,7 +83,7 @@ namespace QuasaRio.Tests
                 var sent = app.Server.Store.All("picklist").Last();
                 Assert.Equal("2001", EntityStore.Str(EntityStore.Get(sent, "picklistOrderId")));
                 Assert.Equal((decimal)quantity, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
-                Assert.False(DataAccess.Exists(typeof(CsPicklist), "id = " + capture.Id + " AND isSended = 0"));
+                Assert.DoesNotContain(DataAccess.GetAll<CsPicklist>(), x => x.Id == capture.Id && !x.IsSended);
             }
             finally
             {

@@ -179,7 +179,7 @@ namespace AndroidCommon.CustomControls
 				type = SmartUtil.GetTableTypeByEnum(scIO.SelectionValuesMasterTable);
 				dataSource = DataAccess.GetAll(type, SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableWhere),
 					SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableGroupBy),
-					SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableOrderBy));
+					SmartUtil.ReplacePlaceholdersWithValues(scIO.SelectionValuesMasterTableOrderBy), -1);
 			}
 			else
 			{

@@ -161,7 +161,6 @@ namespace Android.App
         }
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public void OpenOptionsMenu() => HostConsole.OpenOptionsMenu(this);
-        public void CloseOptionsMenu() => HostConsole.CloseMenu();
 
         /// <summary>Keys go to the focused view, then to the activity.</summary>
         public virtual bool DispatchKeyEvent(KeyEvent e)
@@ -188,7 +187,6 @@ namespace Android.App
         internal void PerformDestroy() { destroyed = true; OnDestroy(); }
         internal void PerformNewIntent(Intent i) => OnNewIntent(i);
         internal void PerformActivityResult(int code, Result result, Intent data) => OnActivityResult(code, result, data);
-        internal void PerformSaveInstanceState(Bundle b) => OnSaveInstanceState(b);
     }
 
     public class ActionBar : Java.Lang.Object
@@ -203,7 +201,6 @@ namespace Android.App
         public void SetCustomView(int resId) => CustomView = LayoutInflater.From(ThemedContext).Inflate(resId, null);
         public void SetDisplayHomeAsUpEnabled(bool v) { }
         public void SetDisplayShowHomeEnabled(bool v) { }
-        public void SetDisplayShowTitleEnabled(bool v) { }
         public void SetDisplayShowCustomEnabled(bool v) { }
         public void SetHomeButtonEnabled(bool v) { }
         public void SetBackgroundDrawable(Drawable d) { }
@@ -243,7 +240,6 @@ namespace Android.App
         public void SetTitle(string title) => this.title = title;
         public void SetTitle(int titleId) { }
         public void SetCancelable(bool flag) => cancelable = flag;
-        public void SetCanceledOnTouchOutside(bool cancel) => cancelOnTouchOutside = cancel;
         public void SetContentView(View view) => Window.SetContentView(view);
         public void SetContentView(int layoutResID) => Window.SetContentView(LayoutInflater.From(context).Inflate(layoutResID, null));
         public T FindViewById<T>(int id) where T : View => Window.FindViewById<T>(id);
@@ -382,10 +378,8 @@ namespace Android.App
         }
         /// <summary>A press as the console makes it: through the button view, whose listener the app may have replaced.</summary>
         internal void Press(int which) { var v = GetButton(which); if (v != null) v.PerformClick(); }
-        internal IEnumerable<int> ButtonIds => new[] { (int)DialogButtonType.Positive, (int)DialogButtonType.Negative, (int)DialogButtonType.Neutral }.Where(buttons.ContainsKey);
         internal string ButtonText(int which) => buttons[which].Text;
         internal IReadOnlyList<string> Items => items;
-        internal bool[] CheckedItems => checkedItems;
 
         /// <summary>What a press on one of the dialog's buttons does: its handler, then the dialog closes.</summary>
         internal void PressButton(int which)
@@ -633,7 +627,6 @@ namespace Android.App
         {
             public long TotalMem { get; internal set; }
             public long AvailMem { get; internal set; }
-            public bool LowMemory { get; internal set; }
             public long Threshold { get; internal set; }
         }
         public class RunningAppProcessInfo : Java.Lang.Object

@@ -36,13 +36,10 @@ namespace Android.Content
         public virtual PackageManager PackageManager => PackageManager.Instance;
         public virtual ContentResolver ContentResolver => ContentResolver.Instance;
         public virtual Resources.Theme Theme => Resources.Theme.Instance;
-        public virtual Java.IO.File FilesDir => Android.OS.Environment.Dir(HostConsole.DataPath("files"));
         public virtual Java.IO.File CacheDir => Android.OS.Environment.Dir(HostConsole.DataPath("cache"));
         public virtual Java.IO.File ExternalCacheDir => Android.OS.Environment.Dir(HostConsole.DataPath("external", "cache"));
         public virtual Java.IO.File GetExternalFilesDir(string type) => Android.OS.Environment.Dir(HostConsole.DataPath("external", "files", type ?? ""));
         public virtual Java.IO.File[] GetExternalFilesDirs(string type) => new[] { GetExternalFilesDir(type) };
-        public virtual Java.IO.File GetDir(string name, FileCreationMode mode) => Android.OS.Environment.Dir(HostConsole.DataPath("app_" + name));
-        public virtual Java.IO.File GetDatabasePath(string name) => new Java.IO.File(Android.OS.Environment.Dir(HostConsole.DataPath("databases")), name);
         public virtual Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Get(name);
 
@@ -63,7 +60,6 @@ namespace Android.Content
         public ContextWrapper() { }
         public ContextWrapper(Context context) { baseContext = context; }
         public ContextWrapper(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
-        public Context BaseContext => baseContext;
     }
 
     public class ContentResolver : Java.Lang.Object { internal static readonly ContentResolver Instance = new ContentResolver(); }
@@ -102,8 +98,6 @@ namespace Android.Content
         public string Type { get; set; }
         public string Package { get; set; }
         public ActivityFlags Flags { get; set; }
-        public ICollection<string> Categories => categories;
-        public Bundle Extras => extras;
         Bundle X => extras ??= new Bundle();
 
         public Intent SetAction(string action) { Action = action; return this; }
@@ -114,7 +108,6 @@ namespace Android.Content
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent AddCategory(string category) { categories.Add(category); return this; }
-        public Intent SetClass(Context context, Type type) { Component = type; return this; }
 
         Intent Put(string name, object value) { X.map[name] = value; return this; }
         public Intent PutExtra(string name, string value) => Put(name, value);
@@ -129,13 +122,10 @@ namespace Android.Content
         public Intent PutExtra(string name, Java.IO.ISerializable value) => Put(name, value);
         public Intent PutParcelableArrayListExtra(string name, IList<IParcelable> value) => Put(name, value);
         public Intent PutExtras(Bundle extras) { foreach (var kv in extras.map) X.map[kv.Key] = kv.Value; return this; }
-        public Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value);
 
         public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras?.GetString(name);
         public bool GetBooleanExtra(string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean(name, defaultValue);
-        public int GetIntExtra(string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt(name, defaultValue);
-        public long GetLongExtra(string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong(name, defaultValue);
         public string[] GetStringArrayExtra(string name) => extras?.GetStringArray(name);
         public IList<string> GetStringArrayListExtra(string name) => extras != null && extras.map.TryGetValue(name, out var v) ? v as IList<string> : null;
         public Bundle GetBundleExtra(string name) => extras?.GetBundle(name);
@@ -155,7 +145,6 @@ namespace Android.Content
         public void AddCategory(string category) => categories.Add(category);
         public void AddDataType(string type) => dataTypes.Add(type);
         public bool HasAction(string action) => actions.Contains(action);
-        public int CountActions() => actions.Count;
     }
 
     public abstract class BroadcastReceiver : Java.Lang.Object
@@ -321,7 +310,6 @@ namespace Android.Content
     public interface IDialogInterfaceOnDismissListener { void OnDismiss(IDialogInterface dialog); }
     public interface IDialogInterfaceOnCancelListener { void OnCancel(IDialogInterface dialog); }
     public interface IDialogInterfaceOnKeyListener { bool OnKey(IDialogInterface dialog, Keycode keyCode, KeyEvent e); }
-    public interface IDialogInterfaceOnMultiChoiceClickListener { void OnClick(IDialogInterface dialog, int which, bool isChecked); }
 
     public class DialogClickEventArgs : EventArgs
     {
@@ -356,7 +344,6 @@ namespace Android.Content.PM
         public string PackageName { get; internal set; }
         public string VersionName { get; internal set; }
         public int VersionCode { get; internal set; }
-        public long LongVersionCode => VersionCode;
     }
 
     public class PackageManager : Java.Lang.Object
@@ -392,7 +379,6 @@ namespace Android.Content.Res
         public UiMode UiMode { get; set; } = UiMode.NightNo;
         public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;
         public Android.Content.Res.Orientation Orientation { get; set; } = Android.Content.Res.Orientation.Portrait;
-        public void SetLocale(Java.Util.Locale locale) => Locale = locale;
     }
     public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2 }
 

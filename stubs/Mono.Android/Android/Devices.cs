@@ -250,7 +250,6 @@ namespace Android.Database
         public virtual void OnChanged() { }
         public virtual void OnInvalidated() { }
     }
-    public interface ICursor : IDisposable { }
 }
 
 namespace Android.Animation

@@ -34,7 +34,6 @@ namespace Android.Runtime
 
     public static class Extensions
     {
-        public static T JavaCast<T>(this Java.Lang.IJavaObject instance) where T : class => instance as T;
     }
 }
 
@@ -176,7 +175,6 @@ namespace Android.OS
         public Looper Looper => looper;
         public bool Post(Action action) { looper.Enqueue(action, 0, this); return true; }
         public bool PostDelayed(Action action, long delayMillis) { looper.Enqueue(action, delayMillis, this); return true; }
-        public void RemoveCallbacksAndMessages(Java.Lang.Object token) => looper.Remove(this);
     }
 
     /// <summary>A key-value map, as android.os.Bundle.</summary>
@@ -186,7 +184,6 @@ namespace Android.OS
         public Bundle() { }
         public Bundle(Bundle other) { if (other != null) foreach (var kv in other.map) map[kv.Key] = kv.Value; }
         public bool ContainsKey(string key) => map.ContainsKey(key);
-        public ICollection<string> KeySet() => map.Keys;
         public bool IsEmpty => map.Count == 0;
         public int Size() => map.Count;
         public void Remove(string key) => map.Remove(key);
@@ -208,7 +205,6 @@ namespace Android.OS
         public string[] GetStringArray(string key) => Get<string[]>(key, null);
         public IList<string> GetStringArrayList(string key) => Get<IList<string>>(key, null);
         public Bundle GetBundle(string key) => Get<Bundle>(key, null);
-        public IParcelable GetParcelable(string key) => Get<IParcelable>(key, null);
     }
 
     public enum BuildVersionCodes { Base = 1, JellyBean = 16, JellyBeanMr1 = 17, JellyBeanMr2 = 18, Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30, S = 31, Tiramisu = 33 }
@@ -253,7 +249,6 @@ namespace Android.OS
     /// <summary>The machine has no vibrator: it reports none and does nothing.</summary>
     public class Vibrator : Java.Lang.Object
     {
-        public bool HasVibrator => false;
         public void Vibrate(long milliseconds) { }
         public void Vibrate(VibrationEffect effect) { }
         public void Cancel() { }

@@ -62,19 +62,15 @@ namespace Android.Preferences
         public bool Selectable { get; set; } = true;
         public bool Persistent { get; set; } = true;
         public int Order { get; set; } = int.MaxValue;
-        public string Dependency { get; set; }
         public Intent Intent { get; set; }
-        public int LayoutResource { get; set; }
         public PreferenceManager PreferenceManager => manager ?? parent?.PreferenceManager;
         public ISharedPreferences SharedPreferences => PreferenceManager.GetDefaultSharedPreferences(context ?? HostConsole.Application);
         public event EventHandler<PreferenceChangeEventArgs> PreferenceChange;
         public event EventHandler<PreferenceClickEventArgs> PreferenceClick;
 
         public void SetTitle(int resId) { }
-        public void SetSummary(int resId) { }
         public void SetDefaultValue(Java.Lang.Object value) => defaultValue = value;
         public bool HasKey => !string.IsNullOrEmpty(Key);
-        public bool IsPersistent => Persistent;
         protected bool ShouldPersist() => Persistent && HasKey;
         protected virtual string GetPersistedString(string defaultReturnValue) => ShouldPersist() && SharedPreferences.Contains(Key) ? SharedPreferences.GetString(Key, defaultReturnValue) : defaultReturnValue;
         protected virtual bool PersistString(string value) { if (!ShouldPersist()) return false; SharedPreferences.Edit().PutString(Key, value).Apply(); return true; }
@@ -316,7 +312,6 @@ namespace Android.Preferences
         public string[] GetEntries() => entries;
         public string[] GetEntryValues() => entryValues;
         public int FindIndexOfValue(string v) => Array.IndexOf(entryValues, v);
-        public void SetValueIndex(int index) => Value = entryValues[index];
         internal override string SummaryText => base.SummaryText ?? Entry;
         internal override void Attached() { base.Attached(); if (ShouldPersist() && SharedPreferences.Contains(Key)) value = GetPersistedString(value); }
         protected override void OnSetInitialValue(Java.Lang.Object def) => Value = def?.ToString();
@@ -387,6 +382,4 @@ namespace Android.Preferences
         }
         public override void OnViewCreated(View view, Bundle savedInstanceState) => Refresh();
     }
-
-    public class PreferenceActivity : Activity { }
 }

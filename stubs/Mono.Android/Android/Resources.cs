@@ -46,7 +46,6 @@ namespace Android.Content.Res
         {
             internal static readonly Theme Instance = new Theme();
             public bool ResolveAttribute(int resid, TypedValue outValue, bool resolveRefs) { outValue.ResourceId = resid; outValue.Data = resid == Android.Resource.Attribute.ListPreferredItemHeight ? 64 : 0; return true; }
-            public void ApplyStyle(int resId, bool force) { }
         }
         public class NotFoundException : Java.Lang.RuntimeException { public NotFoundException(string message) : base(message) { } }
 
@@ -78,7 +77,6 @@ namespace Android.Content.Res
         }
         public string GetResourceEntryName(int id) => ResourceTable.Name(id, null);
         public int GetIdentifier(string name, string defType, string defPackage) => ResourceTable.Identifier(name, defType, defPackage);
-        public Stream OpenRawResource(int id) => File.OpenRead(ResourceTable.File("raw", ResourceTable.Name(id, "Raw")) ?? throw new NotFoundException("raw"));
     }
 }
 

@@ -118,7 +118,6 @@ namespace Android.Text.Format
 {
     public class Time : Java.Lang.Object
     {
-        public void SetToNow() { var n = DateTime.Now; Year = n.Year; Month = n.Month - 1; MonthDay = n.Day; Hour = n.Hour; Minute = n.Minute; Second = n.Second; }
         public int Year, Month, MonthDay, Hour, Minute, Second;
         public string Format(string format) => new DateTime(Year, Month + 1, MonthDay, Hour, Minute, Second).ToString(format);
     }

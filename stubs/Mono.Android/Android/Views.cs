@@ -37,9 +37,6 @@ namespace Android.Views
     {
         public interface IOnClickListener { void OnClick(View v); }
         public interface IOnLongClickListener { bool OnLongClick(View v); }
-        public interface IOnTouchListener { bool OnTouch(View v, MotionEvent e); }
-        public interface IOnKeyListener { bool OnKey(View v, Keycode keyCode, KeyEvent e); }
-        public interface IOnFocusChangeListener { void OnFocusChange(View v, bool hasFocus); }
 
         public class KeyEventArgs : EventArgs
         {
@@ -72,7 +69,6 @@ namespace Android.Views
         public static class MeasureSpec
         {
             public static int GetSize(int measureSpec) => measureSpec & 0x3FFFFFFF;
-            public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & unchecked((int)0xC0000000));
             public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => (size & 0x3FFFFFFF) | (int)mode;
         }
 
@@ -81,7 +77,6 @@ namespace Android.Views
         bool enabled = true, focused;
         IOnClickListener clickListener;
         IOnLongClickListener longClickListener;
-        IOnTouchListener touchListener;
         ViewTreeObserver treeObserver;
 
         public View(Context context) { this.context = context; }
@@ -172,8 +167,6 @@ namespace Android.Views
         public event EventHandler<SystemUiVisibilityChangeEventArgs> SystemUiVisibilityChange;
 
         public void SetOnClickListener(IOnClickListener l) { clickListener = l; Clickable = true; }
-        public void SetOnLongClickListener(IOnLongClickListener l) { longClickListener = l; LongClickable = true; }
-        public void SetOnTouchListener(IOnTouchListener l) => touchListener = l;
 
         public virtual bool PerformClick()
         {
@@ -187,7 +180,6 @@ namespace Android.Views
 
         public virtual bool DispatchTouchEvent(MotionEvent e)
         {
-            if (touchListener != null && touchListener.OnTouch(this, e)) return true;
             if (Touch != null) { var a = new TouchEventArgs(true, e); Touch(this, a); if (a.Handled) return true; }
             return OnTouchEvent(e);
         }
@@ -262,7 +254,6 @@ namespace Android.Views
         public void StartAnimation(Android.Views.Animations.Animation animation) => animation?.Run();
         public bool Post(Action action) { Looper.MainLooper.Enqueue(action, 0); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Looper.MainLooper.Enqueue(action, delayMillis); return true; }
-        internal void RaiseSystemUiVisibilityChange() => SystemUiVisibilityChange?.Invoke(this, new SystemUiVisibilityChangeEventArgs(StatusBarVisibility.Visible));
     }
 
     /// <summary>Runs on the UI thread: after the duration the view has the end values.</summary>
@@ -307,7 +298,6 @@ namespace Android.Views
         public virtual void AddView(View child, int index, LayoutParams layoutParams) { child.LayoutParameters = layoutParams; AddView(child, index); }
         public virtual void AddView(View child, int width, int height) { child.LayoutParameters = new LayoutParams(width, height); AddView(child, -1); }
         public virtual void RemoveView(View child) { if (children.Remove(child)) child.Parent = null; }
-        public virtual void RemoveViewAt(int index) => RemoveView(children[index]);
         public virtual void RemoveAllViews() { foreach (var c in children) c.Parent = null; children.Clear(); }
         public virtual bool OnInterceptTouchEvent(MotionEvent ev) => false;
         public void RequestDisallowInterceptTouchEvent(bool disallow) { }
@@ -356,8 +346,6 @@ namespace Android.Views
         public event EventHandler GlobalLayout;
         public bool IsAlive => true;
         public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener l) => listeners.Add(l);
-        public void RemoveOnGlobalLayoutListener(IOnGlobalLayoutListener l) => listeners.Remove(l);
-        public void RemoveGlobalOnLayoutListener(IOnGlobalLayoutListener l) => listeners.Remove(l);
         internal void DispatchGlobalLayout() { foreach (var l in listeners.ToArray()) l.OnGlobalLayout(); GlobalLayout?.Invoke(this, EventArgs.Empty); }
     }
 
@@ -614,8 +602,6 @@ namespace Android.Views.Animations
         public class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs(Animation animation) { Animation = animation; } public Animation Animation { get; } }
         public long Duration { get; set; }
         public long StartOffset { get; set; }
-        public bool FillAfter { get; set; }
-        public IInterpolator Interpolator { get; set; }
         public event EventHandler<AnimationStartEventArgs> AnimationStart;
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
         internal void Run()
@@ -624,6 +610,5 @@ namespace Android.Views.Animations
             Looper.MainLooper.Enqueue(() => AnimationEnd?.Invoke(this, new AnimationEndEventArgs(this)), Duration + StartOffset);
         }
     }
-    public interface IInterpolator { }
     public class AlphaAnimation : Animation { public AlphaAnimation(float fromAlpha, float toAlpha) { } }
 }

@@ -37,14 +37,12 @@ namespace Android.Widget
             public ImeAction ActionId { get; }
             public KeyEvent Event { get; }
         }
-        public interface IOnEditorActionListener { bool OnEditorAction(TextView v, ImeAction actionId, KeyEvent e); }
         public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
 
         string text = "";
         Color textColor = Color.Black;
         IInputFilter[] filters = new IInputFilter[0];
         readonly List<ITextWatcher> watchers = new List<ITextWatcher>();
-        IOnEditorActionListener editorActionListener;
 
         public TextView(Context context) : base(context) { }
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs) { }
@@ -53,7 +51,6 @@ namespace Android.Widget
 
         /// <summary>Setting the text fires the text watchers; only typing is filtered (as on Android).</summary>
         public string Text { get => text; set => SetText(value, BufferType.Normal); }
-        public ICharSequence TextFormatted { get => new Java.Lang.String(text); set => Text = value?.ToString(); }
         public void SetText(string value, BufferType type) => Replace(0, text.Length, value ?? "");
         public void SetText(ICharSequence value, BufferType type) => SetText(value?.ToString(), type);
         public void SetText(int resId) { }
@@ -95,17 +92,14 @@ namespace Android.Widget
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
         public event EventHandler<EditorActionEventArgs> EditorAction;
         public void AddTextChangedListener(ITextWatcher watcher) => watchers.Add(watcher);
-        public void SetOnEditorActionListener(IOnEditorActionListener l) => editorActionListener = l;
 
         /// <summary>The keyboard's action key (Enter): runs the editor action listeners.</summary>
         public virtual void OnEditorAction(ImeAction actionCode)
         {
             var e = new KeyEvent(KeyEventActions.Down, Keycode.Enter);
-            if (editorActionListener != null && editorActionListener.OnEditorAction(this, actionCode, e)) return;
             if (EditorAction != null) { var a = new EditorActionEventArgs(true, actionCode, e); EditorAction(this, a); if (a.Handled) return; }
             if (actionCode == ImeAction.Next) FocusNext();
         }
-        internal bool HasEditorAction => editorActionListener != null || EditorAction != null;
         void FocusNext()
         {
             var all = HostConsole.Flatten(RootView).Where(v => v.Focusable && v.IsShown && v.Enabled && v is EditText).ToList();
@@ -115,7 +109,6 @@ namespace Android.Widget
 
         public string Hint { get; set; }
         public string Error { get; set; }
-        public Color CurrentTextColor => textColor;
         public void SetTextColor(Color color) => textColor = color;
         public void SetTextColor(ColorStateList colors) => textColor = new Color(colors.DefaultColor);
         public float TextSize { get; set; } = 14;
@@ -254,7 +247,6 @@ namespace Android.Widget
         protected CompoundButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         protected CompoundButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-        public ColorStateList ButtonTintList { get; set; }
         public void SetOnCheckedChangeListener(IOnCheckedChangeListener l) => listener = l;
         public virtual bool Checked
         {
@@ -404,7 +396,6 @@ namespace Android.Widget
             public LayoutParams(int column) : base(WrapContent, WrapContent) { Column = column; }
             public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
             public int Column { get; set; }
-            public int Span { get; set; } = 1;
         }
     }
 

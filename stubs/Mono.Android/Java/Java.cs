@@ -38,7 +38,6 @@ namespace Java.Lang
     {
         readonly object v;
         public Value(object v) { this.v = v; }
-        public object Boxed => v;
         public override string ToString() => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture).Replace("True", "true").Replace("False", "false");
         public override bool Equals(object o) => o is Value x ? Equals(x.v, v) : Equals(o, v);
         public override int GetHashCode() => v?.GetHashCode() ?? 0;
@@ -83,11 +82,6 @@ namespace Java.Lang
         public override string ToString() => value;
         public override bool Equals(object o) => o is String s ? s.value == value : o is string t && t == value;
         public override int GetHashCode() => value.GetHashCode();
-    }
-
-    public static class CharSequenceExtensions
-    {
-        public static ICharSequence ToCharSequence(this string s) => s == null ? null : new String(s);
     }
 
     public class Throwable : System.Exception

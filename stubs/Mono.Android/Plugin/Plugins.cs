@@ -50,7 +50,6 @@ namespace Plugin.Media.Abstractions
     {
         public MediaFile(string path) { Path = path; }
         public string Path { get; }
-        public Stream GetStream() => File.OpenRead(Path);
         public void Dispose() { }
     }
 

@@ -77,7 +77,7 @@ namespace ScanditBarcodePicker.Android
     /// <summary>The layer over the camera picture; the app adds its own views to it.</summary>
     public class ScanOverlay : RelativeLayout
     {
-        public const int GuiStyleDefault = 0, GuiStyleLocationsOnly = 2;
+        public const int GuiStyleLocationsOnly = 2;
         internal ScanOverlay(Context context) : base(context) { }
         public int GuiStyle { get; private set; }
         public bool BeepEnabled { get; private set; } = true;

@@ -53,7 +53,7 @@ namespace BaseMasterData.Shared.Util
             var mappingTable = new MappingTable(tableType);
 
             // Liste aller Elemente
-            var items = GetAll(tableType, where, groupBy, mappingTable.AcquisitionTime);
+            var items = GetAll(tableType, where, groupBy, mappingTable.AcquisitionTime, -1);
 
             // An empty table is reported as an error before asking the user or touching the export
             // folder.

@@ -8301,6 +8301,10 @@ namespace BaseMasterData.Shared.wsFieldForce {
         
         private product productField;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private int salesIdField;
@@ -8682,6 +8686,26 @@ namespace BaseMasterData.Shared.wsFieldForce {
             }
             set {
                 this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

@@ -3533,6 +3533,10 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private string purchaseOrderItemIdField;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private string serialField;
@@ -4022,6 +4026,26 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.purchaseOrderItemIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         
@@ -7897,6 +7921,8 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private bool isDeletedFieldSpecified;
         
+        private purchaseOrderItem[] itemsField;
+        
         private string orderCommentField;
         
         private System.DateTime orderDateField;
@@ -8182,6 +8208,16 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public purchaseOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
             }
         }
         

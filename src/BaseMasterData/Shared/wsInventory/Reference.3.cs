@@ -2777,6 +2777,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private bool productionYearFieldSpecified;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private string serialnumberField;
@@ -3440,6 +3444,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.productionYearFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

@@ -9025,6 +9025,10 @@ namespace BaseMasterData.Shared.wsStandardInfo {
         
         private string productVariantNoField;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private string serialNumberField;
@@ -9382,6 +9386,26 @@ namespace BaseMasterData.Shared.wsStandardInfo {
             }
             set {
                 this.productVariantNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

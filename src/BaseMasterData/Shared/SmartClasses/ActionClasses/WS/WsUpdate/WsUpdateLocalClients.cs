@@ -15,7 +15,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
         {
             bool WsFunc()
             {
-                if (SmartUtil.ProjectConfig.Webservice == Enums.EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                if (SmartUtil.ProjectConfig.Webservice == Enums.EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                     throw new WebserviceNotImplementedException();
 
                 return SmartUtilWsSOAP.WsUpdateLocalClients();

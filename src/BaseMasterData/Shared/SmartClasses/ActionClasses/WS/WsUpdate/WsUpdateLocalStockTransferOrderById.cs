@@ -19,7 +19,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             return SmartUtilWs.WsUpdateLocal(this
                 , delegate
                 {
-                    if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                    if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                         throw new WebserviceNotImplementedException();
 
                     return SmartUtilWsSOAP.WsUpdateLocalStockTransferOrderById(this, replacedOrderId);

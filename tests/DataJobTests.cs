@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using AndroidCommon.Activities;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.Util;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>
+    /// Sync, import, export and update jobs (jobs.md §8, 31-41) against the server stand-in, through the app's own
+    /// classes as its menus and pages join them.
+    /// </summary>
+    [Collection("App")]
+    public class DataJobTests
+    {
+        private readonly AppHost app;
+
+        public DataJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        /// <summary>Waits (up to 30 s) until the app's background work made the condition true; returns the screen.</summary>
+        private string Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 300 && !condition(); i++)
+                System.Threading.Thread.Sleep(100);
+            HostConsole.WaitIdle();
+            return app.Screen;
+        }
+
+        // Job 31: the masterdata archive of the HTTP host (/databases/masterdata/masterdata.tar.gz) replaces the
+        // local masterdata database; its products are then found locally and the archive's date is remembered.
+        [Fact]
+        public void HttpImportReplacesTheMasterdataDatabase()
+        {
+            app.LoginAsDemo();
+            Assert.True(new HttpUpdateLocalMasterdataDatabase { ShowProgressBar = false }.Perform());
+            Assert.True(DataAccess.Count(DataAccess.CsProductType) > 0);
+            Assert.NotEqual(default, SmartUtil.CurrentSmartForm.GetDateTimePref("HttpMasterdataLastModified"));
+        }
+
+        // Job 33: captured inventory rows are listed on the data menu's send page and sent by WS (setInventory);
+        // the server then holds them and the page's count drops.
+        [Fact]
+        public void DataMenuSendsCapturedDataToTheServer()
+        {
+            var menu = app.LoginAsDemo();
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-1001", Quantity = 4, Processed = true });
+            var before = app.Server.Store.All("inventory").Count();
+
+            var data = app.Do("tap " + AppHost.Number(menu, "Daten"));
+            var page = app.Do("tap " + AppHost.Number(data, "exportieren"));
+            Assert.IsType<CentralModulesSendData_Page1>(HostConsole.FrontActivity);
+            Assert.Contains("Inventur", page);
+            Assert.Contains("[x] | 1 | Inventur", page);
+            Assert.Contains("Sollen die Daten", app.Do("tap " + AppHost.Number(page, "] item \"Senden")));
+            app.Do("answer Ja");
+            var after = Until(() => !app.Screen.Contains("progress (busy)"));
+
+            Assert.Equal(before + 1, app.Server.Store.All("inventory").Count());
+            Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 0"));
+            Assert.Contains("[ ] | 0 | Inventur", after);
+            app.Do("key back");
+            app.Do("key back");
+        }
+
+        // Job 35: with the export mode Local the same send page writes the captured rows to a CSV file in the public
+        // export folder and names it in an info dialog.
+        [Fact]
+        public void DataMenuExportsCapturedDataToACsvFile()
+        {
+            var menu = app.LoginAsDemo();
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-3535", Quantity = 7, Processed = true });
+            var mode = SmartUtil.ProjectConfig.ExportMode;
+            SmartUtil.ProjectConfig.ExportMode = EExportMode.Local;
+            try
+            {
+                var page = app.Do("tap " + AppHost.Number(app.Do("tap " + AppHost.Number(menu, "Daten")), "exportieren"));
+                app.Do("tap " + AppHost.Number(page, "] item \"Senden"));
+                app.Do("answer Ja");
+                var info = Until(() => app.Screen.Contains("-- dialog"));
+                var file = System.Text.RegularExpressions.Regex.Match(info, "\"(/[^\"]+\\.csv)\"").Groups[1].Value;
+                Assert.True(file.StartsWith(Path.Combine(app.DataRoot, "storage", "SELDANIX")) && file.Contains("/export/"), info);
+                Assert.Contains("A-3535", File.ReadAllText(file));
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.ExportMode = mode;
+                app.Do("answer OK");
+                app.Do("key back");
+                app.Do("key back");
+            }
+        }
+
+        // Job 32: with the import mode Local a CSV file in the base plugin's import folder replaces the products
+        // (ImportColumns name the product columns, ImportIgnoreRows skips the header).
+        [Fact]
+        public void CsvFileInTheImportFolderReplacesTheProducts()
+        {
+            var config = SmartUtil.ProjectConfig;
+            var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
+            (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = (EImportMode.Local, EImportType.CSV, new List<string> { "ArticleNo", "Text1", "Price" }, 1);
+            var folder = Path.Combine(SmartUtil.MasterDataPluginDir, "import");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "masterdata.csv"), "Artikel;Text;Preis\nA-3201;Bolt M8;1,25\nA-3202;Nut M8;0,40\n");
+            try
+            {
+                var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
+                Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
+                Assert.Equal(2, DataAccess.Count(DataAccess.CsProductType));
+                Assert.Equal(1.25, DataAccess.Get<CsProduct>("articleNo = 'A-3201'").Price);
+            }
+            finally
+            {
+                (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = before;
+            }
+        }
+
+        // Job 41: the options menu's Update reads versions.txt of the update host, finds 1.0.1 for the app's 1.0.0,
+        // asks, downloads and unpacks the package and hands the APK to the system's package installer (its prompt shows).
+        [Fact]
+        public void UpdateDownloadsTheNewerVersion()
+        {
+            app.LoginAsDemo();
+            app.Do("tap " + AppHost.Number(app.Do("menu"), "menu-item \"Update"));
+            Assert.Contains("Ein Update ist verfügbar", Until(() => app.Screen.Contains("-- dialog")));
+            app.Do("answer Ja");
+            var installer = Until(() => app.Screen.Contains("== Paketinstaller"));
+            Assert.Contains("Update für diese vorhandene App installieren", installer);
+            Assert.True(File.Exists(Path.Combine(SmartUtil.RootUpdateDir, "1.0.1.apk")), installer);
+            app.Do("tap " + AppHost.Number(installer, "Abbrechen"));
+        }
+
+        // Job 34: with SendDataToWsInBackgroundThread the main menu starts BackgroundWsSending when it resumes; after
+        // its interval the checked captures go to the server and a toast tells the user.
+        [Fact]
+        public void MainMenuSendsCapturesInTheBackground()
+        {
+            var menu = app.LoginAsDemo();
+            var config = SmartUtil.ProjectConfig;
+            var before = (config.SendDataToWsInBackgroundThread, config.BackgroundWsSendingInterval);
+            (config.SendDataToWsInBackgroundThread, config.BackgroundWsSendingInterval) = (true, 500);
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-3434", Quantity = 34, Processed = true });
+            var count = app.Server.Store.All("inventory").Count();
+            try
+            {
+                app.Do("tap " + AppHost.Number(menu, "Daten"));
+                var seen = app.Do("key back");
+                Until(() => (seen += app.Screen).Contains("toast: Die erfassten Daten wurden erfolgreich gesendet!"));
+                Assert.Contains("erfolgreich gesendet", seen);
+                Assert.Equal(count + 1, app.Server.Store.All("inventory").Count());
+                Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 0"));
+            }
+            finally
+            {
+                (config.SendDataToWsInBackgroundThread, config.BackgroundWsSendingInterval) = before;
+                // the job ended after its pass; ended and dropped as the menu's stop does, so a later start is fresh
+                SmartMenuActivity.BackgroundWsSending?.Stop();
+                SmartMenuActivity.BackgroundWsSending = null;
+            }
+        }
+
+        // Job 32 over FTP: with the import mode FTP the file masterdata.csv is fetched from the FTP server's import
+        // path (Debian's python3-pyftpdlib, anonymous, on 127.0.0.1) into the import folder and imported.
+        [Fact]
+        public void FtpImportFetchesTheCsvFileAndReplacesTheProducts()
+        {
+            var root = Path.Combine(app.DataRoot, "ftp-root");
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "masterdata.csv"), "Artikel;Text;Preis\nA-3211;Bolt M10;2,10\n");
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var config = SmartUtil.ProjectConfig;
+            var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
+            using (var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true }))
+            {
+                try
+                {
+                    ftp.BeginErrorReadLine();
+                    Until(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch { return ftp.HasExited; } });
+                    Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
+                    SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
+                    SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
+                    (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = (EImportMode.FTP, EImportType.CSV, new List<string> { "ArticleNo", "Text1", "Price" }, 1);
+
+                    var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
+                    Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
+                    Assert.True(File.Exists(Path.Combine(SmartUtil.MasterDataPluginDir, "import", "masterdata.csv")));
+                    Assert.Equal("Bolt M10", DataAccess.Get<CsProduct>("articleNo = 'A-3211'")?.Text1);
+                }
+                finally
+                {
+                    (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = before;
+                    if (!ftp.HasExited) ftp.Kill();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Android.App;
+using AndroidCommon;
+using AndroidCommon.Activities;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
+using ICSharpCode.SharpZipLib.GZip;
+using ICSharpCode.SharpZipLib.Tar;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>Jobs of the expired password, the offline licence file, the device scanner and Bluetooth printing.</summary>
+    [Collection("App")]
+    public class MiscJobTests
+    {
+        private readonly AppHost app;
+
+        public MiscJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        private string Tap(string screen, string text) => app.Do("tap " + AppHost.Number(screen, text));
+
+        private static string Tail(string file)
+        {
+            using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                var all = r.ReadToEnd();
+                return all.Substring(Math.Max(0, all.Length - 5000));
+            }
+        }
+
+        /// <summary>Waits until no main action list runs any more.</summary>
+        private void Idle()
+        {
+            for (int i = 0; i < 200 && BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList.MainActionList != null; i++) System.Threading.Thread.Sleep(100);
+            app.Do("wait 0.2");
+        }
+
+        /// <summary>Waits while an action list still runs on its worker thread (progress shown).</summary>
+        private string Settled()
+        {
+            for (int i = 0; i < 100 && app.Screen.Contains("progress (busy)"); i++) System.Threading.Thread.Sleep(100);
+            return app.Do("wait 0.2");
+        }
+
+        // Job 11: the REST login of the server's user with an expired password (error 109100102) shows the error and
+        // opens ChangePasswordActivity; a repeat that differs is refused, then the new password is set through
+        // /StandardOperations/changePassword, and a login with it reaches the main menu.
+        [Fact]
+        public void ExpiredPasswordIsChangedAndTheNewOneLogsIn()
+        {
+            var webservice = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+            try
+            {
+                app.ToLoginPage();
+                var s = app.Login("expired", "expired");
+                Assert.Contains("Bitte ändern Sie Ihr Passwort", s);
+                s = app.Do("answer " + SmartUtil.Translate("lang:buttonOK"));
+                Assert.IsType<ChangePasswordActivity>(HostConsole.FrontActivity);
+
+                app.Do("type " + AppHost.Number(s, "] edit") + " expired");
+                app.Do("type " + AppHost.Number(s, "] edit", 1) + " neu-4711");
+                app.Do("type " + AppHost.Number(s, "] edit", 2) + " neu-4712");
+                var confirm = "\"" + SmartUtil.Translate("lang:buttonConfirm") + "\"";
+                Tap(s, confirm);
+                s = Settled();
+                Assert.Contains(SmartUtil.Translate("lang:errorRepeatedNewPasswordDoesNotMatch"), s);
+                s = app.Do("answer " + SmartUtil.Translate("lang:buttonOK"));
+                Idle();
+                Assert.Equal("expired", (string)app.Server.Store.FindById("user", "expired")["password"]);
+
+                app.Do("type " + AppHost.Number(s, "] edit", 2) + " neu-4711");
+                Tap(s, confirm);
+                Idle();
+                Assert.Equal("neu-4711", (string)app.Server.Store.FindById("user", "expired")["password"]);
+
+                app.ToLoginPage();
+                s = app.Login("expired", "neu-4711");
+                Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                Assert.Equal("Expired Password", SmartUtil.CurrentUser.Name);
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = webservice;
+                app.ToLoginPage();
+            }
+        }
+
+        // Job 6, refusal: config/licenses.tar.gz holding a licenses.xml for another device is read as InitApp reads it
+        // at start, but no entry is licensed and no licence is written.
+        [Fact]
+        public void OfflineLicenceFileForAnotherDeviceIsNotApplied()
+        {
+            var entry = SmartUtilLicense.GetAllLicenseRegistryEntries().First(x => !x.IsLicensed);
+            var xml = "<licenses><offlineActivationInfo><deviceSerial>OTHER-DEVICE-0815</deviceSerial><license><pluginId>" + entry.Id
+                      + "</pluginId><productId>" + entry.ProductId + "</productId><serial>" + entry.ProductId + "000000000001</serial>"
+                      + "<unlockKey>0123456789ABCDEF</unlockKey></license></offlineActivationInfo></licenses>";
+            var file = Path.Combine(SmartUtil.CoreConfigPath, "licenses.tar.gz");
+            using (var tar = new TarOutputStream(new GZipOutputStream(File.Create(file)), Encoding.UTF8))
+            {
+                var bytes = Encoding.UTF8.GetBytes(xml);
+                var tarEntry = TarEntry.CreateTarEntry("licenses.xml");
+                tarEntry.Size = bytes.Length;
+                tar.PutNextEntry(tarEntry);
+                tar.Write(bytes, 0, bytes.Length);
+                tar.CloseEntry();
+            }
+            try
+            {
+                SmartUtilLicense.LicenseDeviceOfflineByFile(file);
+                SmartUtilLicense.WriteLicenseInformationToLog();
+                Assert.False(SmartUtilLicense.IsLicensed(entry.Id));
+                Assert.Contains("ProductId " + entry.ProductId + " licensed False", Tail(SmartUtil.CoreLogFilePath));
+                Assert.False(File.Exists(SmartUtil.CoreLicensePath) && File.ReadAllText(SmartUtil.CoreLicensePath).Contains("<license "));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.True(app.LoginAsDemo().Contains("\"Abmelden\""));
+        }
+
+        // Job 20: on a Honeywell device OpenHoneywellScannerAndSetConfiguration opens the reader and sets its prefix,
+        // AIM id and suffix and the symbologies; a console scan then reaches the focused field of the capture page
+        // through the reader's BarcodeDataReady (not the scanner broadcast), while a symbology switched off on the
+        // reader is not read by it. CloseHoneywellScanner releases the reader.
+        [Fact]
+        public void HoneywellReaderIsConfiguredAndDeliversScans()
+        {
+            var s = app.LoginAsDemo();
+            s = Tap(s, "\"Erfassung\"");
+            Environment.SetEnvironmentVariable("ANDROID_MANUFACTURER", "Honeywell");
+            try
+            {
+                Assert.True(new OpenHoneywellScannerAndSetConfiguration { SetDecoderSettingEan13 = ESetDecoderSetting.Enabled, SetDecoderSettingCode128 = ESetDecoderSetting.Disabled }.Perform());
+                app.Do("scan 4099999999991 EAN13");
+                s = Settled();
+                Assert.Contains("edit-auto \"4099999999991\"", s);
+                Assert.DoesNotContain("Barcode scanned: 4099999999991", Tail(SmartUtil.CoreLogFilePath));
+
+                app.Do("scan 4099999999992 CODE128");
+                Settled();
+                Assert.Contains("Barcode scanned: 4099999999992", Tail(SmartUtil.CoreLogFilePath));
+                Assert.True(new CloseHoneywellScanner().Perform());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ANDROID_MANUFACTURER", null);
+            }
+            Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
+        }
+
+        // Job 39: a Bluetooth print action run by an action list on a device without a radio (no adapter): the list
+        // fails with the app's error dialog, nothing is printed and no printer is remembered.
+        [Fact]
+        public void BluetoothPrintWithoutRadioFails()
+        {
+            app.LoginAsDemo();
+            var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
+            var list = new SActionList { Id = 599 };
+            list.Actions.Add(new PrintDeliveryShiplistReceipt { ShipmentWhere = "1 = 1", CommentWhere = "1 = 1" });
+            System.Threading.Tasks.Task<bool> run = null;
+            activity.RunOnUiThread(() => run = activity.PerformMainActionList(list));
+            var s = Settled();
+            Assert.Contains("dialog: " + SmartUtil.Translate("lang:error"), s);
+            app.Do("answer " + SmartUtil.Translate("lang:buttonOK"));
+            Assert.False(run.Result);
+            Assert.Equal("", activity.GetPrefValue("LastBluetoothDeviceAddress", ""));
+            Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
+        }
+    }
+}

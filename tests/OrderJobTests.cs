@@ -1,0 +1,173 @@
+using System.Linq;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using BaseMasterData.Shared.Util;
+using QuasaRio.Stubs.Server;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>
+    /// Jobs 24, 26-30: the warehouse, transport and sales work orders of the other modules, downloaded and sent through
+    /// the app's own WS actions over SOAP (the config's backend) against the server stand-in, as a page runs them
+    /// behind the licence gate; the modules' tables are added as InitApp makes them for a config that uses them.
+    /// </summary>
+    [Collection("App")]
+    public class OrderJobTests
+    {
+        private readonly AppHost app;
+
+        public OrderJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        // Job 24: getPurchaseOrdersByFilters, getStockTransferOrderById and getTourInstancesByFilters fill the order and order item tables.
+        [Fact]
+        public void DownloadsPurchaseStockTransferAndTourOrders()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage,
+                EDataTable.CsStockTransferOrder, EDataTable.CsStockTransferOrderItem, EDataTable.CsStockTransfer, EDataTable.CsStockTransferItem, EDataTable.CsTourInstance, EDataTable.CsTourInstanceItem, EDataTable.CsShipment);
+            Assert.True(new WsUpdateLocalPurchaseOrdersByFilters { OrderNo = "B-3001" }.Perform());
+            var purchaseOrder = DataAccess.Get<CsPurchaseOrder>("wsId = '3001'");
+            Assert.Equal(2, DataAccess.Count(typeof(CsPurchaseOrderItem), "orderId = " + purchaseOrder.Id));
+            Assert.True(new WsUpdateLocalStockTransferOrderById { OrderId = "4001" }.Perform());
+            var stockTransferOrder = DataAccess.Get<CsStockTransferOrder>("wsId = '4001'");
+            Assert.True(DataAccess.Exists(typeof(CsStockTransferOrderItem), "orderId = " + stockTransferOrder.Id + " AND wsId = '40011'"));
+            Assert.True(new WsUpdateLocalTourInstancesByFilters().Perform());
+            Assert.True(DataAccess.Exists(typeof(CsTourInstance), "wsId = '8001'"));
+        }
+
+        // Job 26: a goods receipt of B-3001 goes out by setGoodsReceipt (which clears the order on the device); on the next
+        // start of the order, getGoodsReceiptByPurchaseOrderId brings the receipt back to it and marks the order in progress.
+        [Fact]
+        public void ReceivesGoodsAgainstAPurchaseOrder()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+            Assert.True(new WsUpdateLocalPurchaseOrderById { OrderId = "3001" }.Perform());
+            var order = DataAccess.Get<CsPurchaseOrder>("wsId = '3001'");
+            var orderItem = DataAccess.Get<CsPurchaseOrderItem>("orderId = " + order.Id + " AND wsId = '30011'");
+            var capture = new CsGoodsReceipt { OrderId = order.Id, OrderWsId = "3001", OrderNo = order.OrderNo, Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = capture.Id, OrderId = order.Id, OrderWsId = "3001", OrderItemId = orderItem.Id, OrderItemWsId = "30011", ProductWsId = "1001", Quantity = 480, Processed = true });
+            Assert.True(Send(new WsSendLocalGoodsReceipts(), capture));
+            var sent = app.Server.Store.All("goodsReceipt").Last();
+            Assert.Equal("3001", EntityStore.Str(EntityStore.Get(sent, "purchaseOrderId")));
+            Assert.Equal(480m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
+            Assert.False(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001'"));
+
+            Assert.True(new WsUpdateLocalPurchaseOrderById { OrderId = "3001" }.Perform());
+            Assert.True(new WsUpdateLocalGoodsReceiptByPurchaseOrderId { OrderWsId = "3001" }.Perform());
+            var held = app.Server.Store.All("goodsReceipt").First(x => EntityStore.Str(EntityStore.Get(x, "purchaseOrderId")) == "3001");
+            var receipt = DataAccess.Get<CsGoodsReceipt>("orderWsId = '3001' AND wsId = '" + EntityStore.Str(held["id"]) + "'");
+            Assert.Equal(((Newtonsoft.Json.Linq.JArray)held["items"]).Count, DataAccess.Count(typeof(CsGoodsReceiptItem), "captureId = " + receipt.Id + " AND orderItemWsId IS NOT NULL"));
+            Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001' AND inProgress = 1"));
+        }
+
+        // Job 26, no receipt on the server for the order: an error unless the action ignores an empty result.
+        [Fact]
+        public void AMissingGoodsReceiptIsAnErrorUnlessIgnored()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+            Assert.True(new WsUpdateLocalGoodsReceiptByPurchaseOrderId { OrderWsId = "3999", IgnoreEmptyResult = true }.Perform());
+            var error = Assert.ThrowsAny<System.Exception>(() => new WsUpdateLocalGoodsReceiptByPurchaseOrderId { OrderWsId = "3999" }.Perform());
+            Assert.Equal("GoodsReceipt not found!", error.Message);
+        }
+
+        // Job 27: the inventory instance comes by REST (the action is REST-only), the count goes out by setInventory.
+        [Fact]
+        public void CountsInventory()
+        {
+            Prepare(EDataTable.CsInventoryInstance, EDataTable.CsInventory, EDataTable.CsInventoryItem);
+            var before = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+            try
+            {
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(new WsUpdateLocalInventoryInstancesByFilters { WsId = "5001" }.Perform());
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = before;
+            }
+            Assert.True(DataAccess.Exists(typeof(CsInventoryInstance), "wsId = '5001'"));
+            var capture = new CsInventory { InventoryInstanceWsId = "5001", SectionNo = "01", StoreNo = "1", Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, ProductWsId = "1002", Articleno = "A-1002", Quantity = 3, Processed = true });
+            Assert.True(Send(new WsSendLocalInventories(), capture));
+
+            var sent = app.Server.Store.All("inventory").Last();
+            Assert.Equal("5001", EntityStore.Str(EntityStore.Get(sent, "inventoryInstance.id")));
+            Assert.Equal(3m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
+        }
+
+        // Job 28: a stock transfer of T-4001 goes out by setStockTransfer, a stock correction by setStockCorrection.
+        [Fact]
+        public void SendsStockTransferAndStockCorrection()
+        {
+            Prepare(EDataTable.CsStockTransferOrder, EDataTable.CsStockTransferOrderItem, EDataTable.CsStockTransfer, EDataTable.CsStockTransferItem, EDataTable.CsStockTransferItemImage,
+                EDataTable.CsStockCorrection, EDataTable.CsStockCorrectionItem);
+            var transfer = new CsStockTransfer { OrderWsId = "4001", Processed = true };
+            DataAccess.Insert(transfer);
+            DataAccess.Insert(new CsStockTransferItem { CaptureId = transfer.Id, OrderWsId = "4001", OrderItemWsId = "40011", ProductWsId = "1002", Quantity = 2, Processed = true });
+            Assert.True(Send(new WsSendLocalStockTransfers(), transfer));
+            var sentTransfer = app.Server.Store.All("stockTransfer").Last();
+            Assert.Equal(2m, EntityStore.ToDecimal(EntityStore.Get(sentTransfer, "items.quantity")));
+
+            var correction = new CsStockCorrection { Processed = true };
+            DataAccess.Insert(correction);
+            DataAccess.Insert(new CsStockCorrectionItem { CaptureId = correction.Id, ProductId = "1003", ArticleNo = "A-1003", Quantity = 38, Processed = true });
+            Assert.True(Send(new WsSendLocalStockCorrections(), correction));
+            var sentCorrection = app.Server.Store.All("stockCorrection").Last();
+            Assert.Equal(38m, EntityStore.ToDecimal(EntityStore.Get(sentCorrection, "items.quantity")));
+        }
+
+        // Job 29: the driver begins tour T1; setTourInstance carries the new status to the server.
+        [Fact]
+        public void SetsTheTourStatus()
+        {
+            Prepare(EDataTable.CsTourInstance, EDataTable.CsTourInstanceItem, EDataTable.CsShipment);
+            Assert.True(new WsUpdateLocalTourInstancesByFilters().Perform());
+            Assert.True(new WsSetTourStatusForTourInstance { TourInstanceWhere = "wsId = '8001'", TourStatus = "10_10", SetBeginTime = true }.Perform());
+            var sent = app.Server.Store.All("tourInstance").Last();
+            Assert.Equal("8001", EntityStore.Str(sent["id"]));
+            Assert.Equal("10_10", EntityStore.Str(EntityStore.Get(sent, "tourStatus")));
+        }
+
+        // Job 30: a field sale to customer C-100 goes out by setSales.
+        [Fact]
+        public void SendsASale()
+        {
+            Prepare(EDataTable.CsSales, EDataTable.CsSalesItem, EDataTable.CsSalesImage);
+            var sale = new CsSales { CustomerWsId = "801", CustomerNo = "C-100", Processed = true };
+            DataAccess.Insert(sale);
+            DataAccess.Insert(new CsSalesItem { CaptureId = sale.Id, ProductId = "1001", ArticleNo = "A-1001", Price = 0.12, Quantity = 100, Processed = true });
+            Assert.True(Send(new WsSendLocalSales(), sale));
+            var sent = app.Server.Store.All("sales").Last();
+            Assert.Equal("C-100", EntityStore.Str(EntityStore.Get(sent, "customerNo")));
+            Assert.Equal(100m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
+        }
+
+        /// <summary>The module's tables (InitApp makes them for a config that uses the module) and a SOAP login as demo.</summary>
+        private static void Prepare(params EDataTable[] tables)
+        {
+            SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(tables.Except(SmartUtil.ProjectConfig.AdditionalUsedTables));
+            SmartUtil.InitDatabaseTables();
+            SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });
+        }
+
+        /// <summary>Sends one capture as the page's send button does, without the question; afterwards no unsent copy of it is left.</summary>
+        private static bool Send<T>(WsSendLocalCaptures send, T capture) where T : SDataClassCapture
+        {
+            send.CaptureWhere = "id = " + capture.Id;
+            send.AskUserBeforeSending = false;
+            send.CheckIfItemsCapturedForCurrentOrder = false;
+            var result = send.Perform();
+            Assert.False(DataAccess.Exists(typeof(T), "id = " + capture.Id + " AND isSended = 0"));
+            return result;
+        }
+    }
+}

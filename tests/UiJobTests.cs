@@ -1,0 +1,295 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using AndroidCommon;
+using AndroidCommon.Activities;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Util;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>
+    /// Jobs of the menus, licence pages, settings and data menu, done through the console as a user does them.
+    /// Each test starts from the login page or the main menu and ends on the login page.
+    /// </summary>
+    [Collection("App")]
+    public class UiJobTests
+    {
+        private readonly AppHost app;
+
+        public UiJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        string Tap(string screen, string text) => app.Do("tap " + AppHost.Number(screen, text));
+
+        /// <summary>The top main menu: logs in from the login page, or goes back from deeper screens.</summary>
+        string MainMenu()
+        {
+            var s = app.LoginAsDemo();
+            for (int i = 0; i < 6 && !(HostConsole.FrontActivity is SmartMainMenuActivity && s.Contains("\"Abmelden\"")); i++)
+            {
+                if (HostConsole.OpenDialogs.Count > 0) s = app.Do("answer OK");
+                s = HostConsole.FrontActivity is LoginActivity ? app.LoginAsDemo() : app.Do("key back");
+            }
+            Assert.Contains("\"Abmelden\"", s);
+            return s;
+        }
+
+        /// <summary>Back to the main menu, then logged out to the login page.</summary>
+        void Leave()
+        {
+            var s = Tap(MainMenu(), "\"Abmelden\"");
+            s = app.Do("answer Ja");
+            Assert.IsAssignableFrom<LoginActivity>(HostConsole.FrontActivity);
+        }
+
+        /// <summary>Opens the login page anew (as at a start with the config as it is now) above the first one.</summary>
+        Activity NewLoginPage()
+        {
+            var first = LoginActivity.Instance;
+            first.RunOnUiThread(() => first.StartActivity(first.GetType()));
+            HostConsole.WaitIdle();
+            app.Do("wait 1");
+            return first;
+        }
+
+        /// <summary>Closes the login page opened by NewLoginPage (the front one), back to the first.</summary>
+        void CloseLoginPage(Activity first)
+        {
+            var login = HostConsole.FrontActivity;
+            if (login != first) login.RunOnUiThread(() => login.Finish());
+            HostConsole.WaitIdle();
+            LoginActivity.Instance = (LoginActivity)first;
+            Assert.Same(first, HostConsole.FrontActivity);
+        }
+
+        // Job 4: Licence online, then with a pool number: the licence server stand-in refuses, the app shows it and
+        // licenses nothing.
+        [Fact]
+        public void LicenceOnlineWithPoolNumberIsRefused()
+        {
+            var s = Tap(MainMenu() + app.Do("menu"), "menu-item \"Lizenz\"");
+            s = Tap(s, "\"Online lizenzieren\"");
+            Assert.Contains("Keine registrierte Lizenz gefunden!", s);
+            s = app.Do("answer OK");
+            Assert.IsType<LicenseActivity_Page3>(HostConsole.FrontActivity);
+            s = app.Do("type " + AppHost.Number(s, "] edit") + " 4711");
+            s = Tap(s, "\"Lizenzieren\"");
+            Assert.Contains("Fehler bei der Lizenzierung (Activation refused", s);
+            app.Do("answer OK");
+            Assert.DoesNotContain(SmartUtilLicense.LicenseManager.Registry, x => x.IsLicensed);
+            Assert.False(File.Exists(SmartUtil.CoreLicensePath) && File.ReadAllText(SmartUtil.CoreLicensePath).Contains("<license "));
+            Leave();
+        }
+
+        // Job 5: Licence manually with a key of the registered product and a wrong unlock code: refused with a
+        // message, the unlock field turns red, nothing licensed.
+        [Fact]
+        public void LicenceManuallyRefusesAWrongUnlockCode()
+        {
+            var s = Tap(MainMenu() + app.Do("menu"), "menu-item \"Lizenz\"");
+            s = Tap(s, "\"Manuell lizenzieren\"");
+            var productId = SmartUtilLicense.LicenseManager.Registry.First().ProductId;
+            app.Do("type " + AppHost.Number(s, "] edit") + " " + productId + "000000000001");
+            app.Do("type " + AppHost.Number(s, "] edit", 2) + " 0123456789ABCDEF");
+            s = Tap(s, "\"Lizenzieren\"");
+            Assert.Contains("toast: Die Lizenzierung ist fehlgeschlagen! Die Lizenzaktivierung ist ungültig!", s);
+            var page = (SmartActivity)HostConsole.FrontActivity;
+            var field = page.FindSmartEditTextBySControl(page.Scm.SControls.Find(x => x.Id == 3));
+            Assert.Equal("textfield_error", field.Background.GetType().GetProperty("ResourceName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(field.Background));
+            Assert.DoesNotContain(SmartUtilLicense.LicenseManager.Registry, x => x.IsLicensed);
+            Leave();
+        }
+
+        // Job 8: the ResetDatabases action (page "Startseite" of the base plugin) asks, then empties the databases.
+        [Fact]
+        public void ResetDatabasesEmptiesCapturesAndMasterdata()
+        {
+            var s = Tap(Tap(MainMenu(), "\"Info\""), "\"Startseite\"");
+            DataAccess.Insert(new CsInventory { Comment = "R-1" });
+            DataAccess.Insert(new CsProduct { ArticleNo = "R-1" });
+            s = Tap(s, "\"Datenbanken zurücksetzen\"");
+            Assert.Contains("Sollen die Datenbanken wirklich zurückgesetzt werden?", s);
+            app.Do("answer Ja");
+            Assert.Equal(0, DataAccess.Count<CsInventory>());
+            Assert.Equal(0, DataAccess.Count<CsProduct>());
+            Leave();
+        }
+
+        // Job 10: a config with client and store selection on the login page (its flags and tables set here as InitApp
+        // would, on a login page opened anew): the page syncs the clients from the server into its combobox, the store
+        // sync fills the store list, and logging in with a picked store stores it in pref Storage.
+        [Fact]
+        public void LoginPageSyncsAndPicksClientAndStore()
+        {
+            MainMenu();
+            var pc = SmartUtil.ProjectConfig;
+            pc.UseClient = pc.ShowClientSelectionOnLoginPage = pc.ShowSyncClientOnLoginPage = pc.ShowStoreSelectionOnLoginPage = pc.ShowSyncStoreOnLoginPage = true;
+            pc.AdditionalUsedTables.Add(EDataTable.CsStore);
+            SmartUtil.InitDatabaseTables();
+            Leave();
+            var first = NewLoginPage();
+            try
+            {
+                var s = app.Screen;
+                Assert.Contains("spinner \"Client One\" [0:Client One]", s);
+                s = app.Do("tap " + AppHost.Number(s, "] image-button \"\"", 1));
+                Assert.Equal(2, DataAccess.Count<CsStore>());
+                var store = AppHost.Number(s, "] edit", 2);
+                s = app.Do("type " + store + " 2");
+                Assert.Contains("0: 2 Branch North", s);
+                app.Do("row " + store + " 0");
+                app.Do("type " + AppHost.Number(s, "] edit") + " demo");
+                s = app.Do("type " + AppHost.Number(s, "] edit", 1) + " demo");
+                s = Tap(s, "\"Anmelden\"");
+                Assert.IsAssignableFrom<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                Assert.Equal("2", SmartUtil.CurrentSmartForm.GetPrefValue<string>("Storage", ""));
+                Leave();
+            }
+            finally
+            {
+                pc.UseClient = pc.ShowClientSelectionOnLoginPage = pc.ShowSyncClientOnLoginPage = pc.ShowStoreSelectionOnLoginPage = pc.ShowSyncStoreOnLoginPage = false;
+                pc.AdditionalUsedTables.Remove(EDataTable.CsStore);
+                CloseLoginPage(first);
+            }
+            Assert.DoesNotContain("Mandant", app.Screen);
+        }
+
+        // Job 12: Logout asks first; No keeps the main menu, Yes shows the login page.
+        [Fact]
+        public void LogoutAsksAndReturnsToTheLoginPage()
+        {
+            var s = Tap(MainMenu(), "\"Abmelden\"");
+            Assert.Contains("Wirklich abmelden?", s);
+            s = app.Do("answer Nein");
+            Assert.IsAssignableFrom<SmartMainMenuActivity>(HostConsole.FrontActivity);
+            app.Do("wait 1");
+            Tap(s, "\"Abmelden\"");
+            s = app.Do("answer Ja");
+            Assert.IsAssignableFrom<LoginActivity>(HostConsole.FrontActivity);
+            Assert.Contains("\"Anmelden\"", s);
+        }
+
+        // Job 12: automatic login (config UseAutoLogin9000User, set here in memory): the login page, opened anew, logs
+        // the app's own user in through the web service and shows the main menu without any input.
+        [Fact]
+        public void AutoLoginOpensTheMainMenuWithoutInput()
+        {
+            MainMenu();
+            Leave();
+            SmartUtil.ProjectConfig.UseAutoLogin9000User = true;
+            Activity first = null;
+            try
+            {
+                first = NewLoginPage();
+                Assert.IsAssignableFrom<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                Assert.Equal("9000", SmartUtil.CurrentUser.WsId);
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.UseAutoLogin9000User = false;
+            }
+            Leave();
+            CloseLoginPage(first);
+        }
+
+        // Job 13: the Info node opens its submenu, whose Back returns to the top menu.
+        [Fact]
+        public void InfoSubmenuOpensAndGoesBack()
+        {
+            var s = Tap(MainMenu(), "\"Info\"");
+            Assert.Contains("\"Impressum\"", s);
+            Assert.Contains("\"Datenschutz\"", s);
+            Assert.DoesNotContain("\"Abmelden\"", s);
+            s = Tap(s, "\"Zurück\"");
+            Assert.Contains("\"Inventur\"", s);
+            Assert.Contains("\"Abmelden\"", s);
+            Leave();
+        }
+
+        // Job 16: SetAutoMenuPath on a base-plugin page stores "1.100"; after the next login that page opens directly;
+        // ResetAutoMenuPath clears it.
+        [Fact]
+        public void AutoMenuPathReopensThePageAfterLogin()
+        {
+            var s = Tap(Tap(MainMenu(), "\"Info\""), "\"Startseite\"");
+            Tap(s, "\"Als Startseite\"");
+            Assert.Equal("1.100", SmartUtil.CurrentSmartForm.GetPrefValue<string>("AutoMenuPath", ""));
+            Leave();
+            s = app.LoginAsDemo();
+            Assert.StartsWith("== Startseite ==", s.TrimStart());
+            Tap(s, "\"Startseite löschen\"");
+            Assert.Equal("", SmartUtil.CurrentSmartForm.GetPrefValue<string>("AutoMenuPath", ""));
+            Leave();
+        }
+
+        // Job 17: menu nodes with ActivityTypeName open their activity: the imprint (web view) and the settings.
+        [Fact]
+        public void MenuNodesOpenTheirActivities()
+        {
+            var s = Tap(Tap(MainMenu(), "\"Info\""), "\"Impressum\"");
+            Assert.IsType<ImprintActivity>(HostConsole.FrontActivity);
+            Assert.Contains("] web \"http", s);
+            s = Tap(MainMenu(), "\"Einstellungen\"");
+            Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+            Assert.Contains("Webservice", s);
+            Leave();
+        }
+
+        // Job 37: Data > Delete lists the plugins' delete entries; deleting the captures asks, then empties the table.
+        // (This data menu opens the delete list directly: the delete password (authDataDeleteMenuMode) is checked only
+        // on the central delete page, which nothing in this source opens.)
+        [Fact]
+        public void DeleteLocalDataEmptiesTheCaptures()
+        {
+            var s = Tap(MainMenu(), "\"Daten\"");
+            DataAccess.Insert(new CsInventory { Comment = "D-1" });
+            s = Tap(s, "\"Daten löschen\"");
+            s = Tap(s, "\"Artikel löschen\"");
+            Assert.Contains("] button \"Ja\"", s);
+            s = app.Do("answer Ja");
+            Assert.Equal(0, DataAccess.Count<CsInventory>());
+            Assert.Contains("-- dialog", s);
+            app.Do("answer OK");
+            Leave();
+        }
+
+        // Job 40: Settings > Webservice: a changed timeout is stored, and "test connection" reaches the server stand-in.
+        [Fact]
+        public void SettingsStoreAValueAndTestTheConnection()
+        {
+            var s = Tap(MainMenu() + app.Do("menu"), "menu-item \"Einstellungen\"");
+            s = app.Do("row " + AppHost.Number(s, "] list") + " 1");
+            var list = AppHost.Number(s, "] list", 1);
+            s = app.Do("row " + list + " 2");
+            app.Do("type " + AppHost.Number(s, "] edit") + " 20000");
+            s = Tap(app.Screen, "\"OK\"");
+            Assert.Equal("20000", SmartUtil.CurrentSmartForm.GetPrefValue<string>("wsTimeoutReceive", ""));
+            s = app.Do("row " + list + " 4");
+            Assert.Contains("toast: Die Verbindung war erfolgreich.", s);
+            Leave();
+        }
+
+        // Job 42: the options menu's Info dialog shows the device state and version; the bug report screen opens
+        // from the Info submenu with its description and data check boxes.
+        [Fact]
+        public void InfoDialogAndBugReportScreenOpen()
+        {
+            var s = Tap(MainMenu() + app.Do("menu"), "menu-item \"Info\"");
+            Assert.Contains("Akkustand:", s);
+            Assert.Contains("App-Version:", s);
+            app.Do("key back");
+            s = Tap(Tap(MainMenu(), "\"Info\""), "\"Protokolle senden\"");
+            Assert.IsType<BugReportActivity>(HostConsole.FrontActivity);
+            Assert.Contains("Fehlerbeschreibung", s);
+            Assert.Contains("Stammdaten", s);
+            Leave();
+        }
+    }
+}
