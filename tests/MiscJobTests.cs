@@ -5,7 +5,6 @@ using System.Text;
 using Android.App;
 using AndroidCommon;
 using AndroidCommon.Activities;
-using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
@@ -40,7 +39,7 @@ namespace QuasaRio.Tests
         /// <summary>Waits until no main action list runs any more.</summary>
         private void Idle()
         {
-            for (int i = 0; i < 200 && BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList.MainActionList != null; i++) System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 200 && SActionList.MainActionList != null; i++) System.Threading.Thread.Sleep(100);
             app.Do("wait 0.2");
         }
 
@@ -150,10 +149,10 @@ namespace QuasaRio.Tests
                 app.Do("scan 4099999999992 CODE128");
                 Settled();
                 Assert.Contains("Barcode scanned: 4099999999992", Tail(SmartUtil.CoreLogFilePath));
-                Assert.True(new CloseHoneywellScanner().Perform());
             }
             finally
             {
+                Assert.True(new CloseHoneywellScanner().Perform());
                 Environment.SetEnvironmentVariable("ANDROID_MANUFACTURER", null);
             }
             Assert.Contains("\"Abmelden\"", app.LoginAsDemo());

@@ -17,7 +17,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
         {
             return SmartUtilWs.WsUpdateLocal(this, () => 
             {
-                if(SmartUtil.ProjectConfig.Webservice == Enums.EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                if(SmartUtil.ProjectConfig.Webservice == Enums.EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                     throw new WebserviceNotImplementedException();
 
                 // ReferenceTableFk is passed as given, without placeholder replacement.

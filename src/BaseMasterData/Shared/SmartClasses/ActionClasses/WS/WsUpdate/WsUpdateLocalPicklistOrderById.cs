@@ -46,7 +46,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                 result = SmartUtilWs.WsUpdateLocal(this
                     , delegate
                     {
-                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP &&
+                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST &&
                             SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                             throw new WebserviceNotImplementedException();
 

@@ -55,7 +55,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                     {
                         string idReplaced = ord.Replace("'", "");
 
-                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                             throw new WebserviceNotImplementedException();
 
                         bool result = SmartUtilWsSOAP.WsUpdateLocalStockTransferByStockTransferOrderId(SmartUtil.ReplacePlaceholdersWithValues(idReplaced), IgnoreEmptyResult);
