@@ -64,6 +64,7 @@ namespace QuasaRio.Stubs.Server
 
         public void Dispose()
         {
+            listener.Stop(); // on Mono, Close alone leaves IsListening true and the accept loop would spin
             listener.Close();
         }
 
