@@ -18,7 +18,7 @@ namespace QuasaRio.Tests
     public class AppCollection : ICollectionFixture<AppHost> { }
 
     /// <summary>
-    /// The app once per test process: a fresh data root, the server stand-in on QUASARIO_SERVER_PORT (default 8089)
+    /// The app once per test process: a fresh data root, the server stand-in on QUASARIO_SERVER_PORT (default: a free port)
     /// with the app's web-service, HTTP, licence and update settings pointing at it, and the app started on the
     /// Android stand-in up to its login page.
     /// </summary>
@@ -30,7 +30,7 @@ namespace QuasaRio.Tests
 
         public AppHost()
         {
-            Port = int.TryParse(Environment.GetEnvironmentVariable("QUASARIO_SERVER_PORT"), out var p) ? p : 8089;
+            Port = int.TryParse(Environment.GetEnvironmentVariable("QUASARIO_SERVER_PORT"), out var p) ? p : FreePort();
             DataRoot = Path.Combine(Path.GetTempPath(), "quasario-test-" + Process.GetCurrentProcess().Id + "-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(DataRoot);
             HostConsole.DataRoot = DataRoot;
@@ -54,6 +54,15 @@ namespace QuasaRio.Tests
             HostConsole.WaitIdle();
             if (!(HostConsole.FrontActivity is LoginActivity))
                 throw new InvalidOperationException("The login page did not show (exit " + HostConsole.ExitCode + "):\n" + Screen + "\n" + Logcat);
+        }
+
+        static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         static string FindAppDir()
