@@ -6,7 +6,6 @@ using System;
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 {
     [Serializable]
-    [RestOnlyWsAction]
     public class WsUpdateLocalPrintersByFilters : WsUpdateLocalByFilters
     {
         public WsUpdateLocalPrintersByFilters()
@@ -19,9 +18,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
         {
             return SmartUtilWs.WsUpdateLocal(this, delegate
             {
-                if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
-                    throw new WebserviceNotImplementedException();
-                return SmartUtilWsREST.WsUpdateLocalPrintersByFilters(this);
+                switch (SmartUtil.ProjectConfig.Webservice)
+                {
+                    case EWebservice.REST:
+                        return SmartUtilWsREST.WsUpdateLocalPrintersByFilters(this);
+                    default: //EWebservice.SOAP
+                        return SmartUtilWsSOAP.WsUpdateLocalPrinter(ThrowExceptionOnEmptyResult);
+                }
             }, typeof(CsPrinter), null, "Keine Drucker gefunden!", "Die Übertragung der Drucker war nicht erfolgreich!");
         }
     }
