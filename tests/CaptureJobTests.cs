@@ -164,19 +164,6 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 39: the receipt print looks for the Bluetooth printer first; this device has no Bluetooth radio (no adapter),
-        // so the list fails and the app shows the failure instead of printing.
-        [Fact]
-        public void BluetoothPrintWithoutRadioShowsTheFailure()
-        {
-            Tap(OpenPage(), "\"Beleg\"");
-            var s = Settled();
-            Assert.Contains("-- dialog: Fehler --", s);
-            Assert.Contains("Object reference not set to an instance of an object", s);
-            app.Do("answer OK");
-            Leave();
-        }
-
         // Job 23: a survey order (as downloaded) opens in SurveyActivity from the base plugin's survey list; the answer is
         // saved as a survey capture and, on finishing, sent to the server (WsSendLocalSurveys -> setSurvey); the sent capture and
         // the done order are removed and the survey list (page 1, which SurveyActivity returns to) shows again.

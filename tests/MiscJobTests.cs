@@ -157,24 +157,5 @@ namespace QuasaRio.Tests
             }
             Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
         }
-
-        // Job 39: a Bluetooth print action run by an action list on a device without a radio (no adapter): the list
-        // fails with the app's error dialog, nothing is printed and no printer is remembered.
-        [Fact]
-        public void BluetoothPrintWithoutRadioFails()
-        {
-            app.LoginAsDemo();
-            var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
-            var list = new SActionList { Id = 599 };
-            list.Actions.Add(new PrintDeliveryShiplistReceipt { ShipmentWhere = "1 = 1", CommentWhere = "1 = 1" });
-            System.Threading.Tasks.Task<bool> run = null;
-            activity.RunOnUiThread(() => run = activity.PerformMainActionList(list));
-            var s = Settled();
-            Assert.Contains("dialog: " + SmartUtil.Translate("lang:error"), s);
-            app.Do("answer " + SmartUtil.Translate("lang:buttonOK"));
-            Assert.False(run.Result);
-            Assert.Equal("", activity.GetPrefValue("LastBluetoothDeviceAddress", ""));
-            Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
-        }
     }
 }

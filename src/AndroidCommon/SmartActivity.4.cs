@@ -209,7 +209,7 @@ namespace AndroidCommon
             foreach (var shipment in shipments)
             {
                 count++;
-                var value = shipment.GetPropertyType(shipmentQuantityColumn) == typeof(double) ? ((double)shipment.Get(shipmentQuantityColumn)).ToString("0") : ((int)shipment.Get(shipmentQuantityColumn)).ToString("0");
+                var value = shipment.Get(shipmentQuantityColumn) is double quantity ? quantity.ToString("0") : ((int)shipment.Get(shipmentQuantityColumn)).ToString("0");
                 sw.WriteLine("TEXT 7 0 " + 15 + " " + yCoord + " " + count.ToString().PadLeft(3) + " " + shipment.AcquisitionTime.Value.ToString("HH:mm") + " " + shipment.ShipmentNo.PadRight(30) + " " + value.PadLeft(2));
                 yCoord += 30;
             }

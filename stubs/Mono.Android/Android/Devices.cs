@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android (Xamarin.Android's Android binding): device APIs (Net, Wifi, Media, Bluetooth, USB, NFC,
-// Provider, Speech, Locations, Telephony, Database, Animation, Hardware). A device the machine lacks reports as absent.
+// Provider, Speech, Locations, Telephony, Database, Animation, Hardware). A device the machine lacks reports as absent;
+// Bluetooth is there, with a printer paired (Vendor/BluetoothPrinter.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -104,32 +105,40 @@ namespace Android.Bluetooth
         public const string ActionFound = "android.bluetooth.device.action.FOUND", ExtraDevice = "android.bluetooth.device.extra.DEVICE";
         internal BluetoothDevice(string address) { Address = address; }
         public string Address { get; }
-        public string Name => null;
-        public Bond BondState => Bond.None;
-        /// <summary>There is no Bluetooth radio: connecting the socket fails.</summary>
-        public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket();
+        public string Name => Address == global::Vendor.BluetoothPrinter.Address ? global::Vendor.BluetoothPrinter.Name : null;
+        public Bond BondState => Address == global::Vendor.BluetoothPrinter.Address ? Bond.Bonded : Bond.None;
+        /// <summary>Only the paired printer is in range: the socket to any other device fails to connect.</summary>
+        public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(Address);
     }
     public sealed class BluetoothSocket : Java.Lang.Object
     {
-        internal BluetoothSocket() { }
-        public bool IsConnected => false;
-        public void Connect() => throw new Java.IO.IOException("read failed, socket might closed or timeout");
+        readonly string address;
+        Stream output;
+        internal BluetoothSocket(string address) { this.address = address; }
+        public bool IsConnected => output != null;
+        public void Connect() => output = global::Vendor.BluetoothPrinter.Connect(address) ?? throw new Java.IO.IOException("read failed, socket might closed or timeout");
         public Stream InputStream => throw new Java.IO.IOException("socket not connected");
-        public Stream OutputStream => throw new Java.IO.IOException("socket not connected");
-        public void Close() { }
+        public Stream OutputStream => output ?? throw new Java.IO.IOException("socket not connected");
+        public void Close() { output?.Dispose(); output = null; }
     }
-    /// <summary>The machine has no Bluetooth radio: there is no default adapter.</summary>
+    /// <summary>The device's Bluetooth radio, switched on, with the printer stand-in (Vendor/BluetoothPrinter.cs) paired.</summary>
     public sealed class BluetoothAdapter : Java.Lang.Object
     {
         public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED", ActionRequestEnable = "android.bluetooth.adapter.action.REQUEST_ENABLE";
         BluetoothAdapter() { }
-        public static BluetoothAdapter DefaultAdapter => null;
-        public bool IsEnabled => false;
+        public static BluetoothAdapter DefaultAdapter { get; } = new BluetoothAdapter();
+        public bool IsEnabled => true;
         public bool IsDiscovering => false;
-        public ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
+        public ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice> { GetRemoteDevice(global::Vendor.BluetoothPrinter.Address) };
         public BluetoothDevice GetRemoteDevice(string address) => new BluetoothDevice(address);
-        public bool StartDiscovery() => false;
-        public bool CancelDiscovery() => false;
+        /// <summary>A search finds the printer, the only device in range, and ends at once: ACTION_FOUND, then DISCOVERY_FINISHED.</summary>
+        public bool StartDiscovery()
+        {
+            HostConsole.SendBroadcast(new Intent(BluetoothDevice.ActionFound).PutExtra(BluetoothDevice.ExtraDevice, GetRemoteDevice(global::Vendor.BluetoothPrinter.Address)));
+            HostConsole.SendBroadcast(new Intent(ActionDiscoveryFinished));
+            return true;
+        }
+        public bool CancelDiscovery() => true;
     }
 }
 
