@@ -75,7 +75,7 @@ namespace Android.Content
             ExtraTitle = "android.intent.extra.TITLE", ExtraEmail = "android.intent.extra.EMAIL", ExtraIntent = "android.intent.extra.INTENT",
             ActionSendMultiple = "android.intent.action.SEND_MULTIPLE", ActionChooser = "android.intent.action.CHOOSER";
 
-        /// <summary>A chooser for the target; no other app is installed here, so starting it finds none.</summary>
+        /// <summary>A chooser for the target; the device's stand-in apps (DeviceAppActivity) take it.</summary>
         public static Intent CreateChooser(Intent target, string title) => new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);
 
         Bundle extras;
@@ -123,6 +123,7 @@ namespace Android.Content
         public Intent PutParcelableArrayListExtra(string name, IList<IParcelable> value) => Put(name, value);
         public Intent PutExtras(Bundle extras) { foreach (var kv in extras.map) X.map[kv.Key] = kv.Value; return this; }
 
+        public Bundle Extras => extras == null ? null : new Bundle(extras);
         public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras?.GetString(name);
         public bool GetBooleanExtra(string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean(name, defaultValue);
