@@ -76,6 +76,7 @@ namespace Android.App
 
         static string Shown(TextView tv)
         {
+            if (tv is TextClock clock) clock.Tick();
             var text = tv.Text ?? "";
             if (tv.TransformationMethod != null && text.Length > 0)
             {

@@ -466,12 +466,14 @@ namespace Android.Widget
         internal void UserSet(int value) { listener?.OnStartTrackingTouch(this); SetProgress(value, true); listener?.OnStopTrackingTouch(this); }
     }
 
+    /// <summary>Shows the time in Format24Hour (the device's clock runs 24 hours); it ticks when the console draws the screen.</summary>
     public class TextClock : TextView
     {
-        public TextClock(Context context) : base(context) { }
-        public TextClock(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public TextClock(Context context) : base(context) { Tick(); }
+        public TextClock(Context context, IAttributeSet attrs) : base(context, attrs) { Tick(); }
         public string Format12Hour { get; set; }
         public string Format24Hour { get; set; }
+        internal void Tick() => Text = DateTime.Now.ToString(Format24Hour ?? "H:mm");
     }
     public class DigitalClock : TextView
     {
