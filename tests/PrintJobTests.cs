@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Linq;
+using AndroidCommon;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using BaseMasterData.Shared.Util;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>Printing: the printers loaded over SOAP, and a receipt on the device's paired Bluetooth printer.</summary>
+    [Collection("App")]
+    public class PrintJobTests
+    {
+        private readonly AppHost app;
+
+        public PrintJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        /// <summary>Waits while an action list still runs on its worker thread (progress shown).</summary>
+        private string Settled()
+        {
+            for (int i = 0; i < 100 && app.Screen.Contains("progress (busy)"); i++) System.Threading.Thread.Sleep(100);
+            return app.Do("wait 0.2");
+        }
+
+        // Issue 17, point 1: under SOAP (the stock config) the action that loads the printers, which the stock print list
+        // runs before it prints, fills CsPrinter from the server's getPrinter.
+        [Fact]
+        public void PrintersAreLoadedOverSoap()
+        {
+            app.LoginAsDemo();
+            DataAccess.DeleteAll(typeof(CsPrinter));
+            var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
+            var list = new SActionList { Id = 598 };
+            list.Actions.Add(new WsUpdateLocalPrintersByFilters());
+            System.Threading.Tasks.Task<bool> run = null;
+            activity.RunOnUiThread(() => run = activity.PerformMainActionList(list));
+            Settled();
+            Assert.True(run.Result);
+            Assert.Equal("Label printer hall 1", DataAccess.Get<CsPrinter>("wsId = '821'").Name);
+        }
+
+        // Issue 17, point 2: the stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
+        // paired Bluetooth printer and sends it the receipt of the captured shipments; the printer writes what it got to a file.
+        [Fact]
+        public void ReceiptReachesTheBluetoothPrinter()
+        {
+            var shipment = new CsShipment { ShipmentNo = "PJ-4711", ContainedQuantity = 3, AcquisitionTime = DateTime.Now };
+            DataAccess.Insert(shipment);
+            try
+            {
+                var s = app.LoginAsDemo();
+                s = app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+                app.Do("tap " + AppHost.Number(s, "\"Beleg\""));
+                for (int i = 0; i < 50 && !(s = app.Screen).Contains("dialog: Bitte Drucker auswählen"); i++) System.Threading.Thread.Sleep(100);
+                var printer = s.Split('\n').Last(l => l.Contains("] list ("));
+                app.Do("row " + printer.Substring(1, printer.IndexOf(']') - 1) + " 0");
+                s = Settled();
+
+                var file = Directory.GetFiles(Path.Combine(app.DataRoot, "bluetooth-printer")).OrderBy(f => f).Last();
+                using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                {
+                    var printed = r.ReadToEnd();
+                    Assert.Contains(" PJ-4711 ", printed);
+                    Assert.Contains("Anz. Talons: 3", printed);
+                }
+                app.Do("tap " + AppHost.Number(s, "\"Zurück\""));
+            }
+            finally
+            {
+                DataAccess.Delete(shipment);
+                ((SmartActivity)SmartUtil.CurrentSmartForm).SetPrefValue("LastBluetoothDeviceAddress", "");
+            }
+        }
+    }
+}
