@@ -218,14 +218,14 @@ namespace BaseMasterData.Shared.Util
       return Exists(typeof(T), where);
     }
 
-    public static bool Exists(Type type, string where = null)
+    public static bool Exists(Type type, string where = null, params object[] args)
     {
       string query = "SELECT id FROM " + type.Name + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where);
       if (!query.EndsWith("LIMIT 1", StringComparison.OrdinalIgnoreCase))
         query += " LIMIT 1";
       LogUtil.WriteDebugToLog("SendSQL: " + query);
       SQLiteConnection connectionByTableType = GetConnectionByTableType(type);
-      return connectionByTableType.Query(connectionByTableType.GetMapping(type), query).Count > 0;
+      return connectionByTableType.Query(connectionByTableType.GetMapping(type), query, args).Count > 0;
     }
 
     public static bool IsProjectLanguageDatabaseEmpty()

@@ -1065,12 +1065,12 @@ namespace BaseMasterData.Shared.Util
             return false;
         }
 
-        public static bool WsUpdateLocal(WsUpdateLocal action, Func<bool> wsFunc, Type dataExistsType, string dataExistsWhere, string errorNoDataExists, string errorWsUpdateFailed)
+        public static bool WsUpdateLocal(WsUpdateLocal action, Func<bool> wsFunc, Type dataExistsType, string dataExistsWhere, string errorNoDataExists, string errorWsUpdateFailed, params object[] dataExistsArgs)
         {
             // Data counts as present when no table is given, when an empty result may not throw,
             // when the connection mode name ends in "AllowNoData", or when a row matches
             // dataExistsWhere.
-            return WsUpdateLocal(action, wsFunc, () => dataExistsType == null || !action.ThrowExceptionOnEmptyResult || action.ConnectionMode.ToString().EndsWith("AllowNoData") || DataAccess.Exists(dataExistsType, dataExistsWhere), errorNoDataExists, errorWsUpdateFailed);
+            return WsUpdateLocal(action, wsFunc, () => dataExistsType == null || !action.ThrowExceptionOnEmptyResult || action.ConnectionMode.ToString().EndsWith("AllowNoData") || DataAccess.Exists(dataExistsType, dataExistsWhere, dataExistsArgs), errorNoDataExists, errorWsUpdateFailed);
         }
 
         public static bool WsUpdateLocal(WsUpdateLocal action, Func<bool> wsFunc, Func<bool> dataExists, string errorNoDataExists, string errorWsUpdateFailed)

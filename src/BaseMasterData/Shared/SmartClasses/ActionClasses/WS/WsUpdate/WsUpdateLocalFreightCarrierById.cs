@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalFreightCarrierById(replacedFreightCarrierWsId);
 
-            }, typeof(CsFreightCarrier), "wsId = '" + replacedFreightCarrierWsId?.Replace("'", "''") + "'", "Keine Lieferanten! Bitte Import durchführen.", "Die Übertragung des Lieferanten war nicht erfolgreich!");
+            }, typeof(CsFreightCarrier), "wsId = ?", "Keine Lieferanten! Bitte Import durchführen.", "Die Übertragung des Lieferanten war nicht erfolgreich!", replacedFreightCarrierWsId);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalInventoriesWithoutItemsByInventoryInstanceIdAndFilters(this, inventoryInstanceId);
 
-            }, typeof(CsInventory), "inventoryInstanceWsId = '" + inventoryInstanceId?.Replace("'", "''") + "'", "Keine Inventuren! Bitte Import durchführen.", "Die Übertragung der Inventuren war nicht erfolgreich!");
+            }, typeof(CsInventory), "inventoryInstanceWsId = ?", "Keine Inventuren! Bitte Import durchführen.", "Die Übertragung der Inventuren war nicht erfolgreich!", inventoryInstanceId);
         }
     }
 }

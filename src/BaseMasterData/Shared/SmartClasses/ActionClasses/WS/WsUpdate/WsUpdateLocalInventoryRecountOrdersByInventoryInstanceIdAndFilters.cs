@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalInventoryRecountOrdersByInventoryInstanceIdAndFilters(this);
 
-            }, typeof(CsInventoryRecountOrder), "inventoryInstanceWsId = '" + inventoryInstanceId?.Replace("'", "''") + "'", "Keine Nachzählaufträge! Bitte Import durchführen.", "Die Übertragung der Nachzählaufträge war nicht erfolgreich!");
+            }, typeof(CsInventoryRecountOrder), "inventoryInstanceWsId = ?", "Keine Nachzählaufträge! Bitte Import durchführen.", "Die Übertragung der Nachzählaufträge war nicht erfolgreich!", inventoryInstanceId);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalInventoryRecountsWithoutItemsByInventoryInstanceIdAndFilters(this, inventoryInstanceId);
 
-            }, typeof(CsInventoryRecount), "inventoryInstanceWsId = '" + inventoryInstanceId?.Replace("'", "''") + "'", "Keine Nachzählungen! Bitte Import durchführen.", "Die Übertragung der Nachzählungen war nicht erfolgreich!");
+            }, typeof(CsInventoryRecount), "inventoryInstanceWsId = ?", "Keine Nachzählungen! Bitte Import durchführen.", "Die Übertragung der Nachzählungen war nicht erfolgreich!", inventoryInstanceId);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalInventorySectionsByInventoryInstanceByFilters(this, inventoryInstanceId);
 
-            }, typeof(CsInventorySection), "inventoryInstanceWsId = '" + inventoryInstanceId?.Replace("'", "''") + "'", "Keine Inventurbereiche! Bitte Import durchführen.", "Die Übertragung der Inventurbereiche war nicht erfolgreich!");
+            }, typeof(CsInventorySection), "inventoryInstanceWsId = ?", "Keine Inventurbereiche! Bitte Import durchführen.", "Die Übertragung der Inventurbereiche war nicht erfolgreich!", inventoryInstanceId);
         }
     }
 }

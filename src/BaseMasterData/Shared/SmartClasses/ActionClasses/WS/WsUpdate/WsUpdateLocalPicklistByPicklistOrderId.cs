@@ -32,7 +32,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                             throw new WebserviceNotImplementedException();
 
                         return SmartUtilWsSOAP.WsUpdateLocalPicklistByPicklistOrderId(idReplaced, IgnoreEmptyResult);
-                    }, IgnoreEmptyResult ? null : typeof(CsPicklist), "orderWsId = '" + idReplaced.Replace("'", "''") + "'", "Keine Kommissionierung! Bitte Import durchführen.", "Die Übertragung der Kommissionierung war nicht erfolgreich!"))
+                    }, IgnoreEmptyResult ? null : typeof(CsPicklist), "orderWsId = ?", "Keine Kommissionierung! Bitte Import durchführen.", "Die Übertragung der Kommissionierung war nicht erfolgreich!", idReplaced))
                     return false;
             }
             return true;

@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalProductByEan(replacedEan);
 
-            }, DataAccess.CsProductType, "ean = '" + replacedEan?.Replace("'", "''") + "'", "Keine Artikel! Bitte Import durchführen.", "Die Übertragung der Artikel war nicht erfolgreich!");
+            }, DataAccess.CsProductType, "ean = ?", "Keine Artikel! Bitte Import durchführen.", "Die Übertragung der Artikel war nicht erfolgreich!", replacedEan);
         }
     }
 }

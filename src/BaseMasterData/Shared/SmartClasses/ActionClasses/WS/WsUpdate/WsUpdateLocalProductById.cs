@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalProductById(replacedWsId);
 
-            }, DataAccess.CsProductType, "wsId = '" + replacedWsId?.Replace("'", "''") + "'", "Keine Artikel! Bitte Import durchführen.", "Die Übertragung der Artikel war nicht erfolgreich!");
+            }, DataAccess.CsProductType, "wsId = ?", "Keine Artikel! Bitte Import durchführen.", "Die Übertragung der Artikel war nicht erfolgreich!", replacedWsId);
         }
     }
 }

@@ -24,8 +24,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                     return SmartUtilWsSOAP.WsUpdateLocalPurchaseOrderById(this, replacedOrderId);
                 }
-                , typeof(CsPurchaseOrder), "WsId = '" + replacedOrderId?.Replace("'", "''") + "'", "Kein Auftrag! Bitte Import durchführen."
-                    , "Die Übertragung des Auftrags war nicht erfolgreich!");
+                , typeof(CsPurchaseOrder), "WsId = ?", "Kein Auftrag! Bitte Import durchführen."
+                    , "Die Übertragung des Auftrags war nicht erfolgreich!", replacedOrderId);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalStorageLocationByStorage(replacedStorage);
 
-            }, typeof(CsStorageLocation), "Storage = '" + replacedStorage?.Replace("'", "''") + "'", "Keine Lagerplätze! Bitte Import durchführen.", "Die Übertragung der Lagerplätze war nicht erfolgreich!");
+            }, typeof(CsStorageLocation), "Storage = ?", "Keine Lagerplätze! Bitte Import durchführen.", "Die Übertragung der Lagerplätze war nicht erfolgreich!", replacedStorage);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalStorageLocationByStorageBinCode(replacedStorageBinCode);
 
-            }, typeof(CsStorageLocation), "StorageBinCode = '" + replacedStorageBinCode?.Replace("'", "''") + "'", "Keine Lagerplätze! Bitte Import durchführen.", "Die Übertragung der Lagerplätze war nicht erfolgreich!");
+            }, typeof(CsStorageLocation), "StorageBinCode = ?", "Keine Lagerplätze! Bitte Import durchführen.", "Die Übertragung der Lagerplätze war nicht erfolgreich!", replacedStorageBinCode);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalStoragesByArticleNumber(this, replacedArticleNumber);
 
-            }, typeof(CsStorage), "articleNo = '" + replacedArticleNumber?.Replace("'", "''") + "'", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!");
+            }, typeof(CsStorage), "articleNo = ?", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!", replacedArticleNumber);
         }
     }
 }

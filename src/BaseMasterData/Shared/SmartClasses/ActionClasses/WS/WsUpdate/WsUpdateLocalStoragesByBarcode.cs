@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalStoragesByBarcode(this, replacedBarcode);
 
-            }, typeof(CsStorage), "articleNo = '" + replacedBarcode?.Replace("'", "''") + "' OR ean = '" + replacedBarcode?.Replace("'", "''") + "'", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!");
+            }, typeof(CsStorage), "articleNo = ? OR ean = ?", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!", replacedBarcode, replacedBarcode);
         }
     }
 }

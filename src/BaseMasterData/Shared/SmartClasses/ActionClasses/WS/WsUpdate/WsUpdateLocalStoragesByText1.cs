@@ -25,7 +25,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
                 return SmartUtilWsSOAP.WsUpdateLocalStoragesByText1(this, replacedText1);
 
-            }, typeof(CsStorage), "text1 = '" + replacedText1?.Replace("'", "''") + "'", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!");
+            }, typeof(CsStorage), "text1 = ?", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!", replacedText1);
         }
     }
 }
