@@ -512,9 +512,9 @@ namespace BaseMasterData.Shared.Util
 			}
 			else
 			{
-				// Without a project sync list, stores are fetched straight from the web service
-				// (all stores, for the auto-complete of control 6).
-				selectStoreActionList.Actions.Add(new WsUpdateLocalStoresByFilters { ShowProgressBar = true, UseAfterUpdateTime = true });
+				// Without a project sync list, stores are fetched straight from the web service,
+				// filtered by the store number in control 6.
+				selectStoreActionList.Actions.Add(new WsUpdateLocalStoresByFilters { StoreNo = "{SControl.6}", ShowProgressBar = true, UseAfterUpdateTime = true });
 			}
 
 			// Login-Page

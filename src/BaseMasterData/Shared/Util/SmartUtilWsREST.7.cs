@@ -477,7 +477,12 @@ namespace BaseMasterData.Shared.Util
 
         public static bool WsUpdateLocalStoresByFilters(WsUpdateLocalStoresByFilters action)
         {
-            return WsUpdateLocalByFilters<CsStore>(action, "/Store/byFilters", "/StandardOperations/ObjectsCount/Store/byFilters");
+            // An empty store number adds no filter, so all stores are loaded.
+            var where = new List<string>();
+            var customFilters = new List<CustomFilter>();
+            AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsStore), nameof(CsStore.StoreNo)), action.StoreNo, where, customFilters);
+
+            return WsUpdateLocalByFilters<CsStore>(action, "/Store/byFilters", "/StandardOperations/ObjectsCount/Store/byFilters", where.FirstOrDefault(), customFilters.FirstOrDefault());
         }
     }
 }

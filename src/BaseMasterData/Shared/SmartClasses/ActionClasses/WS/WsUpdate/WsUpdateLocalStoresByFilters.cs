@@ -9,6 +9,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
     [RestOnlyWsAction]
     public class WsUpdateLocalStoresByFilters : WsUpdateLocalByFilters
     {
+        /// <summary>
+        /// Store number to load (placeholders allowed); empty loads all stores.
+        /// </summary>
+        public string StoreNo;
+
         public WsUpdateLocalStoresByFilters()
         {
             ProgressBarTitle = "lang:stores";
