@@ -639,8 +639,7 @@ public abstract class SControl : INotifyPropertyChanged
 
 	public override string ToString()
 	{
-		// The name is translated with translatePlaceholders false, so placeholders appear
-		// unreplaced in this text.
+		// Translate replaces no placeholders, so they appear unreplaced in this text.
 		return $"ID = {Id}, Typ = {GetType().Name}, Name = '{SmartUtil.Translate(Name)}', ColumnName = '{ColumnName}'";
 	}
 }
