@@ -36,13 +36,16 @@ namespace QuasaRio.Tests
         }
 
         // Job 31: the masterdata archive of the HTTP host (/databases/masterdata/masterdata.tar.gz) replaces the
-        // local masterdata database; its products are then found locally and the archive's date is remembered.
+        // local masterdata database; its products (and only they) are then found locally and the archive's date is
+        // remembered.
         [Fact]
         public void HttpImportReplacesTheMasterdataDatabase()
         {
             app.LoginAsDemo();
+            DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-1" });
             Assert.True(new HttpUpdateLocalMasterdataDatabase { ShowProgressBar = false }.Perform());
-            Assert.True(DataAccess.Count(DataAccess.CsProductType) > 0);
+            Assert.Equal(new[] { "A-1001:Screw M4x20", "A-1002:Nut M4", "A-1003:Washer 4mm" },
+                DataAccess.GetAll(DataAccess.CsProductType, null, "articleNo").Select(x => x.Get("ArticleNo") + ":" + x.Get("Text1")));
             Assert.NotEqual(default, SmartUtil.CurrentSmartForm.GetDateTimePref("HttpMasterdataLastModified"));
         }
 

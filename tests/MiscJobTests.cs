@@ -131,7 +131,8 @@ namespace QuasaRio.Tests
         // Job 20: on a Honeywell device OpenHoneywellScannerAndSetConfiguration opens the reader and sets its prefix,
         // AIM id and suffix and the symbologies; a console scan then reaches the focused field of the capture page
         // through the reader's BarcodeDataReady (not the scanner broadcast), while a symbology switched off on the
-        // reader is not read by it. CloseHoneywellScanner releases the reader.
+        // reader is not read by it: that scan reaches the field through the app's scanner broadcast receiver.
+        // CloseHoneywellScanner releases the reader.
         [Fact]
         public void HoneywellReaderIsConfiguredAndDeliversScans()
         {
@@ -147,7 +148,8 @@ namespace QuasaRio.Tests
                 Assert.DoesNotContain("Barcode scanned: 4099999999991", Tail(SmartUtil.CoreLogFilePath));
 
                 app.Do("scan 4099999999992 CODE128");
-                Settled();
+                s = Settled();
+                Assert.Contains("edit-auto \"4099999999992\"", s);
                 Assert.Contains("Barcode scanned: 4099999999992", Tail(SmartUtil.CoreLogFilePath));
             }
             finally
