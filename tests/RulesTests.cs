@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using BaseMasterData.Shared.Core.License;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
@@ -74,6 +76,26 @@ namespace QuasaRio.Tests
             Assert.Equal("Scan rulesNoSuchKey", SmartUtil.Translate("Scan lang:rulesNoSuchKey"));
             Assert.Equal("a" + Environment.NewLine + "b", SmartUtil.Translate(@"a\r\nb"));
             Assert.Equal("", SmartUtil.Translate(null));
+        }
+
+        // Every "lang:" key the code names (outside comments) has its German and English text in the language database
+        // the app embeds; the keys it lacks are listed.
+        [Fact]
+        public void EveryLangKeyOfTheCodeIsInTheLanguageDatabase()
+        {
+            var src = Path.Combine(typeof(RulesTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "RepoDir").Value, "src");
+            var named = Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).SelectMany(File.ReadLines)
+                .Where(l => !l.TrimStart().StartsWith("/") && !l.TrimStart().StartsWith("*"))
+                .SelectMany(l => Regex.Matches(l, @"lang:(\w+)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct();
+            string db = Path.GetTempFileName();
+            using (var resource = typeof(SmartUtil).Assembly.GetManifestResourceStream("QuasaRio.corelanguage.db"))
+            using (var file = File.Create(db))
+                resource.CopyTo(file);
+            string missing;
+            using (var connection = new SQLite.SQLiteConnection(db))
+                missing = string.Join(" ", named.Where(k => connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CsLanguage WHERE LangKey = ? AND LangValue <> ''", k) < 2).OrderBy(k => k));
+            File.Delete(db);
+            Assert.True(missing == "", "lang: keys missing in the language database: " + missing);
         }
 
         // Placeholders: {Self.x} reads the given object, {compute:...} calculates, {a > b ? 'x' : 'y'} chooses.
