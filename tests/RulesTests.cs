@@ -5,9 +5,11 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using BaseMasterData.Shared.Core.License;
+using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.Util;
 using Xunit;
@@ -175,6 +177,57 @@ namespace QuasaRio.Tests
                 {
                     File.Delete(path);
                 }
+            }
+        }
+    }
+
+    /// <summary>Review mends (issue 18) in the app: the local check of WsUpdate actions and the login page's store sync.</summary>
+    [Collection("App")]
+    public class ReviewJobTests
+    {
+        private readonly AppHost app;
+
+        public ReviewJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        // Offline, a WsUpdate action only checks its local data: the product with the EAN (a quote in it) is found, an
+        // EAN no local product has is reported missing.
+        [Fact]
+        public void OfflineWsUpdateChecksTheLocalRowOfItsValue()
+        {
+            app.LoginAsDemo();
+            DataAccess.Insert(new CsProduct { ArticleNo = "Q-1", Ean = "40'01" });
+            Assert.True(new WsUpdateLocalProductByEan { Ean = "40'01", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+            Assert.Throws<ZalraRixException>(() => new WsUpdateLocalProductByEan { Ean = "40'02", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+        }
+
+        // Without a project sync list the login page's store sync loads the store typed in control 6 from the REST
+        // service and leaves the other local stores alone.
+        [Fact]
+        public void LoginPageStoreSyncLoadsTheStoreOfControl6()
+        {
+            app.LoginAsDemo();
+            var config = SmartUtil.ProjectConfig;
+            var (webservice, showStore, showSync, scm) = (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage, SmartUtil.CurrentScm);
+            (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage) = (EWebservice.REST, true, true);
+            SmartUtil.AllUsedDataTables.Add(typeof(CsStore));
+            try
+            {
+                DataAccess.CreateTable(typeof(CsStore));
+                DataAccess.CreateTable(typeof(CsUserStore));
+                DataAccess.DeleteAll(typeof(CsStore));
+                DataAccess.Insert(new CsStore { WsId = "9", StoreNo = "9" });
+                SmartUtil.CurrentScm = SmartUtil.GenerateLoginPage(LoginMode.UsernamePassword, null);
+                SmartUtil.CurrentScm.SControls.Find(x => x.Id == 6).CurrentInput = "2";
+                Assert.True(SmartUtil.CurrentScm.PageActionLists.Find(x => x.Id == 3).Actions.Single().Perform());
+                Assert.Equal(new[] { "2:Branch North", "9:" }, DataAccess.GetAll<CsStore>(null, "storeNo").Select(x => x.StoreNo + ":" + x.Name));
+            }
+            finally
+            {
+                SmartUtil.AllUsedDataTables.Remove(typeof(CsStore));
+                (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage, SmartUtil.CurrentScm) = (webservice, showStore, showSync, scm);
             }
         }
     }
