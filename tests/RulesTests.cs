@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using BaseMasterData.Shared.Core.License;
+using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.Util;
 using Xunit;
@@ -74,6 +78,26 @@ namespace QuasaRio.Tests
             Assert.Equal("Scan rulesNoSuchKey", SmartUtil.Translate("Scan lang:rulesNoSuchKey"));
             Assert.Equal("a" + Environment.NewLine + "b", SmartUtil.Translate(@"a\r\nb"));
             Assert.Equal("", SmartUtil.Translate(null));
+        }
+
+        // Every "lang:" key the code names (outside comments) has its German and English text in the language database
+        // the app embeds; the keys it lacks are listed.
+        [Fact]
+        public void EveryLangKeyOfTheCodeIsInTheLanguageDatabase()
+        {
+            var src = Path.Combine(typeof(RulesTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "RepoDir").Value, "src");
+            var named = Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).SelectMany(File.ReadLines)
+                .Where(l => !l.TrimStart().StartsWith("/") && !l.TrimStart().StartsWith("*"))
+                .SelectMany(l => Regex.Matches(l, @"lang:(\w+)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct();
+            string db = Path.GetTempFileName();
+            using (var resource = typeof(SmartUtil).Assembly.GetManifestResourceStream("QuasaRio.corelanguage.db"))
+            using (var file = File.Create(db))
+                resource.CopyTo(file);
+            string missing;
+            using (var connection = new SQLite.SQLiteConnection(db))
+                missing = string.Join(" ", named.Where(k => connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CsLanguage WHERE LangKey = ? AND LangValue <> ''", k) < 2).OrderBy(k => k));
+            File.Delete(db);
+            Assert.True(missing == "", "lang: keys missing in the language database: " + missing);
         }
 
         // Placeholders: {Self.x} reads the given object, {compute:...} calculates, {a > b ? 'x' : 'y'} chooses.
@@ -153,6 +177,57 @@ namespace QuasaRio.Tests
                 {
                     File.Delete(path);
                 }
+            }
+        }
+    }
+
+    /// <summary>Review mends (issue 18) in the app: the local check of WsUpdate actions and the login page's store sync.</summary>
+    [Collection("App")]
+    public class ReviewJobTests
+    {
+        private readonly AppHost app;
+
+        public ReviewJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        // Offline, a WsUpdate action only checks its local data: the product with the EAN (a quote in it) is found, an
+        // EAN no local product has is reported missing.
+        [Fact]
+        public void OfflineWsUpdateChecksTheLocalRowOfItsValue()
+        {
+            app.LoginAsDemo();
+            DataAccess.Insert(new CsProduct { ArticleNo = "Q-1", Ean = "40'01" });
+            Assert.True(new WsUpdateLocalProductByEan { Ean = "40'01", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+            Assert.Throws<ZalraRixException>(() => new WsUpdateLocalProductByEan { Ean = "40'02", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+        }
+
+        // Without a project sync list the login page's store sync loads the store typed in control 6 from the REST
+        // service and leaves the other local stores alone.
+        [Fact]
+        public void LoginPageStoreSyncLoadsTheStoreOfControl6()
+        {
+            app.LoginAsDemo();
+            var config = SmartUtil.ProjectConfig;
+            var (webservice, showStore, showSync, scm) = (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage, SmartUtil.CurrentScm);
+            (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage) = (EWebservice.REST, true, true);
+            SmartUtil.AllUsedDataTables.Add(typeof(CsStore));
+            try
+            {
+                DataAccess.CreateTable(typeof(CsStore));
+                DataAccess.CreateTable(typeof(CsUserStore));
+                DataAccess.DeleteAll(typeof(CsStore));
+                DataAccess.Insert(new CsStore { WsId = "9", StoreNo = "9" });
+                SmartUtil.CurrentScm = SmartUtil.GenerateLoginPage(LoginMode.UsernamePassword, null);
+                SmartUtil.CurrentScm.SControls.Find(x => x.Id == 6).CurrentInput = "2";
+                Assert.True(SmartUtil.CurrentScm.PageActionLists.Find(x => x.Id == 3).Actions.Single().Perform());
+                Assert.Equal(new[] { "2:Branch North", "9:" }, DataAccess.GetAll<CsStore>(null, "storeNo").Select(x => x.StoreNo + ":" + x.Name));
+            }
+            finally
+            {
+                SmartUtil.AllUsedDataTables.Remove(typeof(CsStore));
+                (config.Webservice, config.ShowStoreSelectionOnLoginPage, config.ShowSyncStoreOnLoginPage, SmartUtil.CurrentScm) = (webservice, showStore, showSync, scm);
             }
         }
     }
