@@ -359,7 +359,7 @@ namespace AndroidCommon.Activities
                     Title = SmartUtil.Translate(prefEntry.Title, false),
                     Summary = SmartUtil.Translate(prefEntry.Summary, false)
                 };
-                preference.PreferenceClick += (sender, args) => {
+                preference.PreferenceClick += async (sender, args) => {
                     // Pending values are copied into the holder first, so the action works with
                     // what is on screen even before it is saved.
                     preferenceActivity.UpdateCurrentPrefHolderTempValues();
@@ -367,9 +367,9 @@ namespace AndroidCommon.Activities
                     string errorMsg = null;
                     try
                     {
-                        // Blocks the UI thread until the action ends, so the restart below happens
-                        // only after it finishes.
-                        task.GetAwaiter().GetResult();
+                        // Awaits the action without blocking the UI thread (its dialogs need it),
+                        // so the restart below happens only after it finishes.
+                        await task;
                     }
                     catch (Exception ex)
                     {
