@@ -53,7 +53,12 @@ namespace AndroidCommon
         private LinearLayout splashLayout;
         private System.Threading.Tasks.Task initTask;
         protected string GoogleAnalyticsTrackingId;
-        public static bool ShowActivationPage;
+        // Kept in the preferences, so that the restart after "Reset base app" still finds it set.
+        public static bool ShowActivationPage
+        {
+            get => SmartUtilPreferences.GetPrefValue("showActivationPage", false);
+            set => SmartUtilPreferences.SetPrefValue("showActivationPage", value);
+        }
         private Thread bluetoothThread;
 
         protected override async void OnCreate(Bundle bundle)

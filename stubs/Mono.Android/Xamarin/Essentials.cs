@@ -59,10 +59,10 @@ namespace Xamarin.Essentials
         }
     }
 
-    /// <summary>Key/value settings kept in the app's "xamarinessentials" SharedPreferences file.</summary>
+    /// <summary>Key/value settings kept, as Xamarin.Essentials keeps them without a shared name, in the app's default SharedPreferences.</summary>
     public static class Preferences
     {
-        static ISharedPreferences Store => Application.Context.GetSharedPreferences(Application.Context.PackageName + ".xamarinessentials", FileCreationMode.Private);
+        static ISharedPreferences Store => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Application.Context);
         static readonly object gate = new object();
 
         public static bool ContainsKey(string key) { lock (gate) return Store.Contains(key); }
