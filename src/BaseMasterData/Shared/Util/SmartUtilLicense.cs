@@ -187,7 +187,6 @@ namespace BaseMasterData.Shared.Util
                                     xmlStream.MoveToContent();
                                     while (xmlStream.Name != "license")
                                     {
-                                        xmlStream.Read();
                                         switch (xmlStream.Name)
                                         {
                                             case "deviceSerial":
@@ -198,6 +197,10 @@ namespace BaseMasterData.Shared.Util
                                                 break;
                                             case "deviceId":
                                                 deviceId = xmlStream.ReadElementContentAsString();
+                                                break;
+                                            default:
+                                                // ReadElementContentAsString has already moved on to the next node
+                                                xmlStream.Read();
                                                 break;
                                         }
                                     }
@@ -214,7 +217,6 @@ namespace BaseMasterData.Shared.Util
                                             xmlStream.MoveToContent();
                                             while (xmlStream.Name != "serial")
                                             {
-                                                xmlStream.Read();
                                                 switch (xmlStream.Name)
                                                 {
                                                     case "pluginId":
@@ -222,6 +224,9 @@ namespace BaseMasterData.Shared.Util
                                                         break;
                                                     case "productId":
                                                         productId = xmlStream.ReadElementContentAsString();
+                                                        break;
+                                                    default:
+                                                        xmlStream.Read();
                                                         break;
                                                 }
                                             }
