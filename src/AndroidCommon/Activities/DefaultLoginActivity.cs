@@ -369,6 +369,12 @@ namespace AndroidCommon.Activities
 
             switch (authLoginMode)
             {
+                case LoginMode.None:
+                    // No login needed: the button goes on to the main menu without a user.
+                    scUsername.IsVisible = false;
+                    scPassword.IsVisible = false;
+                    onLoginActionList.Actions.Remove(loginUserAction);
+                    break;
                 case LoginMode.Password:
                     scUsername.IsVisible = false;
                     break;
