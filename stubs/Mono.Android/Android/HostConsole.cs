@@ -33,6 +33,7 @@ namespace Android.App
         static readonly HashSet<View> contextMenuViews = new HashSet<View>();
         static ManifestInfo manifest;
         static string appDir, dataRoot;
+        static int pendingStarts; // StartActivity calls posted but not yet run (guarded by stack)
 
         public static Assembly AppAssembly { get; set; }
         public static Application Application { get; private set; }
@@ -168,8 +169,10 @@ namespace Android.App
             if (intent.Component == null || !typeof(Activity).IsAssignableFrom(intent.Component))
                 throw new ActivityNotFoundException("No Activity found to handle " + intent);
             var it = new Intent(intent);
+            lock (stack) pendingStarts++;
             Post(() =>
             {
+                lock (stack) pendingStarts--;
                 Activity prev = FrontActivity;
                 List<Activity> toFinish = new List<Activity>();
                 lock (stack)
@@ -266,7 +269,8 @@ namespace Android.App
 
         static void CheckEmpty()
         {
-            bool empty; lock (stack) empty = stack.Count == 0;
+            // as Android, the process stays while a started activity is still to come
+            bool empty; lock (stack) empty = stack.Count == 0 && pendingStarts == 0;
             if (empty) Exit(0);
         }
 
