@@ -156,10 +156,29 @@ namespace Android.Util
         public float GetDimension(DisplayMetrics metrics) => Data * metrics.Density;
     }
 
-    /// <summary>Android's log: written to standard error.</summary>
+    /// <summary>Android's log: written to standard error and kept in the device's log buffer, which logcat reads.</summary>
     public static class Log
     {
-        static int Write(string level, string tag, string msg) { Console.Error.WriteLine(level + "/" + tag + ": " + msg); return 0; }
+        static readonly List<string> buffer = new List<string>();
+        static int Write(string level, string tag, string msg)
+        {
+            Console.Error.WriteLine(level + "/" + tag + ": " + msg);
+            var prefix = DateTime.Now.ToString("MM-dd HH:mm:ss.fff") + " " + level + "/" + tag + "(" + System.Diagnostics.Process.GetCurrentProcess().Id + "): ";
+            lock (buffer) buffer.AddRange(msg.Split('\n').Select(l => prefix + l.TrimEnd('\r')));
+            return 0;
+        }
+        /// <summary>The logcat command: "-c" clears the buffer, else it gives the buffer's lines (as "-d -v time"), of the priority
+        /// "*:P" asks for and above.</summary>
+        internal static string Logcat(string command)
+        {
+            var args = command.Split(' ');
+            var min = args.Where(a => a.StartsWith("*:")).Select(a => "VDIWEF".IndexOf(a[2])).FirstOrDefault();
+            lock (buffer)
+            {
+                if (args.Contains("-c")) { buffer.Clear(); return ""; }
+                return string.Concat(buffer.Where(l => "VDIWEF".IndexOf(l[19]) >= min).Select(l => l + "\n"));
+            }
+        }
         public static int Error(string tag, string msg) => Write("E", tag, msg);
     }
 }

@@ -122,11 +122,12 @@ namespace Java.Lang
         public Process Exec(string command) => new Process(command);
     }
 
-    /// <summary>A started command: there is no Android shell here, so it gives no output.</summary>
+    /// <summary>A started command: "logcat" reads the app's log (Android.Util.Log); there is no other shell here, so others give no output.</summary>
     public sealed class Process : Object
     {
-        internal Process(string command) { }
-        public System.IO.Stream InputStream => new System.IO.MemoryStream();
+        readonly string output = "";
+        internal Process(string command) { if (command.StartsWith("logcat")) output = Android.Util.Log.Logcat(command); }
+        public System.IO.Stream InputStream => new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(output));
     }
 
     public static class JavaSystem
