@@ -1,8 +1,16 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml.Linq;
 using Android.App;
 using AndroidCommon.Activities;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Util;
+using ICSharpCode.SharpZipLib.GZip;
+using ICSharpCode.SharpZipLib.Tar;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace QuasaRio.Tests
@@ -49,6 +57,110 @@ namespace QuasaRio.Tests
             app.Do("answer " + SmartUtil.Translate("lang:yes"));
             Assert.IsType<LicenseActivity_Page1>(HostConsole.FrontActivity);
             Assert.False(SmartUtilLicense.IsLicensed(licensed.PluginConfig.GetLicenseId()));
+        }
+
+        // Issue 14.1: Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
+        // (the user the login stored) and restarts the app. The restart ends the process, so the job runs in a launcher of
+        // its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
+        [Fact]
+        public void ResetDatabasesEntryAsksResetsAndRestarts()
+        {
+            var dir = Path.Combine(app.DataRoot, "reset-job");
+            foreach (var file in Directory.GetFiles(HostConsole.AppDir, "*", SearchOption.AllDirectories).Where(f => f.Contains("/Assets/") || f.Contains("/Resources/")))
+            {
+                var copy = Path.Combine(dir, "app", file.Substring(HostConsole.AppDir.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            File.Copy(Path.Combine(HostConsole.AppDir, "AndroidManifest.xml"), Path.Combine(dir, "app", "AndroidManifest.xml"));
+            var configFile = Path.Combine(dir, "app", "Assets", "ProjectConfig.json");
+            var config = JObject.Parse(File.ReadAllText(configFile));
+            ((JArray)config["PreferenceCategories"][0]["Entries"]).Insert(0, new JObject { ["$type"] = "SPreferenceEntryResetDatabases", ["Position"] = 0 });
+            File.WriteAllText(configFile, config.ToString());
+            var prefs = Path.Combine(dir, "data", "shared_prefs", HostConsole.Manifest.PackageName + "_preferences.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(prefs));
+            var settings = new[] { ("wsIpAddress", "http://127.0.0.1"), ("wsPort", app.Port.ToString()), ("httpIpAddress", "http://127.0.0.1"), ("httpPort", app.Port.ToString()),
+                ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt") };
+            new XDocument(new XElement("map", settings.Select(v => new XElement("string", new XAttribute("name", v.Item1), v.Item2)))).Save(prefs);
+            // login, logout, the login page's menu -> Einstellungen, the entry (row 1), "Ja"; the restart ends the launcher
+            File.WriteAllText(Path.Combine(dir, "script"), "type 4 demo\ntype 6 demo\ntap 7\nkey back\nanswer Ja\nmenu\ntap 10\nrow 2 1\nanswer Ja\nwait 10\n");
+
+            var launcher = Directory.GetFiles(Path.Combine(HostConsole.AppDir, "..", "stubs", "Launcher", "bin"), "QuasaRio.Launcher.exe", SearchOption.AllDirectories).First();
+            var psi = new ProcessStartInfo("mono", "\"" + launcher + "\" \"" + Path.Combine(dir, "script") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            psi.EnvironmentVariables["QUASARIO_APP_DIR"] = Path.Combine(dir, "app");
+            psi.EnvironmentVariables["QUASARIO_DATA_ROOT"] = Path.Combine(dir, "data");
+            string screen;
+            using (var launched = Process.Start(psi))
+            {
+                launched.StandardError.ReadToEndAsync();
+                var output = launched.StandardOutput.ReadToEndAsync();
+                if (!launched.WaitForExit(90000)) launched.Kill();
+                screen = output.Result;
+                Assert.Equal(0, launched.ExitCode);
+            }
+
+            Assert.Contains("\"Abmelden\"", screen);
+            Assert.Contains(SmartUtil.Translate("lang:questionReallyResetDatabases"), screen);
+            Assert.DoesNotContain("==", screen.Substring(screen.LastIndexOf("> answer Ja"))); // no screen after the answer: the app restarted
+            var database = Path.Combine(dir, "data", "files", "SELDANIX", "data", "de.seldanix.coreplugin", "database", "datacapture.db");
+            using (var db = new SQLite.SQLiteConnection(database))
+                Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from CsUser"));
+        }
+
+        // Issue 14.3: an offline licence file for this device in the layout the app writes (deviceSerial + deviceId,
+        // pluginId + productId), read as InitApp reads it at start, no longer fails; its wrong unlock key licenses nothing.
+        [Fact]
+        public void OfflineLicenceFileInTheAppsLayoutWithAWrongUnlockKeyLicensesNothing()
+        {
+            var entry = SmartUtilLicense.GetAllLicenseRegistryEntries().First(x => !x.IsLicensed);
+            var xml = "<licenses><offlineActivationInfo><deviceSerial>" + SmartUtilLicense.LicenseDevice.Serial + "</deviceSerial><deviceId>"
+                      + SmartUtilLicense.LicenseDevice.Uid + "</deviceId><license><pluginId>" + entry.Id + "</pluginId><productId>" + entry.ProductId
+                      + "</productId><serial>" + entry.ProductId + "000000000001</serial><unlockKey>0123456789ABCDEF</unlockKey></license></offlineActivationInfo></licenses>";
+            var file = Path.Combine(SmartUtil.CoreConfigPath, "licenses.tar.gz");
+            using (var tar = new TarOutputStream(new GZipOutputStream(File.Create(file)), Encoding.UTF8))
+            {
+                var bytes = Encoding.UTF8.GetBytes(xml);
+                var tarEntry = TarEntry.CreateTarEntry("licenses.xml");
+                tarEntry.Size = bytes.Length;
+                tar.PutNextEntry(tarEntry);
+                tar.Write(bytes, 0, bytes.Length);
+                tar.CloseEntry();
+            }
+            try
+            {
+                SmartUtilLicense.LicenseDeviceOfflineByFile(file);
+                Assert.False(SmartUtilLicense.IsLicensed(entry.Id));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        // Issue 14.4: with login mode None the login page shows only its button, and the button goes on to the main menu
+        // with no user (the page is opened anew, as after a start, once the mode is set; then again with the mode restored).
+        [Fact]
+        public void LoginModeNoneGoesOnToTheMainMenu()
+        {
+            var mode = SmartUtil.CurrentSmartForm.GetPrefValue("authLoginMode", "UsernamePassword");
+            var loginPage = new GotoPageByTypeName { TypeName = typeof(DefaultLoginActivity).FullName, CloseOtherPages = true };
+            app.ToLoginPage();
+            SmartUtil.CurrentSmartForm.SetPrefValue("authLoginMode", "None");
+            try
+            {
+                loginPage.Perform();
+                var screen = app.Do("wait 0.2");
+                Assert.DoesNotContain("] edit", screen);
+                app.Do("tap " + AppHost.Number(screen, "item \"" + SmartUtil.Translate("lang:buttonLogIn") + "\""));
+                Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                Assert.Null(SmartUtil.CurrentUser);
+            }
+            finally
+            {
+                SmartUtil.CurrentSmartForm.SetPrefValue("authLoginMode", mode);
+                loginPage.Perform();
+                app.Do("wait 0.2");
+            }
         }
     }
 }
