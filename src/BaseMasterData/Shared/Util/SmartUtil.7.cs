@@ -621,6 +621,10 @@ namespace BaseMasterData.Shared.Util
             {
                 tablesToCreate.Add(typeof(CsUserStorageLocationGroup));
             }
+            if (tablesToCreate.Any(x => x != null && x.IsSubclassOf(typeof(SDataClassOrderWithOrderSpec))))
+            {
+                tablesToCreate.Add(typeof(CsOrderSpec));
+            }
 
             if (ProjectConfig.UseClient)
             {
