@@ -299,6 +299,11 @@ namespace BaseMasterData.Shared.Util
                     wsItem.goodsReturnOrderItemId = captureItem.OrderItemWsId;
                 }
 
+                if (!string.IsNullOrEmpty(captureItem.ProductWsId))
+                {
+                    wsItem.product = new BaseMasterData.Shared.wsGoodsReceipt.product { id = captureItem.ProductWsId };
+                }
+
                 wsCapture.items[i] = wsItem;
             }
 

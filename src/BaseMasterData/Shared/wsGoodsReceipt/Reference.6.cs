@@ -4269,6 +4269,12 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
         
         private bool positionFieldSpecified;
         
+        private product productField;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string syncIdField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -4378,6 +4384,36 @@ namespace BaseMasterData.Shared.wsGoodsReceipt {
             }
             set {
                 this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

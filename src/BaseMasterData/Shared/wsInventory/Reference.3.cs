@@ -4389,6 +4389,10 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private bool positionFieldSpecified;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string quantityUnitField;
         
         private string sectionNoField;
@@ -4566,6 +4570,26 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

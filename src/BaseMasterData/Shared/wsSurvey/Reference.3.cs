@@ -9591,6 +9591,10 @@ namespace BaseMasterData.Shared.wsSurvey {
         
         private bool isDeletedFieldSpecified;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string surveyOrderIdField;
         
         private string surveyOrderItemIdField;
@@ -9652,6 +9656,26 @@ namespace BaseMasterData.Shared.wsSurvey {
             }
             set {
                 this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         

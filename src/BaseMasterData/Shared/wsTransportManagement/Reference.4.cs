@@ -711,6 +711,10 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         
         private bool idFieldSpecified;
         
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int clientId {
             get {
@@ -748,6 +752,26 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
             set {
                 this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
     }
@@ -1469,6 +1493,14 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         
         private bool outQuantityFieldSpecified;
         
+        private int positionField;
+        
+        private bool positionFieldSpecified;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
         private string serialNoField;
         
         private bool temporaryField;
@@ -1742,6 +1774,46 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
             set {
                 this.outQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionSpecified {
+            get {
+                return this.positionFieldSpecified;
+            }
+            set {
+                this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
             }
         }
         
