@@ -9,6 +9,8 @@ namespace BaseMasterData.Shared.Data
     /// </summary>
     public class CsStockTransferOrder : SDataClassOrder
     {
+        public string OrderNo { get; set; }
+        public int? StockTransferType { get; set; }
         public bool? IsDeleted { get; set; }
 
         [Ignore]

@@ -6,11 +6,14 @@ namespace BaseMasterData.Shared.Data
     public class CsStockTransferOrderItem : SDataClassOrderItem
     {
         public string ProductWsId { get; set; }
+        public string ArticleNo { get; set; }
         public bool? IsDeleted { get; set; }
         public string SerialNo { get; set; }
         public string Ean { get; set; }
         public string ArticleText1 { get; set; }
         public string ArticleText2 { get; set; }
         public double? Quantity { get; set; }
+        public double? TargetQuantity { get; set; }
+        public string StorageBinCode { get; set; }
     }
 }
