@@ -1,4 +1,5 @@
 using SQLite;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,6 +10,10 @@ namespace BaseMasterData.Shared.Data
     /// </summary>
     public class CsDeliveryTransportOrder : SDataClassOrder
     {
+        public string OrderNo { get; set; }
+        public string TourNo { get; set; }
+        public DateTime? OrderDate { get; set; }
+
         [Ignore]
         public List<CsDeliveryTransportOrderItem> Items { get; set; }
 

@@ -2967,7 +2967,11 @@ namespace BaseMasterData.Shared.wsTransportManagement {
         
         private string idField;
         
+        private deliveryShiplistOrderItem[] itemsField;
+        
         private System.DateTime orderDateField;
+        
+        private string orderNoField;
         
         private string tourNoField;
         
@@ -2991,6 +2995,16 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public deliveryShiplistOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime orderDate {
             get {
@@ -2998,6 +3012,16 @@ namespace BaseMasterData.Shared.wsTransportManagement {
             }
             set {
                 this.orderDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
             }
         }
         

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Enums;
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>
+    /// Delivery ship list orders of one tour on one date (Date in DateFormat) imported after ImportTime (in ImportTimeFormat; empty: all); only offered over SOAP.
+    /// </summary>
+    [Serializable]
+    [SoapOnlyWsAction]
+    public class WsUpdateLocalDeliveryShiplistOrderByTourNoAndTimeSpanAfterImportTime : WsUpdateLocal
+    {
+        public string TourNo;
+        public string Date;
+        public string DateFormat;
+        public string ImportTime;
+        public string ImportTimeFormat;
+
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsUpdateLocal(this, delegate
+            {
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                {
+                    throw new WebserviceNotImplementedException();
+                }
+
+                return SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalDeliveryShiplistOrderByTourNoAndTimeSpanAfterImportTime, new List<string> { SmartUtil.ReplacePlaceholdersWithValues(TourNo), SmartUtil.ReplacePlaceholdersWithValues(Date), SmartUtil.ReplacePlaceholdersWithValues(DateFormat), SmartUtil.ReplacePlaceholdersWithValues(ImportTime), SmartUtil.ReplacePlaceholdersWithValues(ImportTimeFormat) }, this);
+
+            }, typeof(CsDeliveryShiplistOrder), null, "Keine Aufträge gefunden!", "Die Übertragung der Aufträge war nicht erfolgreich!");
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Enums;
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>
+    /// Delivery transport orders of one tour on one date (Date in DateFormat); only offered over SOAP.
+    /// </summary>
+    [Serializable]
+    [SoapOnlyWsAction]
+    public class WsUpdateLocalDeliveryTransportOrderByTourNoAndTimeSpan : WsUpdateLocal
+    {
+        public string TourNo;
+        public string Date;
+        public string DateFormat;
+
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsUpdateLocal(this, delegate
+            {
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                {
+                    throw new WebserviceNotImplementedException();
+                }
+
+                return SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalDeliveryTransportOrderByTourNoAndTimeSpan, new List<string> { SmartUtil.ReplacePlaceholdersWithValues(TourNo), SmartUtil.ReplacePlaceholdersWithValues(Date), SmartUtil.ReplacePlaceholdersWithValues(DateFormat) }, this);
+
+            }, typeof(CsDeliveryTransportOrder), null, "Keine Aufträge gefunden!", "Die Übertragung der Aufträge war nicht erfolgreich!");
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Util;
+using BaseMasterData.Shared.Enums;
+
+namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>
+    /// All picklist orders without their items; only offered over SOAP.
+    /// </summary>
+    [Serializable]
+    [SoapOnlyWsAction]
+    public class WsUpdateLocalPicklistOrdersWithoutItems : WsUpdateLocal
+    {
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsUpdateLocal(this, delegate
+            {
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                {
+                    throw new WebserviceNotImplementedException();
+                }
+
+                return SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalPicklistOrdersWithoutItems, new List<string>(), this);
+
+            }, typeof(CsPicklistOrder), null, "Keine Aufträge gefunden!", "Die Übertragung der Aufträge war nicht erfolgreich!");
+        }
+    }
+}
