@@ -112,6 +112,14 @@ namespace Android.App
         /// <summary>Starts the app as Android does: the UI thread, the Application object (OnCreate), then the launcher activity.</summary>
         public static void Launch(Assembly app)
         {
+            // A device has a locale; Mono under the C locale leaves the process invariant (',' groups digits, so "17,50"
+            // reads as 1750). The device here has the app's own, German one.
+            if (System.Globalization.CultureInfo.CurrentCulture.Name.Length == 0)
+            {
+                var deviceCulture = new System.Globalization.CultureInfo("de-DE");
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = deviceCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = deviceCulture;
+            }
             AppAssembly = app;
             var types = app.GetTypes();
             var appType = types.FirstOrDefault(t => t.GetCustomAttribute<ApplicationAttribute>() != null && typeof(Application).IsAssignableFrom(t))
