@@ -151,6 +151,84 @@ namespace QuasaRio.Tests
             Assert.Equal(100m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
+        // Issue 19.1: a REST download of purchase orders, whose order spec GetMd5 reads, with the config listing the order
+        // tables only: InitApp makes the order-spec table for them.
+        [Fact]
+        public void DownloadsOrdersByRestWithoutListingTheOrderSpecTable()
+        {
+            var listed = SmartUtil.ProjectConfig.AdditionalUsedTables.RemoveAll(x => x == EDataTable.CsOrderSpec);
+            DataAccess.DropTable(typeof(CsOrderSpec));
+            var before = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+            try
+            {
+                Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(new WsUpdateLocalPurchaseOrdersByFilters { OrderNo = "B-3001" }.Perform());
+                Assert.True(new WsUpdateLocalPurchaseOrdersByFilters { OrderNo = "B-3001" }.Perform());
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = before;
+                SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(Enumerable.Repeat(EDataTable.CsOrderSpec, listed));
+            }
+            Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001'"));
+        }
+
+        // Issue 19.2: a goods return goes out by setGoodsReturn with its product and quantity, a recount by setInventoryRecount with its quantity.
+        [Fact]
+        public void SendsGoodsReturnAndRecountWithTheirQuantities()
+        {
+            Prepare(EDataTable.CsGoodsReturn, EDataTable.CsGoodsReturnItem, EDataTable.CsGoodsReturnOrder, EDataTable.CsGoodsReturnOrderItem,
+                EDataTable.CsInventoryRecount, EDataTable.CsInventoryRecountItem, EDataTable.CsInventoryRecountOrder, EDataTable.CsInventoryRecountOrderItem);
+            var goodsReturn = new CsGoodsReturn { Processed = true };
+            DataAccess.Insert(goodsReturn);
+            DataAccess.Insert(new CsGoodsReturnItem { CaptureId = goodsReturn.Id, ProductWsId = "1001", ArticleText1 = "Screw M4x20", Quantity = 7, Processed = true });
+            Assert.True(Send(new WsSendLocalGoodsReturns(), goodsReturn));
+            var sentReturn = app.Server.Store.All("goodsReturn").Last();
+            Assert.Equal(7m, EntityStore.ToDecimal(EntityStore.Get(sentReturn, "items.quantity")));
+            Assert.Equal("1001", EntityStore.Str(EntityStore.Get(sentReturn, "items.product.id")));
+
+            var recount = new CsInventoryRecount { InventoryInstanceWsId = "5001", Processed = true };
+            DataAccess.Insert(recount);
+            DataAccess.Insert(new CsInventoryRecountItem { CaptureId = recount.Id, SectionNo = "01", Quantity = 5, Processed = true });
+            Assert.True(Send(new WsSendLocalInventoryRecounts(), recount));
+            var sentRecount = app.Server.Store.All("inventoryRecount").Last();
+            Assert.Equal(5m, EntityStore.ToDecimal(EntityStore.Get(sentRecount, "items.quantity")));
+        }
+
+        // Issue 19.3: T-4001 comes with its number and its item's article, target quantity, bin and product; a transfer of the
+        // item goes out by setStockTransfer with that product and the quantity.
+        [Fact]
+        public void DownloadsAStockTransferOrderWithItsColumnsAndSendsItsProduct()
+        {
+            Prepare(EDataTable.CsStockTransferOrder, EDataTable.CsStockTransferOrderItem, EDataTable.CsStockTransfer, EDataTable.CsStockTransferItem, EDataTable.CsStockTransferItemImage);
+            Assert.True(new WsUpdateLocalStockTransferOrderById { OrderId = "4001" }.Perform());
+            var order = DataAccess.Get<CsStockTransferOrder>("wsId = '4001'");
+            Assert.Equal("T-4001", order.OrderNo);
+            var orderItem = DataAccess.Get<CsStockTransferOrderItem>("orderId = " + order.Id + " AND articleNo = 'A-1002' AND targetQuantity = 2 AND storageBinCode = '01-01-02'");
+            var transfer = new CsStockTransfer { OrderWsId = "4001", Processed = true };
+            DataAccess.Insert(transfer);
+            DataAccess.Insert(new CsStockTransferItem { CaptureId = transfer.Id, OrderWsId = "4001", OrderItemWsId = orderItem.WsId, ProductWsId = orderItem.ProductWsId, Quantity = 2, Processed = true });
+            Assert.True(Send(new WsSendLocalStockTransfers(), transfer));
+            var sent = app.Server.Store.All("stockTransfer").Last();
+            Assert.Equal("1002", EntityStore.Str(EntityStore.Get(sent, "items.product.id")));
+            Assert.Equal(2m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
+        }
+
+        // Issue 19.4: the delivery ship list and delivery transport orders of tour T1 come by getAllDelivery*OrderByTourNo.
+        [Fact]
+        public void DownloadsDeliveryOrdersOfATour()
+        {
+            Prepare(EDataTable.CsDeliveryShiplistOrder, EDataTable.CsDeliveryShiplistOrderItem, EDataTable.CsDeliveryShiplist, EDataTable.CsDeliveryShiplistItem, EDataTable.CsDeliveryShiplistItemImage,
+                EDataTable.CsDeliveryTransportOrder, EDataTable.CsDeliveryTransportOrderItem, EDataTable.CsDeliveryTransport, EDataTable.CsDeliveryTransportItem, EDataTable.CsDeliveryTransportItemImage, EDataTable.CsShipment);
+            Assert.True(new WsUpdateLocalDeliveryShiplistOrdersByTourNo { TourNo = "T1" }.Perform());
+            var order = DataAccess.Get<CsDeliveryShiplistOrder>("wsId = '6001' AND orderNo = 'D-6001' AND tourNo = 'T1'");
+            Assert.True(DataAccess.Exists(typeof(CsDeliveryShiplistOrderItem), "orderId = " + order.Id + " AND wsId = '60011'"));
+            Assert.True(new WsUpdateLocalDeliveryTransportOrdersByTourNo { TourNo = "T1" }.Perform());
+            Assert.True(DataAccess.Exists(typeof(CsDeliveryTransportOrder), "wsId = '6101' AND orderNo = 'DT-6101'"));
+        }
+
         /// <summary>The module's tables (InitApp makes them for a config that uses the module) and a SOAP login as demo.</summary>
         private static void Prepare(params EDataTable[] tables)
         {
