@@ -520,8 +520,7 @@ namespace AndroidCommon
                         {
                             checkBoxControl.Checked = isChecked;
                         }
-                        // The model is only updated from the UI for IO controls that implement
-                        // ICheckedText; other controls stay display-only.
+                        // A click takes the state into the model and runs the CheckBoxClicked list.
                         if (scIO != null)
                         {
                             if (!scIO.IsEditable)
@@ -530,13 +529,10 @@ namespace AndroidCommon
                                 checkBoxControl.Clickable = false;
                                 checkBoxControl.Focusable = false;
                             }
-                            checkBoxControl.CheckedChange += delegate
+                            checkBoxControl.Click += delegate
                             {
-                                if (!(sc is ICheckedText checkedTextControl))
-                                {
-                                    return;
-                                }
-                                checkedTextControl.Checked = checkBoxControl.Checked;
+                                DataBindGuiControlWithSControl(sc);
+                                RunSControlEventActionListMethodOf(sc, "CheckBoxClicked");
                             };
                         }
 
@@ -574,13 +570,10 @@ namespace AndroidCommon
                                 switchControl.Clickable = false;
                                 switchControl.Focusable = false;
                             }
-                            switchControl.CheckedChange += delegate
+                            switchControl.Click += delegate
                             {
-                                if (!(sc is ICheckedText checkedTextControl))
-                                {
-                                    return;
-                                }
-                                checkedTextControl.Checked = switchControl.Checked;
+                                DataBindGuiControlWithSControl(sc);
+                                RunSControlEventActionListMethodOf(sc, "SwitchClicked");
                             };
                         }
 
@@ -627,13 +620,10 @@ namespace AndroidCommon
                         }
                         if (scIO != null)
                         {
-                            radioButtonControl.CheckedChange += delegate
+                            radioButtonControl.Click += delegate
                             {
-                                if (!(sc is ICheckedText checkedTextControl))
-                                {
-                                    return;
-                                }
-                                checkedTextControl.Checked = radioButtonControl.Checked;
+                                DataBindGuiControlWithSControl(sc);
+                                RunSControlEventActionListMethodOf(sc, "RadioButtonClicked");
                             };
                         }
 
@@ -1014,6 +1004,7 @@ namespace AndroidCommon
                             scIO.CurrentInput = editText.Text;
                             scIO.OnCurrentInput();
                             sc.InputModified = true;
+                            RunSControlEventActionListMethodOf(sc, "TextChanged");
                         };
 
                         // on input update aggregate rows
