@@ -577,7 +577,7 @@ namespace Android.Widget
         public void Add(Java.Lang.Object item) { items.Add(item is JavaHolder h ? h.Instance : item); NotifyDataSetChanged(); }
         public void Clear() { items.Clear(); NotifyDataSetChanged(); }
         public void Remove(Java.Lang.Object item) { items.Remove(item is JavaHolder h ? h.Instance : item); NotifyDataSetChanged(); }
-        public int GetPosition(Java.Lang.Object item) => items.FindIndex(x => Equals(x, item is JavaHolder h ? h.Instance : item) || x?.ToString() == item?.ToString());
+        public int GetPosition(Java.Lang.Object item) { var i = items.FindIndex(x => Equals(x, item is JavaHolder h ? h.Instance : item)); return i >= 0 ? i : items.FindIndex(x => x?.ToString() == item?.ToString()); }
         public virtual Filter Filter => null;
         public override View GetView(int position, View convertView, ViewGroup parent) => Row(position, convertView, parent, resource);
         public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Row(position, convertView, parent, dropDownResource);
