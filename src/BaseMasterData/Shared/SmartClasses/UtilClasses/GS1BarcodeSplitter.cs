@@ -80,6 +80,12 @@ public class GS1BarcodeSplitter : BaseBarcodeSplitter
                     return false;
                 }
 
+                // An optional AI that the code does not carry is skipped.
+                if (parsedBarcodePart.Equals(default(KeyValuePair<GS1Parser.AII, string>)))
+                {
+                    continue;
+                }
+
                 if (barcodePart.GS1Identifier
                         .In(DateGs1Identifieres) &&
                     !string.IsNullOrEmpty(barcodePart.DateFormat) &&
