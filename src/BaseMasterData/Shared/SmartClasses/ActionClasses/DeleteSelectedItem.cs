@@ -11,7 +11,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
     public class DeleteSelectedItem : IBaseSAction
     {
         public bool AskQuestionReallyDelete = true;
-        public string QuestionReallyDelete;
+        public string QuestionReallyDelete = "lang:questionReallyDeleteOrderItem";
         public bool DeleteCaptureIfNoItemsLeft = true;
         public bool DeleteShipmentForItem;
         public bool SetDeletedIfWsIdNotNull = false;

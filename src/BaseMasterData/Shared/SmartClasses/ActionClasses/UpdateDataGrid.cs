@@ -39,6 +39,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 {
                     activity.DataGrid = new SmartDataGridControl(activity, activity.Scm, activity.Scm.DataGridSControl,
                         true);
+                    activity.FillData(new FillDataParams());
                     activity.DataGrid.ListAdapter.SelectedPosition = selPos; //Selektion wieder auf den aktuellen
                     activity.ContentBox.AddView(activity.DataGrid);
                 }
