@@ -9743,6 +9743,8 @@ namespace BaseMasterData.Shared.wsSurvey {
         
         private bool clientIdFieldSpecified;
         
+        private surveyOrderItem[] csSurveyOrderItemsField;
+        
         private string idField;
         
         private bool isDeletedField;
@@ -9770,6 +9772,16 @@ namespace BaseMasterData.Shared.wsSurvey {
             }
             set {
                 this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("csSurveyOrderItems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public surveyOrderItem[] csSurveyOrderItems {
+            get {
+                return this.csSurveyOrderItemsField;
+            }
+            set {
+                this.csSurveyOrderItemsField = value;
             }
         }
         
@@ -9820,6 +9832,182 @@ namespace BaseMasterData.Shared.wsSurvey {
             }
             set {
                 this.isSignRequiredFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://survey.solutions.seldanix.de/")]
+    public partial class surveyOrderItem : baseEntity {
+        
+        private string answersField;
+        
+        private int clientIdField;
+        
+        private bool clientIdFieldSpecified;
+        
+        private string controlTypeField;
+        
+        private string descriptionField;
+        
+        private string idField;
+        
+        private bool isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private bool isImageRequiredField;
+        
+        private bool isImageRequiredFieldSpecified;
+        
+        private int priorityField;
+        
+        private bool priorityFieldSpecified;
+        
+        private string surveyOrderIdField;
+        
+        private string titleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string answers {
+            get {
+                return this.answersField;
+            }
+            set {
+                this.answersField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientIdSpecified {
+            get {
+                return this.clientIdFieldSpecified;
+            }
+            set {
+                this.clientIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string controlType {
+            get {
+                return this.controlTypeField;
+            }
+            set {
+                this.controlTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool isImageRequired {
+            get {
+                return this.isImageRequiredField;
+            }
+            set {
+                this.isImageRequiredField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isImageRequiredSpecified {
+            get {
+                return this.isImageRequiredFieldSpecified;
+            }
+            set {
+                this.isImageRequiredFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int priority {
+            get {
+                return this.priorityField;
+            }
+            set {
+                this.priorityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool prioritySpecified {
+            get {
+                return this.priorityFieldSpecified;
+            }
+            set {
+                this.priorityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string surveyOrderId {
+            get {
+                return this.surveyOrderIdField;
+            }
+            set {
+                this.surveyOrderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
             }
         }
     }
