@@ -131,7 +131,7 @@ namespace AndroidCommon
         {
             // async void keeps the handler's signature; a failure while showing the dialog is not
             // observed by the sender.
-            await ShowError((Exception)exceptionObject);
+            await ShowError(exceptionObject is UnhandledExceptionEventArgs args ? (Exception)args.ExceptionObject : ((Android.Runtime.RaiseThrowableEventArgs)exceptionObject).Exception);
         }
 
         /// <summary>

@@ -625,7 +625,7 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
                     IList<string> match = data.GetStringArrayListExtra(RecognizerIntent.ExtraResults);
                     if (match.Count > 0)
                     {
-                        if (CurrentSControl is SControlIO currentSC)
+                        if (Scm.SControls.Find(x => x.Id == currentScannerRequestedControlId) is SControlIO currentSC)
                         {
                             currentSC.CurrentInput = match[0].Replace(" ", "");
                             await PerformESMode(currentSC);
