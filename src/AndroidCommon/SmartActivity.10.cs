@@ -687,8 +687,10 @@ namespace AndroidCommon
                             signatureControl.Touch += (sender, e) =>
                             {
                                 // The touched view is remembered so the scroll view's touch
-                                // handling can leave it alone.
+                                // handling can leave it alone; the touch still goes on to the
+                                // signature view, which draws the stroke.
                                 CurrentView = (View)sender;
+                                e.Handled = false;
                             };
                         }
 
