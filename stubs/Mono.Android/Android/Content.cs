@@ -363,8 +363,8 @@ namespace Android.Content.PM
         }
         public Intent GetLaunchIntentForPackage(string packageName) =>
             packageName == HostConsole.Manifest.PackageName ? new Intent(Intent.ActionMain) { Component = HostConsole.LauncherActivityType, Package = packageName } : null;
-        /// <summary>The machine has none of the device features (camera, NFC, ...).</summary>
-        public bool HasSystemFeature(string name) => false;
+        /// <summary>The device has a camera (see CameraActivity), none of the other features (NFC, ...).</summary>
+        public bool HasSystemFeature(string name) => name == FeatureCameraAny || name == FeatureCamera;
     }
 }
 

@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android (Xamarin.Android's Android binding): the console of the host. It prints the front screen
 // as text (title, each visible view numbered with its kind, text and state; open dialogs, menus, toasts) and runs
-// typed commands on the UI thread: tap N, type N TEXT, long N [K], row N K, scroll N, scan CODE [SYMBOLOGY], key NAME,
+// typed commands on the UI thread: tap N, type N TEXT, long N [K], row N K, scroll N, scan CODE [SYMBOLOGY], say TEXT (to the
+// speech recognizer), sign N (a stroke on a signature pad), key NAME,
 // menu, answer BUTTON, wait SECONDS, quit.
 using System;
 using System.Collections.Generic;
@@ -41,7 +42,7 @@ namespace Android.App
                 sb.AppendLine("== " + ScreenTitle(a) + " ==");
                 RenderTree(a.Window.DecorView, sb, t, "");
             }
-            foreach (var d in OpenDialogs)
+            foreach (var d in ShownDialogs)
             {
                 sb.AppendLine("-- " + (d is ProgressDialog ? "progress" : "dialog") + (string.IsNullOrEmpty(d.DialogTitle) ? "" : ": " + Clean(d.DialogTitle)) + " --");
                 RenderTree(d.Window.DecorView, sb, t, "", d.DialogTitle);
@@ -117,6 +118,8 @@ namespace Android.App
                     if (string.IsNullOrWhiteSpace(tv.Text) && !tv.HasClick) return;
                     if (skipTitle != null && tv.Id == Android.Resource.Id.alertTitle) return;
                     line = (tv.HasClick ? "button " : "text ") + Q(Shown(tv)) + States(!tv.Enabled, false, false, null); break;
+                case ImageView pad when !pad.HasClick && pad.GetType().GetMethod("OnTouchEvent").DeclaringType.Assembly != typeof(View).Assembly:
+                    line = "pad (sign N draws on it)" + States(!pad.Enabled, false, false, null); break;
                 case ImageView iv:
                     if (!iv.HasClick) return;
                     line = "image-button " + Q(iv.ImageName ?? iv.ContentDescription ?? "") + States(!iv.Enabled, false, false, null); break;
@@ -265,6 +268,18 @@ namespace Android.App
                             for (var v = o as View; v != null; v = v.Parent as View) if (v is ScrollView sv) { sv.FullScroll(FocusSearchDirection.Down); return null; }
                             return "element " + p[1] + " does not scroll";
                         }
+                    case "say": return SpeechRecognizerActivity.Hear(string.Join(" ", p.Skip(1))) ? null : "no speech recognizer listens";
+                    case "sign":
+                        {
+                            // a stroke across the element, as a finger writes a signature: a wave from left to right
+                            var o = Target(Arg(1));
+                            if (Outside(o, p[1]) is string outside) return outside;
+                            if (!(o is View v)) return "element " + p[1] + " takes no stroke";
+                            for (int k = 0; k <= 60; k++)
+                                v.DispatchTouchEvent(new MotionEvent(k == 0 ? MotionEventActions.Down : k == 60 ? MotionEventActions.Up : MotionEventActions.Move,
+                                    v.Width * (0.1f + 0.8f * k / 60), v.Height * (0.5f + 0.35f * (float)Math.Sin(k * 0.7))));
+                            return null;
+                        }
                     case "key": return Key(Arg(1));
                     case "menu":
                         if (OpenDialogs.Count > 0) return "the menu is behind the dialog";
@@ -288,10 +303,13 @@ namespace Android.App
             return null;
         }
 
+        /// <summary>The dialogs on the screen: an activity started over a dialog's activity covers the dialog, as on Android.</summary>
+        static IEnumerable<Dialog> ShownDialogs => OpenDialogs.Where(d => !(d.Context is Activity a) || a == FrontActivity);
+
         /// <summary>As on Android, an open dialog takes the touches: one outside it reaches no view and cancels the dialog if it may.</summary>
         static string Outside(object o, string n)
         {
-            var d = OpenDialogs.LastOrDefault();
+            var d = ShownDialogs.LastOrDefault();
             if (d == null || !(o is View v) || v.RootView == d.Window.DecorView) return null;
             if (d.cancelable && d.cancelOnTouchOutside) d.Cancel();
             return "element " + n + " is behind the dialog";
@@ -314,7 +332,7 @@ namespace Android.App
             if (code == Keycode.Back && OpenMenu != null) { CloseMenu(); return null; }
             var down = new KeyEvent(KeyEventActions.Down, code);
             var up = new KeyEvent(KeyEventActions.Up, code);
-            var dialog = OpenDialogs.LastOrDefault();
+            var dialog = ShownDialogs.LastOrDefault();
             if (dialog != null)
             {
                 // as on Android, the window gets the key down and the key up
@@ -357,7 +375,7 @@ namespace Android.App
 
         static string Answer(string button)
         {
-            var d = OpenDialogs.LastOrDefault();
+            var d = ShownDialogs.LastOrDefault();
             if (d == null) return "no dialog";
             var views = Flatten(d.Window.DecorView).Where(v => v.IsShown).ToList();
             var b = views.OfType<Button>().FirstOrDefault(x => string.Equals(Clean(x.Text), button.Trim(), StringComparison.OrdinalIgnoreCase));

@@ -71,7 +71,7 @@ namespace Plugin.Media
         public static IMedia Current { get; } = new MediaImplementation();
     }
 
-    /// <summary>Takes photos through the device's camera app (an IMAGE_CAPTURE intent); the host says whether it has a camera.</summary>
+    /// <summary>Takes photos through the device's camera app (an IMAGE_CAPTURE intent), waiting until it closes; the host says whether it has a camera.</summary>
     public class MediaImplementation : IMedia
     {
         static Context Ctx => Application.Context;
@@ -89,8 +89,10 @@ namespace Plugin.Media
             var intent = new Intent("android.media.action.IMAGE_CAPTURE");
             intent.PutExtra("output", Android.Net.Uri.FromFile(new Java.IO.File(path)));
             intent.AddFlags(ActivityFlags.NewTask);
+            var taken = new TaskCompletionSource<MediaFile>();
+            CameraActivity.Closed = ok => taken.TrySetResult(ok && File.Exists(path) ? new MediaFile(path) : null);
             Ctx.StartActivity(intent);
-            return Task.FromResult(File.Exists(path) ? new MediaFile(path) : null);
+            return taken.Task;
         }
     }
 }
