@@ -1,0 +1,207 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using AndroidCommon.Activities;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.LeafClasses;
+using BaseMasterData.Shared.SmartClasses.TopClasses;
+using BaseMasterData.Shared.SmartClasses.UtilClasses;
+using BaseMasterData.Shared.Util;
+using Xunit;
+
+namespace QuasaRio.Tests
+{
+    /// <summary>
+    /// Page jobs (issue 15) on the base plugin's pages "Erfassung" (page 200, given extra fields, buttons and lists of
+    /// ids 290-299 for a test, as a config of one's own has them) and "Umfragen".
+    /// </summary>
+    [Collection("App")]
+    public class PageJobTests
+    {
+        private const string Ean = "4012345000016";
+        private readonly AppHost app;
+
+        public PageJobTests(AppHost app)
+        {
+            this.app = app;
+        }
+
+        private static SControlManager Page => SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1).Scms.Find(x => x.PageId == 200);
+
+        private string OpenMainMenu()
+        {
+            var s = app.LoginAsDemo();
+            for (int i = 0; i < 6 && !(HostConsole.FrontActivity is SmartMainMenuActivity && s.Contains("\"Erfassung\"")); i++)
+            {
+                if (HostConsole.OpenDialogs.Count > 0) s = app.Do("answer OK");
+                s = HostConsole.FrontActivity is LoginActivity ? app.LoginAsDemo() : app.Do("key back");
+            }
+            return s;
+        }
+
+        private string OpenPage()
+        {
+            var s = OpenMainMenu();
+            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + Ean + "'"))
+                DataAccess.Insert(new CsProduct { WsId = "jc-1", ArticleNo = "JC-1", Ean = Ean, Text1 = "Capture test article", QuantityUnit = "PCS" });
+            return app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+        }
+
+        private string Settled()
+        {
+            for (int i = 0; i < 100 && app.Screen.Contains("progress (busy)"); i++) System.Threading.Thread.Sleep(100);
+            return app.Do("wait 0.2");
+        }
+
+        private string Tap(string screen, string text) => app.Do("tap " + AppHost.Number(screen, text));
+
+        private string Capture(string quantity)
+        {
+            app.Do("tap " + AppHost.Number(app.Screen, "] edit-auto"));
+            app.Do("scan " + Ean);
+            var s = app.Do("answer Ja");
+            app.Do("type " + AppHost.Number(s, "] edit", 1) + " " + quantity);
+            app.Do("key enter");
+            return Settled();
+        }
+
+        /// <summary>Runs a test with extra controls and lists on the capture page, removing them again afterwards.</summary>
+        private void WithExtras(List<SControl> controls, List<SActionList> lists, System.Action test)
+        {
+            Page.AddSControls(controls);
+            Page.PageActionLists.AddRange(lists);
+            try { test(); }
+            finally
+            {
+                controls.ForEach(Page.RemoveSControl);
+                lists.ForEach(x => Page.PageActionLists.Remove(x));
+                Tap(Settled(), "\"Zurück\"");
+            }
+        }
+
+        private static SActionList List(int id, params IBaseSAction[] actions) => new SActionList { Id = id, Actions = actions.ToList() };
+
+        // Issue 15.1: typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
+        [Fact]
+        public void TextChangedAndCheckBoxClickedListsRun()
+        {
+            var box = new CustomAlphanumeric { Id = 291, Name = "Geprüft", PanelIndex = 91, ControlType = ControlType.CheckBox, IsOptional = true, CheckBoxClickedActionListId = 291 };
+            WithExtras(new List<SControl> { new CustomAlphanumeric { Id = 290, Name = "Notiz", PanelIndex = 90, IsOptional = true, TextChangedActionListId = 290 }, box },
+                new List<SActionList> { List(290, new ShowToast { ToastText = "Notiz geändert" }), List(291, new ShowToast { ToastText = "Haken geklickt" }) }, () =>
+                {
+                    var s = OpenPage();
+                    Assert.Contains("toast: Notiz geändert", app.Do("type " + AppHost.Number(s, "] edit", 2) + " hallo") + Settled());
+                    Assert.Contains("toast: Haken geklickt", app.Do("tap " + AppHost.Number(s, "] checkbox")) + Settled());
+                    Assert.Equal("True", box.CurrentInput);
+                });
+        }
+
+        // Issue 15.3: a GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
+        [Fact]
+        public void Gs1QuantityOfAi30IsStored()
+        {
+            var barcode = (SControlIO)Page.SControls.Find(x => x.Id == 200);
+            var gs1 = new GS1BarcodeSplitter
+            {
+                Name = "GS1",
+                BarcodeParts =
+                {
+                    new GS1BarcodePart { GS1Identifier = EGS1Identifier.EAN_NumberOfTradingUnit_01, TargetSControlId = 200, TrimStartChars = { '0' } },
+                    new GS1BarcodePart { GS1Identifier = EGS1Identifier.AmountInParts_30, IsOptional = true, TargetSControlId = 201 },
+                    new GS1BarcodePart { GS1Identifier = EGS1Identifier.QuantityInParts_37, IsOptional = true, TargetSControlId = 201 },
+                },
+            };
+            barcode.BarcodeSplitters.Add(gs1);
+            WithExtras(new List<SControl>(), new List<SActionList>(), () =>
+            {
+                OpenPage();
+                app.Do("scan 010" + Ean + "304");
+                Assert.Contains("edit-auto \"4\" (focused)", app.Do("answer Ja"));
+                app.Do("key enter");
+                Settled();
+                Assert.Equal(4, DataAccess.GetAll<CsInventoryItem>("gtin = '" + Ean + "'").Last().Quantity);
+            });
+            barcode.BarcodeSplitters.Remove(gs1);
+        }
+
+        // Issue 15.5: "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
+        [Fact]
+        public void DeleteOfASelectedRowKeepsTheOtherRows()
+        {
+            OpenPage();
+            Capture("5");
+            var s = Capture("6");
+            int rows = int.Parse(s.Split('\n').Single(l => l.Contains("] list (")).Split('(')[1].Split(' ')[0]);
+            var row = s.Split('\n').Last(l => l.EndsWith(": " + Ean + " | 5")).Trim();
+            app.Do("row " + AppHost.Number(s, "] list") + " " + row.Substring(0, row.IndexOf(':')));
+            Assert.Contains("Soll die Position wirklich gelöscht werden?", Tap(s, "\"Löschen\""));
+            app.Do("answer Ja");
+            Assert.Contains("list (" + (rows - 1) + " rows)", Settled());
+            Tap(app.Screen, "\"Zurück\"");
+        }
+
+        // Issue 15.6: the photo button opens the device's camera; its picture is stored as a file and an image row.
+        [Fact]
+        public void PhotoIsStored()
+        {
+            WithExtras(new List<SControl> { new SButton { Id = 292, Name = "Foto", PanelIndex = 92, ButtonClickActionListId = 292 } },
+                new List<SActionList> { List(292, new TakeAPicture { OtherItemImageTable = EDataTable.CsSurveyItemImage }) }, () =>
+                {
+                    var s = Tap(OpenPage(), "\"Foto\"");
+                    Tap(s, "\"Shutter\"");
+                    Settled();
+                    var image = DataAccess.GetAll<CsSurveyItemImage>().Last();
+                    Assert.True(File.Exists(image.ImagePath));
+                });
+        }
+
+        // Issue 15.6: a stroke on the signature pad is saved as a file and stored on the current capture.
+        [Fact]
+        public void SignatureIsStoredOnTheCapture()
+        {
+            WithExtras(new List<SControl>
+                {
+                    new SSignature { Id = 293, Name = "Unterschrift", PanelIndex = 93, IsOptional = true, ColumnName = "acquisitionUserSign", ControlSize = new SSize(-1, 120) },
+                    new SButton { Id = 294, Name = "Signieren", PanelIndex = 94, ButtonClickActionListId = 294 },
+                },
+                new List<SActionList> { List(294, new Validate { SControlId = 293 }, new SaveSignatureAndUpdateCaptures { SignatureSControlId = 293, CaptureWhere = "id = {CurrentCapture.Id}" }) }, () =>
+                {
+                    OpenPage();
+                    var s = Capture("5");
+                    app.Do("sign " + AppHost.Number(s, "] pad"));
+                    Tap(s, "\"Signieren\"");
+                    Settled();
+                    var capture = DataAccess.GetAll<CsInventory>("id = " + SmartUtil.CurrentCapture.Id).Single();
+                    Assert.True(capture.AcquisitionUserSign.Length > 1500);
+                });
+        }
+
+        // Issue 15.7: the stock survey page downloads the server's survey orders (WsUpdateLocalSurveyOrders); the downloaded
+        // survey is started, answered and sent, and its answers reach the server.
+        [Fact]
+        public void DownloadedSurveyIsAnsweredAndSent()
+        {
+            var s = Tap(OpenMainMenu(), "\"Umfragen\"");
+            s = Tap(s, "\"Laden\"");
+            s = Settled();
+            Assert.True(DataAccess.Exists(typeof(CsSurveyOrderItem), "wsId = '70011'"));
+            app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "7001"));
+            s = Tap(s, "\"Starten\"");
+            Assert.Contains("\"1) Is the shelf tidy?\"", s);
+            Tap(s, "\"Yes\"");
+            s = Tap(app.Screen, "\"Weiter\"");
+            app.Do("type " + AppHost.Number(s, "] edit") + " Alles sauber");
+            Tap(s, "\"Abschließen\"");
+            app.Do("answer Ja");
+            Settled();
+            var sent = app.Server.Store.All("survey").Last();
+            Assert.Equal("7001", (string)sent["surveyOrderId"]);
+            Assert.Equal(new[] { "Yes", "Alles sauber" }, sent["items"].Select(x => (string)x["answerText"]).ToArray());
+            OpenMainMenu();
+        }
+    }
+}
