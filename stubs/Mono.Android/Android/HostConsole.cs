@@ -175,6 +175,8 @@ namespace Android.App
         {
             if (PackageInstallerActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(PackageInstallerActivity) };
             else if (DeviceAppActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(DeviceAppActivity) };
+            else if (SpeechRecognizerActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(SpeechRecognizerActivity) };
+            else if (CameraActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(CameraActivity) };
             if (intent.Component == null || !typeof(Activity).IsAssignableFrom(intent.Component))
                 throw new ActivityNotFoundException("No Activity found to handle " + intent);
             var it = new Intent(intent);
