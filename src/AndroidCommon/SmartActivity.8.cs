@@ -809,10 +809,7 @@ namespace AndroidCommon
                     SmartUtil.Translate(projectConfig.DataImportMenuLabel),
                     showDemoInfo ? SmartUtil.Translate("lang:menuInDemoNotAvailable") : null,
                     SButtonImage.IMAGE_ICON_DATAIMPORT);
-                // The import entry's click handler is empty.
-                importDataMenuNode.Click += delegate
-                {
-                };
+                importDataMenuNode.Click += DataMenuImportButton_Clicked;
                 mainLayout.AddView(importDataMenuNode);
             }
 
@@ -825,10 +822,8 @@ namespace AndroidCommon
                     SmartUtil.Translate(projectConfig.DataExportMenuLabel),
                     showDemoInfo ? SmartUtil.Translate("lang:menuInDemoNotAvailable") : null,
                     SButtonImage.IMAGE_ICON_DATAEXPORT);
-                exportDataMenuNode.Click += delegate
-                {
-                    StartActivity(dataMenuExportActivity);
-                };
+                this.dataMenuExportActivity = dataMenuExportActivity;
+                exportDataMenuNode.Click += DataMenuExportButton_Clicked;
                 mainLayout.AddView(exportDataMenuNode);
             }
 
@@ -839,9 +834,10 @@ namespace AndroidCommon
                    SmartUtil.Translate(projectConfig.DataDeleteMenuLabel),
                    null,
                    SButtonImage.IMAGE_ICON_DATADELETE);
-                deleteDataMenuNode.Click += delegate
+                this.dataMenuDeleteActivity = dataMenuDeleteActivity;
+                deleteDataMenuNode.Click += async delegate
                 {
-                    StartActivity(dataMenuDeleteActivity);
+                    await DataDelete_ButtonClick();
                 };
                 mainLayout.AddView(deleteDataMenuNode);
             }
