@@ -501,6 +501,22 @@ namespace AndroidCommon
                         break;
                     }
 
+                    case EImportMode.FTP:
+                    case EImportMode.Local:
+                    {
+                        var adapter = new ProgressBarBindingAdapter();
+                        ShowProgressBar("lang:titleLoadingArticleMaster", "Status: Verbindung wird hergestellt", adapter);
+                        var success = await Task.Run(() => SmartUtilFtp.FtpImportMasterdata(this, false, adapter));
+                        HideProgressBar();
+
+                        if (success)
+                        {
+                            SetPrefValue("LastDataImportTime", DateTime.Now);
+                            await ShowInfoDialog("lang:infoImportSuccess", "lang:infoImportSuccessCaption", EBeep.GoodBeep);
+                        }
+                        break;
+                    }
+
                     default:
                     {
                         var articleProgressDialog = new ProgressDialog(this, Resource.Style.CustomAppCompatProgressDialog);

@@ -178,9 +178,9 @@ namespace AndroidCommon.Activities
 			if (SmartUtil.ProjectConfig.IsDockedActionListId > 0 || SmartUtil.ProjectConfig.IsNotDockedActionListId > 0 || SmartUtil.ProjectConfig.DockedThreadedActionListId > 0)
 				StartBackgroundDocked();
 
-			// The import job needs an import action list and either scheduled import (the config
-			// flag plus the user preference, default true) or auto import.
-			if (SmartUtil.ProjectConfig.DataImportActionListId > 0 || SmartUtil.ProjectConfig.ScheduledImportActionListId > 0)
+			// The import job needs an import action list or the import mode FTP or Local, and either
+			// scheduled import (the config flag plus the user preference, default true) or auto import.
+			if (SmartUtil.ProjectConfig.DataImportActionListId > 0 || SmartUtil.ProjectConfig.ScheduledImportActionListId > 0 || SmartUtil.ProjectConfig.ImportMode is EImportMode.FTP or EImportMode.Local)
 				if ((SmartUtil.ProjectConfig.DoScheduledImportInBackgroundThread && GetPrefValue("doScheduledImportInBackground", true)) || SmartUtil.ProjectConfig.DoAutoImportInBackgroundThread)
 					StartBackgroundImport();
 

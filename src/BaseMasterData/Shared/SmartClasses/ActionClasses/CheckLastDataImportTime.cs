@@ -118,8 +118,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 // required tables are filled.
                 CheckTablesAndSetLastDataImportTime();
             }
-            // If the import mode is Local or Both -> Look for files in the Download folder
-            else if (SmartUtil.ProjectConfig.ImportMode is EImportMode.Both or EImportMode.Local)
+            // If the import mode is FTP, Local or Both -> Look for files in the Download folder (FTP downloads them first)
+            else if (SmartUtil.ProjectConfig.ImportMode is EImportMode.Both or EImportMode.Local or EImportMode.FTP)
             {
                 // for User experience show register syncing and show this. All formdynamic are executed async to minimise time ...
                 bool waitingcursorShown = form.IsWaitingCursorShowing();
