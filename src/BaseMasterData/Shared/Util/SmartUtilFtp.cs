@@ -432,7 +432,8 @@ namespace BaseMasterData.Shared.Util
 				// The separator is stored escaped in the configuration, so a value such as "\t" is
 				// unescaped to a real tab before conversion to a char.
 				char csvSeparator = Convert.ToChar(Regex.Unescape(SmartUtil.ProjectConfig.ImportCsvSeparator));
-				CultureInfo numericCulture = smartForm.GetPrefValue<string>("csvNumericFormatLanguage", "de").Equals("de") ? new CultureInfo("de-DE") : new CultureInfo("en-GB");
+				// Excel rows were joined with the device's culture (ReadImportLinesFromFile), so they are parsed with it too.
+				CultureInfo numericCulture = SmartUtil.ProjectConfig.ImportType == EImportType.XLS ? CultureInfo.CurrentCulture : smartForm.GetPrefValue<string>("csvNumericFormatLanguage", "de").Equals("de") ? new CultureInfo("de-DE") : new CultureInfo("en-GB");
 				char csvQualifier = SmartUtil.ProjectConfig.ImportCsvTextQualifier == ETextQualifier.QuotationMark ? '\"' : SmartUtil.ProjectConfig.ImportCsvTextQualifier == ETextQualifier.SingleQuotationMark ? '\'' : '\uFFFF'; // '\uFFFF' is used when not using a text qualifier
 
 				DataAccess.BeginTransaction(EDatabase.Masterdata);
