@@ -50,7 +50,7 @@ namespace AndroidCommon.Activities
             SActionList actionList2;
 
             // Local export and failed sending both skip the good beep; the success toast is only
-            // added on the WS, FTP or e-mail path.
+            // added on the WS, FTP, e-mail or share path.
             if (SmartUtil.ProjectConfig.ExportMode == EExportMode.Local || !sendingSuccessful)
             {
                 actionList2 = new SActionList
@@ -218,9 +218,20 @@ namespace AndroidCommon.Activities
 
                         case EExportMode.Local:
                         {
-                            // The result of the local export is ignored, so this path always
-                            // continues as success.
-                            SmartUtil.ExportToSD(selectedEntry, SmartUtil.ProjectConfig.ExportType);
+                            if (!SmartUtil.ExportToSD(selectedEntry, SmartUtil.ProjectConfig.ExportType))
+                            {
+                                return false;
+                            }
+
+                            break;
+                        }
+
+                        case EExportMode.Share:
+                        {
+                            if (!SmartUtil.ExportToShare(selectedEntry, SmartUtil.ProjectConfig.ExportType, false, null))
+                            {
+                                return false;
+                            }
 
                             break;
                         }

@@ -165,6 +165,7 @@ namespace Android.App
         internal static void StartActivity(Activity caller, Intent intent, int requestCode)
         {
             if (PackageInstallerActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(PackageInstallerActivity) };
+            if (ChooserActivity.Handles(intent)) intent = new Intent(intent) { Component = typeof(ChooserActivity) };
             if (intent.Component == null || !typeof(Activity).IsAssignableFrom(intent.Component))
                 throw new ActivityNotFoundException("No Activity found to handle " + intent);
             var it = new Intent(intent);

@@ -61,6 +61,10 @@ namespace BaseMasterData.Shared.Util
                                                 entry.PluginConfig.ItemTableType, entry.PluginConfig.ExportColumnsItems, false, null),
                 EExportType.XML => ExportAsXml(entry.PluginConfig, askUserBeforeSending, questionSaveBooking, fileName, entry.PluginConfig.ItemTableType,
                                                 exportWhere, entry.PluginConfig.ExportColumnsItems, false, null),
+                EExportType.XLSX => ExportAsExcel(entry.PluginConfig, askUserBeforeSending, questionSaveBooking, fileName, entry.PluginConfig.ItemTableType,
+                                                exportWhere, entry.PluginConfig.ExportGroupBy,
+                                                entry.PluginConfig.ExportColumnsItems, entry.PluginConfig.WriteExportColumnsHeadersItems,
+                                                entry.PluginConfig.ExportColumnsHeadersItems, null),
                 _ => null,
             };
             if (filePath == null)
