@@ -570,8 +570,8 @@ namespace AndroidCommon
             RunOnUiThread(() =>
             {
                 progressDialog = new SmartProgressDialog(this, (int)ProgressDialogStyle.Horizontal);
-                progressDialog.SetTitle(title);
-                progressDialog.SetMessage(message);
+                progressDialog.SetTitle(SmartUtil.Translate(title));
+                progressDialog.SetMessage(SmartUtil.Translate(message));
                 progressDialog.SetCancelable(false);
                 progressDialog.Max = 100;
                 progressDialog.IsWaitForConnectionCursor = false;
