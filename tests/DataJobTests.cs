@@ -26,6 +26,41 @@ namespace QuasaRio.Tests
             this.app = app;
         }
 
+        /// <summary>
+        /// Starts Debian's python3-pyftpdlib (anonymous) on a free port of 127.0.0.1 serving the folder, and points the
+        /// app's FTP settings at it.
+        /// </summary>
+        private System.Diagnostics.Process StartFtpServer(string root)
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
+            Until(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch { return ftp.HasExited; } });
+            Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
+            return ftp;
+        }
+
+        /// <summary>
+        /// Stores a processed capture with one item of the article, then sends it from Daten > exportieren with the
+        /// export mode and type; returns the screen once the sending is done.
+        /// </summary>
+        private string SendFromDataMenu(EExportMode mode, EExportType type, string articleNo)
+        {
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = articleNo, Quantity = 2.5, Processed = true });
+            (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = (mode, type);
+            var page = app.Do("tap " + AppHost.Number(app.Do("tap " + AppHost.Number(app.LoginAsDemo(), "Daten")), "exportieren"));
+            app.Do("tap " + AppHost.Number(page, "] item \"Senden"));
+            app.Do("answer Ja");
+            return Until(() => !app.Screen.Contains("progress (busy)"));
+        }
+
         /// <summary>Waits (up to 30 s) until the app's background work made the condition true; returns the screen.</summary>
         private string Until(Func<bool> condition)
         {
@@ -179,21 +214,12 @@ namespace QuasaRio.Tests
             var root = Path.Combine(app.DataRoot, "ftp-root");
             Directory.CreateDirectory(root);
             File.WriteAllText(Path.Combine(root, "masterdata.csv"), "Artikel;Text;Preis\nA-3211;Bolt M10;2,10\n");
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             var config = SmartUtil.ProjectConfig;
             var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
-            using (var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true }))
+            using (var ftp = StartFtpServer(root))
             {
                 try
                 {
-                    ftp.BeginErrorReadLine();
-                    Until(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch { return ftp.HasExited; } });
-                    Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
-                    SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
-                    SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
                     (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = (EImportMode.FTP, EImportType.CSV, new List<string> { "ArticleNo", "Text1", "Price" }, 1);
 
                     var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
@@ -207,6 +233,117 @@ namespace QuasaRio.Tests
                     if (!ftp.HasExited) ftp.Kill();
                 }
             }
+        }
+
+        // Issue 16.1: the stock config shows Daten > "Daten importieren" enabled; it imports the masterdata archive of
+        // the HTTP host (ImportMode WS) and says so.
+        [Fact]
+        public void DataMenuImportLoadsTheMasterdataOverHttp()
+        {
+            var data = app.Do("tap " + AppHost.Number(app.LoginAsDemo(), "Daten"));
+            DataAccess.DeleteAll(DataAccess.CsProductType);
+            var screens = app.Do("tap " + AppHost.Number(data, "\"Daten importieren\""));
+            Until(() => (screens += app.Screen).Contains("toast:"));
+            Assert.Contains("toast: Die Aktualisierung des Artikelstamms war erfolgreich.", screens);
+            Assert.True(DataAccess.Count(DataAccess.CsProductType) > 0);
+            app.Do("key back");
+        }
+
+        // Issue 16.2: with the import mode FTP, Daten > "Daten importieren" fetches masterdata.csv from the FTP server
+        // (Debian's python3-pyftpdlib) and imports it.
+        [Fact]
+        public void DataMenuImportFetchesTheMasterdataOverFtp()
+        {
+            var root = Path.Combine(app.DataRoot, "ftp-root-menu");
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "masterdata.csv"), "Artikel;Text;Preis\nA-1621;Hinge;3,75\n");
+            var config = SmartUtil.ProjectConfig;
+            var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
+            using (var ftp = StartFtpServer(root))
+            {
+                try
+                {
+                    (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = (EImportMode.FTP, EImportType.CSV, new List<string> { "ArticleNo", "Text1", "Price" }, 1);
+                    var data = app.Do("tap " + AppHost.Number(app.LoginAsDemo(), "Daten"));
+                    app.Do("tap " + AppHost.Number(data, "\"Daten importieren\""));
+                    Assert.Contains("Die Daten wurden erfolgreich importiert.", Until(() => app.Screen.Contains("-- dialog")));
+                    Assert.Equal(3.75, DataAccess.Get<CsProduct>("articleNo = 'A-1621'")?.Price);
+                }
+                finally
+                {
+                    (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows) = before;
+                    if (!ftp.HasExited) ftp.Kill();
+                    app.Do("answer OK");
+                    app.Do("key back");
+                }
+            }
+        }
+
+        // Issue 16.4: with the export mode Local and the type XLSX the send page writes a workbook that reads back with
+        // the captured article.
+        [Fact]
+        public void DataMenuExportsCapturedDataToAnXlsxWorkbook()
+        {
+            var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType);
+            try
+            {
+                var info = SendFromDataMenu(EExportMode.Local, EExportType.XLSX, "A-1641");
+                var file = System.Text.RegularExpressions.Regex.Match(info, "\"(/[^\"]+\\.xlsx)\"").Groups[1].Value;
+                Assert.Contains(SmartUtil.ReadImportLinesFromFile(file, EImportType.XLS, EEncoding.UTF8), l => l.Contains("A-1641"));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = before;
+                app.Do("answer OK");
+                app.Do("key back");
+                app.Do("key back");
+            }
+        }
+
+        // Issue 16.4: with the export mode Share the send page hands the exported file to the device's share sheet.
+        [Fact]
+        public void DataMenuSharesTheExportedFile()
+        {
+            var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType);
+            try
+            {
+                var sheet = SendFromDataMenu(EExportMode.Share, EExportType.CSV, "A-1642");
+                Assert.Contains("== Teilen", sheet);
+                var file = System.Text.RegularExpressions.Regex.Match(sheet, "\"(/[^\"]+\\.csv)\"").Groups[1].Value;
+                Assert.Contains("A-1642", File.ReadAllText(file));
+                app.Do("tap " + AppHost.Number(sheet, "Abbrechen"));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = before;
+                app.Do("key back");
+                app.Do("key back");
+            }
+        }
+
+        // Issue 16.5: an article captured on the stock page "Erfassung" finishes its capture, so Daten > exportieren
+        // sends it to the server.
+        [Fact]
+        public void CaptureOnTheStockPageIsSentFromTheDataMenu()
+        {
+            const string ean = "4012345001655";
+            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + ean + "'"))
+                DataAccess.Insert(new CsProduct { WsId = "jd-16", ArticleNo = "JD-16", Ean = ean, Text1 = "Data test article" });
+            app.Do("tap " + AppHost.Number(app.LoginAsDemo(), "\"Erfassung\""));
+            app.Do("scan " + ean);
+            var s = app.Do("answer Ja");
+            app.Do("type " + AppHost.Number(s, "] edit", 1) + " 6");
+            app.Do("key enter");
+            Until(() => !app.Screen.Contains("progress (busy)"));
+            app.Do("tap " + AppHost.Number(app.Screen, "\"Zurück\""));
+
+            var page = app.Do("tap " + AppHost.Number(app.Do("tap " + AppHost.Number(app.Screen, "Daten")), "exportieren"));
+            app.Do("tap " + AppHost.Number(page, "] item \"Senden"));
+            app.Do("answer Ja");
+            Until(() => !app.Screen.Contains("progress (busy)"));
+            Assert.Contains(app.Server.Store.All("inventory"), x => x.ToString().Contains(ean));
+            app.Do("key back");
+            app.Do("key back");
         }
     }
 }

@@ -242,21 +242,21 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 37: Data > Delete lists the plugins' delete entries; deleting the captures asks, then empties the table.
-        // (This data menu opens the delete list directly: the delete password (authDataDeleteMenuMode) is checked only
-        // on the central delete page, which nothing in this source opens.)
+        // Job 37: Data > Delete opens the central delete page (UseCentralDataDeleteMenu, its default); deleting the
+        // checked module's captures asks, then empties the table.
         [Fact]
         public void DeleteLocalDataEmptiesTheCaptures()
         {
             var s = Tap(MainMenu(), "\"Daten\"");
-            DataAccess.Insert(new CsInventory { Comment = "D-1" });
+            var capture = new CsInventory { Comment = "D-1" };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "D-1", Processed = true });
             s = Tap(s, "\"Daten löschen\"");
-            s = Tap(s, "\"Artikel löschen\"");
+            s = Tap(s, "] item \"Löschen\"");
             Assert.Contains("] button \"Ja\"", s);
             s = app.Do("answer Ja");
             Assert.Equal(0, DataAccess.Count<CsInventory>());
-            Assert.Contains("-- dialog", s);
-            app.Do("answer OK");
+            Assert.Contains("toast: Die erfassten Daten wurden gelöscht.", s);
             Leave();
         }
 
