@@ -9,7 +9,7 @@ namespace QuasaRio.Tests
 {
     /// <summary>Scanning and capture jobs on the base plugin's page "Erfassung" (config ids 200-299).</summary>
     [Collection("App")]
-    public class CaptureJobTests
+    public partial class CaptureJobTests
     {
         private const string Ean = "4012345000016";
         private readonly AppHost app;
@@ -52,6 +52,7 @@ namespace QuasaRio.Tests
         /// <summary>Scans the article, confirms it as an extra position and enters the quantity: the Save list stores it.</summary>
         private string Capture(string quantity)
         {
+            app.Do("tap " + AppHost.Number(app.Screen, "] edit-auto"));
             app.Do("scan " + Ean);
             var s = app.Do("answer Ja");
             app.Do("type " + AppHost.Number(s, "] edit", 1) + " " + quantity);
@@ -130,7 +131,8 @@ namespace QuasaRio.Tests
             s = Tap(s, "\"Löschen\"");
             s = app.Do("answer Ja");
             Assert.Equal(before, DataAccess.Count<CsInventoryItem>());
-            Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
+            // the capture goes with its last item (the stock page adds its items to one capture)
+            Assert.Equal(DataAccess.Exists(typeof(CsInventoryItem), "captureId = " + item.CaptureId), DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
             Leave();
         }
 

@@ -19,57 +19,10 @@ namespace QuasaRio.Tests
     /// Page jobs (issue 15) on the base plugin's pages "Erfassung" (page 200, given extra fields, buttons and lists of
     /// ids 290-299 for a test, as a config of one's own has them) and "Umfragen".
     /// </summary>
-    [Collection("App")]
-    public class PageJobTests
+    public partial class CaptureJobTests
     {
-        private const string Ean = "4012345000016";
-        private readonly AppHost app;
-
-        public PageJobTests(AppHost app)
-        {
-            this.app = app;
-        }
-
         private static SControlManager Page => SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1).Scms.Find(x => x.PageId == 200);
 
-        private string OpenMainMenu()
-        {
-            var s = app.LoginAsDemo();
-            for (int i = 0; i < 6 && !(HostConsole.FrontActivity is SmartMainMenuActivity && s.Contains("\"Erfassung\"")); i++)
-            {
-                if (HostConsole.OpenDialogs.Count > 0) s = app.Do("answer OK");
-                s = HostConsole.FrontActivity is LoginActivity ? app.LoginAsDemo() : app.Do("key back");
-            }
-            return s;
-        }
-
-        private string OpenPage()
-        {
-            var s = OpenMainMenu();
-            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + Ean + "'"))
-                DataAccess.Insert(new CsProduct { WsId = "jc-1", ArticleNo = "JC-1", Ean = Ean, Text1 = "Capture test article", QuantityUnit = "PCS" });
-            return app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
-        }
-
-        private string Settled()
-        {
-            for (int i = 0; i < 100 && app.Screen.Contains("progress (busy)"); i++) System.Threading.Thread.Sleep(100);
-            return app.Do("wait 0.2");
-        }
-
-        private string Tap(string screen, string text) => app.Do("tap " + AppHost.Number(screen, text));
-
-        private string Capture(string quantity)
-        {
-            app.Do("tap " + AppHost.Number(app.Screen, "] edit-auto"));
-            app.Do("scan " + Ean);
-            var s = app.Do("answer Ja");
-            app.Do("type " + AppHost.Number(s, "] edit", 1) + " " + quantity);
-            app.Do("key enter");
-            return Settled();
-        }
-
-        /// <summary>Runs a test with extra controls and lists on the capture page, removing them again afterwards.</summary>
         private void WithExtras(List<SControl> controls, List<SActionList> lists, System.Action test)
         {
             Page.AddSControls(controls);
