@@ -137,10 +137,13 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 14.4: with login mode None the login page shows only its button, and the button goes on to the main menu
-        // with no user (the page is opened anew, as after a start, once the mode is set; then again with the mode restored).
-        [Fact]
-        public void LoginModeNoneGoesOnToTheMainMenu()
+        // Issue 14.4: with login mode None the login page (the default one, and the one generated for MaterialDesignV2) shows
+        // only its button, and the button goes on to the main menu with no user (the page is opened anew, as after a start,
+        // once the mode is set; then the default page again with the mode restored).
+        [Theory]
+        [InlineData(typeof(DefaultLoginActivity))]
+        [InlineData(typeof(DefaultLoginActivityGenerated))]
+        public void LoginModeNoneGoesOnToTheMainMenu(Type page)
         {
             var mode = SmartUtil.CurrentSmartForm.GetPrefValue("authLoginMode", "UsernamePassword");
             var loginPage = new GotoPageByTypeName { TypeName = typeof(DefaultLoginActivity).FullName, CloseOtherPages = true };
@@ -148,12 +151,12 @@ namespace QuasaRio.Tests
             SmartUtil.CurrentSmartForm.SetPrefValue("authLoginMode", "None");
             try
             {
-                loginPage.Perform();
+                new GotoPageByTypeName { TypeName = page.FullName, CloseOtherPages = true }.Perform();
                 var screen = app.Do("wait 0.2");
                 Assert.DoesNotContain("] edit", screen);
                 app.Do("tap " + AppHost.Number(screen, "item \"" + SmartUtil.Translate("lang:buttonLogIn") + "\""));
                 Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
-                Assert.Null(SmartUtil.CurrentUser);
+                Assert.False(SmartUtil.CurrentUser?.Id > 0); // no user logged in (the generated page sets its unsaved testing user)
             }
             finally
             {

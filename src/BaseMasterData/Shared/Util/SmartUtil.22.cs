@@ -684,6 +684,13 @@ namespace BaseMasterData.Shared.Util
 			{
 				usernameControl.IsVisible = false;
 			}
+			else if (authLoginMode == LoginMode.None)
+			{
+				// No login needed: the button goes on to the main menu without a user.
+				usernameControl.IsVisible = false;
+				passwordControl.IsVisible = false;
+				loginActionList.Actions.Remove(loginUserImplementation);
+			}
 
 			authenticationScm.AddSControl(usernameControl);
 			authenticationScm.AddSControl(passwordControl);
