@@ -4,7 +4,7 @@
 // chooser's target intent), so the console prints it. Back returns to the app.
 // Also the speech recognizer (RECOGNIZE_SPEECH), which returns as its one result the text the console's `say` command
 // gives, and the camera app (IMAGE_CAPTURE), whose shutter stores a blank picture, or the image file typed into its
-// field, at the intent's "output" path.
+// field (a name of no file is refused), at the intent's "output" path.
 using System;
 using System.Collections;
 using System.IO;
@@ -86,6 +86,7 @@ namespace Android.App
             var shutter = new Button(this) { Text = "Shutter" };
             shutter.Click += (s, e) =>
             {
+                if (file.Text != "" && !File.Exists(file.Text)) { Toast.MakeText(this, "no such image file: " + file.Text, ToastLength.Long).Show(); return; }
                 Directory.CreateDirectory(Path.GetDirectoryName(output));
                 if (File.Exists(file.Text)) File.Copy(file.Text, output, true);
                 else
