@@ -698,6 +698,8 @@ namespace Android.Widget
         public bool PerformItemClick(View view, int position, long id)
         {
             bool any = OnItemClickListener != null || ItemClick != null;
+            // as AbsListView.performItemClick checks the row of a single-choice list
+            if (this is AbsListView l && l.ChoiceMode == ChoiceMode.Single) SetSelectedQuiet(position);
             OnItemClickListener?.OnItemClick(this, view, position, id);
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, view, position, id));
             return any;
