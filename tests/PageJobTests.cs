@@ -81,6 +81,20 @@ namespace QuasaRio.Tests
             barcode.BarcodeSplitters.Remove(gs1);
         }
 
+        // Round 2: an unknown article on the stock page (no ArticleWasNotFound list, base module without master-data check)
+        // is saved by the Save list with the quantity entered, with no error (SaveCurrentItem had no current item: NRE).
+        [Fact]
+        public void UnknownArticleIsSavedWithItsQuantity()
+        {
+            OpenPage();
+            app.Do("scan 4099999999983");
+            app.Do("type " + AppHost.Number(app.Screen, "] edit", 1) + " 2");
+            app.Do("key enter");
+            Assert.DoesNotContain("dialog: Fehler", Settled());
+            Assert.Equal(2, DataAccess.GetAll<CsInventoryItem>("gtin = '4099999999983'").Last().Quantity);
+            Leave();
+        }
+
         // Issue 15.5: "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
         [Fact]
         public void DeleteOfASelectedRowKeepsTheOtherRows()
