@@ -10,6 +10,7 @@ namespace BaseMasterData.Shared.Data
         public string OrderNumber { get; set; }
         public int? Position { get; set; }
         public string SyncId { get; set; }
+        public string ArticleNo { get; set; }
         public string Ean { get; set; }
         public string ArticleText1 { get; set; }
         public string ArticleText2 { get; set; }
