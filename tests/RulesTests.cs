@@ -181,7 +181,7 @@ namespace QuasaRio.Tests
         }
     }
 
-    /// <summary>Review mends (issue 18) in the app: the local check of WsUpdate actions and the login page's store sync.</summary>
+    /// <summary>Review mends (issue 18) in the app: the local check of WsUpdate actions, the stocks by barcode and the login page's store sync.</summary>
     [Collection("App")]
     public class ReviewJobTests
     {
@@ -201,6 +201,28 @@ namespace QuasaRio.Tests
             DataAccess.Insert(new CsProduct { ArticleNo = "Q-1", Ean = "40'01" });
             Assert.True(new WsUpdateLocalProductByEan { Ean = "40'01", ConnectionMode = EConnectionMode.NoConnection }.Perform());
             Assert.Throws<ZalraRixException>(() => new WsUpdateLocalProductByEan { Ean = "40'02", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+        }
+
+        // Over SOAP WsUpdateLocalStoragesByBarcode clears the local stocks whose article number or EAN is the barcode and
+        // stores the service's; the other local stocks stay and are found offline by their article number.
+        [Fact]
+        public void StoragesByBarcodeLoadTheStocksOfTheBarcode()
+        {
+            app.LoginAsDemo();
+            SmartUtil.AllUsedDataTables.Add(typeof(CsStorage));
+            try
+            {
+                DataAccess.CreateTable(typeof(CsStorage));
+                DataAccess.DeleteAll(typeof(CsStorage));
+                DataAccess.Insert(new CsStorage { WsId = "9", ArticleNo = "A-9" });
+                Assert.True(new WsUpdateLocalStoragesByBarcode { Barcode = "4006381333931" }.Perform());
+                Assert.Equal(new[] { "601:4006381333931", "9:" }, DataAccess.GetAll<CsStorage>(null, "wsId").Select(x => x.WsId + ":" + x.Ean));
+                Assert.True(new WsUpdateLocalStoragesByBarcode { Barcode = "A-9", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+            }
+            finally
+            {
+                SmartUtil.AllUsedDataTables.Remove(typeof(CsStorage));
+            }
         }
 
         // Without a project sync list the login page's store sync loads the store typed in control 6 from the REST

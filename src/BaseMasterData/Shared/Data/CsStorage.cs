@@ -13,6 +13,8 @@ namespace BaseMasterData.Shared.Data
         public string StorageSection { get; set; }
         public string StorageLocationWsId { get; set; }
         public string Ean { get; set; }
+        public string ArticleNo { get; set; }
+        public string Text1 { get; set; }
 
         [LocalOnly, JsonIgnore]
         public int? ProductId { get; set; }
