@@ -635,7 +635,7 @@ namespace BaseMasterData.Shared.Util
 				HasCameraScannerButton = ProjectConfig.StoreHasCameraScannerButtonOnLoginPage,
 				UseAutoComplete = ProjectConfig.ShowSyncStoreOnLoginPage,
 				AutoCompleteDataTable = EDataTable.CsStore,
-				AutoCompleteDisplayFormat = "{ Self.StoreNo} {Self.Name}",
+				AutoCompleteDisplayFormat = "{Self.StoreNo} {Self.Name}",
 				AutoCompleteSelectedItemColumnName = "StoreNo",
 				AutoCompleteOrderBy = "StoreNo",
 				HasSControlButton = ProjectConfig.ShowSyncStoreOnLoginPage,
