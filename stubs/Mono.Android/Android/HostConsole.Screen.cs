@@ -20,9 +20,9 @@ namespace Android.App
     {
         static List<object> targets = new List<object>();
 
-        /// <summary>Waits until the UI thread has nothing to do.</summary>
+        /// <summary>Waits until the UI thread has nothing to do; a progress dialog without buttons waits for the work behind it, not for the user.</summary>
         public static bool WaitIdle(int settleMillis = 300, int timeoutMillis = 30000) =>
-            Looper.MainLooper.WaitIdle(settleMillis, timeoutMillis, waitsForUser: () => OpenDialogs.Count > 0 || OpenMenu != null);
+            Looper.MainLooper.WaitIdle(settleMillis, timeoutMillis, waitsForUser: () => OpenDialogs.Any(d => !(d is ProgressDialog) || Flatten(d.Window.DecorView).Any(v => v is Button && v.IsShown)) || OpenMenu != null);
 
         /// <summary>The front screen as text; the numbers refer to views, rows, menu items and buttons for the next command.</summary>
         public static string Render()
