@@ -603,6 +603,10 @@ namespace BaseMasterData.Shared.Util
                 case EExportType.XML:
                     fullPath = ExportAsXml(entry.PluginConfig, askUserBeforeSending, questionSaveBooking, fileName, entry.PluginConfig.ItemTableType, whereClause, entry.PluginConfig.ExportColumnsItems);
                     break;
+                case EExportType.XLSX:
+                    fullPath = ExportAsExcel(entry.PluginConfig, askUserBeforeSending, questionSaveBooking, fileName, entry.PluginConfig.ItemTableType, whereClause, entry.PluginConfig.ExportGroupBy,
+                        entry.PluginConfig.ExportColumnsItems, entry.PluginConfig.WriteExportColumnsHeadersItems, entry.PluginConfig.ExportColumnsHeadersItems);
+                    break;
                 default:
                     fullPath = null;
                     break;
