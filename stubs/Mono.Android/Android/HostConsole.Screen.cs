@@ -20,9 +20,20 @@ namespace Android.App
     {
         static List<object> targets = new List<object>();
 
-        /// <summary>Waits until the UI thread has nothing to do; a progress dialog without buttons waits for the work behind it, not for the user.</summary>
-        public static bool WaitIdle(int settleMillis = 300, int timeoutMillis = 30000) =>
-            Looper.MainLooper.WaitIdle(settleMillis, timeoutMillis, waitsForUser: () => OpenDialogs.Any(d => !(d is ProgressDialog) || Flatten(d.Window.DecorView).Any(v => v is Button && v.IsShown)) || OpenMenu != null);
+        /// <summary>
+        /// Waits until the UI thread has nothing to do; while only progress dialogs without buttons are open, the app is
+        /// still at work (on the UI thread or a worker), not waiting for the user: waited for up to 5 s more.
+        /// </summary>
+        public static bool WaitIdle(int settleMillis = 300, int timeoutMillis = 30000)
+        {
+            int start = System.Environment.TickCount;
+            bool idle;
+            while ((idle = Looper.MainLooper.WaitIdle(settleMillis, timeoutMillis, waitsForUser: () => OpenDialogs.Count > 0 && !Working() || OpenMenu != null)) && Working() && System.Environment.TickCount - start < 5000)
+                System.Threading.Thread.Sleep(100);
+            return idle;
+        }
+
+        static bool Working() => OpenMenu == null && OpenDialogs.Count > 0 && OpenDialogs.All(d => d is ProgressDialog && !Flatten(d.Window.DecorView).Any(v => v is Button && v.IsShown));
 
         /// <summary>The front screen as text; the numbers refer to views, rows, menu items and buttons for the next command.</summary>
         public static string Render()
