@@ -60,8 +60,8 @@ namespace QuasaRio.Tests
         }
 
         // Issue 14.1: Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
-        // (the user the login stored) and restarts the app. The restart ends the process, so the job runs in a launcher of
-        // its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
+        // (the user the login stored) and restarts the app. The restart ends the process (the launcher starts it again), so
+        // the job runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
         [Fact]
         public void ResetDatabasesEntryAsksResetsAndRestarts()
         {
@@ -82,7 +82,7 @@ namespace QuasaRio.Tests
             var settings = new[] { ("wsIpAddress", "http://127.0.0.1"), ("wsPort", app.Port.ToString()), ("httpIpAddress", "http://127.0.0.1"), ("httpPort", app.Port.ToString()),
                 ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt") };
             new XDocument(new XElement("map", settings.Select(v => new XElement("string", new XAttribute("name", v.Item1), v.Item2)))).Save(prefs);
-            // login, logout, the login page's menu -> Einstellungen, the entry (row 1), "Ja"; the restart ends the launcher
+            // login, logout, the login page's menu -> Einstellungen, the entry (row 1), "Ja"; the app restarts on its login page
             File.WriteAllText(Path.Combine(dir, "script"), "type 4 demo\ntype 6 demo\ntap 7\nkey back\nanswer Ja\nmenu\ntap 10\nrow 2 1\nanswer Ja\nwait 10\n");
 
             var launcher = Directory.GetFiles(Path.Combine(HostConsole.AppDir, "..", "stubs", "Launcher", "bin"), "QuasaRio.Launcher.exe", SearchOption.AllDirectories).First();
@@ -101,7 +101,7 @@ namespace QuasaRio.Tests
 
             Assert.Contains("\"Abmelden\"", screen);
             Assert.Contains(SmartUtil.Translate("lang:questionReallyResetDatabases"), screen);
-            Assert.DoesNotContain("==", screen.Substring(screen.LastIndexOf("> answer Ja"))); // no screen after the answer: the app restarted
+            Assert.StartsWith("> answer Ja" + Environment.NewLine + "== Anmeldung ==", screen.Substring(screen.LastIndexOf("> answer Ja"))); // the app restarted
             var database = Path.Combine(dir, "data", "files", "SELDANIX", "data", "de.seldanix.coreplugin", "database", "datacapture.db");
             using (var db = new SQLite.SQLiteConnection(database))
                 Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from CsUser"));

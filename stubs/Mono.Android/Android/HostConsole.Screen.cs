@@ -401,6 +401,9 @@ namespace Android.App
         }
 
         /// <summary>Reads commands (from a file or standard input) and prints the screen after each once the UI thread is idle.</summary>
+        /// <summary>How many lines Run has read from its input.</summary>
+        public static int LinesRead { get; private set; }
+
         public static int Run(TextReader input, TextWriter output, bool echo)
         {
             WaitIdle();
@@ -408,6 +411,7 @@ namespace Android.App
             string line;
             while (ExitCode == null && (line = input.ReadLine()) != null)
             {
+                LinesRead++;
                 line = line.Trim();
                 if (line.Length == 0 || line.StartsWith("#")) continue;
                 if (echo) output.WriteLine("> " + line);

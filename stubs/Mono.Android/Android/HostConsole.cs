@@ -40,6 +40,8 @@ namespace Android.App
         public static Type LauncherActivityType { get; private set; }
         /// <summary>Set when the app asked the process to end (Runtime.Exit) or its last activity finished.</summary>
         public static int? ExitCode { get; private set; }
+        /// <summary>Set when the process ended while an activity start was still to come (RestartApp): Android starts the app again for it.</summary>
+        public static bool RestartRequested { get; private set; }
         public static event Action<int> Exited;
 
         /// <summary>The app project's folder (Resources/, Assets/, AndroidManifest.xml): QUASARIO_APP_DIR, else src/ of the checkout above the program.</summary>
@@ -290,6 +292,7 @@ namespace Android.App
         {
             if (ExitCode != null) return;
             ExitCode = status;
+            lock (stack) RestartRequested = pendingStarts > 0;
             Looper.MainLooper.Quit();
             Exited?.Invoke(status);
         }
