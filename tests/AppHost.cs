@@ -90,6 +90,22 @@ namespace QuasaRio.Tests
             new XDocument(new XElement("map", values.Select(v => new XElement("string", new XAttribute("name", v.Key), v.Value)))).Save(file);
         }
 
+        /// <summary>Writes config/licenses.tar.gz holding the licenses.xml, as an offline licence file comes to a device; returns its path.</summary>
+        public static string WriteOfflineLicenceFile(string xml)
+        {
+            var file = Path.Combine(SmartUtil.CoreConfigPath, "licenses.tar.gz");
+            using (var tar = new ICSharpCode.SharpZipLib.Tar.TarOutputStream(new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(File.Create(file)), System.Text.Encoding.UTF8))
+            {
+                var bytes = System.Text.Encoding.UTF8.GetBytes(xml);
+                var tarEntry = ICSharpCode.SharpZipLib.Tar.TarEntry.CreateTarEntry("licenses.xml");
+                tarEntry.Size = bytes.Length;
+                tar.PutNextEntry(tarEntry);
+                tar.Write(bytes, 0, bytes.Length);
+                tar.CloseEntry();
+            }
+            return file;
+        }
+
         /// <summary>The end of the app's log (logcat.txt in the data root).</summary>
         public string Logcat
         {

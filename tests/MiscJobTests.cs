@@ -1,15 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using Android.App;
 using AndroidCommon;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
-using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Tar;
 using Xunit;
 
 namespace QuasaRio.Tests
@@ -103,16 +100,7 @@ namespace QuasaRio.Tests
             var xml = "<licenses><offlineActivationInfo><deviceSerial>OTHER-DEVICE-0815</deviceSerial><license><pluginId>" + entry.Id
                       + "</pluginId><productId>" + entry.ProductId + "</productId><serial>" + entry.ProductId + "000000000001</serial>"
                       + "<unlockKey>0123456789ABCDEF</unlockKey></license></offlineActivationInfo></licenses>";
-            var file = Path.Combine(SmartUtil.CoreConfigPath, "licenses.tar.gz");
-            using (var tar = new TarOutputStream(new GZipOutputStream(File.Create(file)), Encoding.UTF8))
-            {
-                var bytes = Encoding.UTF8.GetBytes(xml);
-                var tarEntry = TarEntry.CreateTarEntry("licenses.xml");
-                tarEntry.Size = bytes.Length;
-                tar.PutNextEntry(tarEntry);
-                tar.Write(bytes, 0, bytes.Length);
-                tar.CloseEntry();
-            }
+            var file = AppHost.WriteOfflineLicenceFile(xml);
             try
             {
                 SmartUtilLicense.LicenseDeviceOfflineByFile(file);

@@ -2,14 +2,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
 using Android.App;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Util;
-using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Tar;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -116,16 +113,7 @@ namespace QuasaRio.Tests
             var xml = "<licenses><offlineActivationInfo><deviceSerial>" + SmartUtilLicense.LicenseDevice.Serial + "</deviceSerial><deviceId>"
                       + SmartUtilLicense.LicenseDevice.Uid + "</deviceId><license><pluginId>" + entry.Id + "</pluginId><productId>" + entry.ProductId
                       + "</productId><serial>" + entry.ProductId + "000000000001</serial><unlockKey>0123456789ABCDEF</unlockKey></license></offlineActivationInfo></licenses>";
-            var file = Path.Combine(SmartUtil.CoreConfigPath, "licenses.tar.gz");
-            using (var tar = new TarOutputStream(new GZipOutputStream(File.Create(file)), Encoding.UTF8))
-            {
-                var bytes = Encoding.UTF8.GetBytes(xml);
-                var tarEntry = TarEntry.CreateTarEntry("licenses.xml");
-                tarEntry.Size = bytes.Length;
-                tar.PutNextEntry(tarEntry);
-                tar.Write(bytes, 0, bytes.Length);
-                tar.CloseEntry();
-            }
+            var file = AppHost.WriteOfflineLicenceFile(xml);
             try
             {
                 SmartUtilLicense.LicenseDeviceOfflineByFile(file);
