@@ -400,10 +400,10 @@ namespace Android.App
             return "the dialog has no button " + Q(button);
         }
 
-        /// <summary>Reads commands (from a file or standard input) and prints the screen after each once the UI thread is idle.</summary>
         /// <summary>How many lines Run has read from its input.</summary>
         public static int LinesRead { get; private set; }
 
+        /// <summary>Reads commands (from a file or standard input) and prints the screen after each once the UI thread is idle.</summary>
         public static int Run(TextReader input, TextWriter output, bool echo)
         {
             WaitIdle();
