@@ -247,5 +247,32 @@ namespace QuasaRio.Tests
             Assert.False(DataAccess.Exists(typeof(T), "id = " + capture.Id + " AND isSended = 0"));
             return result;
         }
+
+        // Job 28 over REST: T-4001 comes by POST /StockTransferOrder/byFilters with its item's product; a transfer of the
+        // item goes out by POST /StockTransfer with that product.
+        [Fact]
+        public void DownloadsAStockTransferOrderByRestAndSendsItsProduct()
+        {
+            Prepare(EDataTable.CsStockTransferOrder, EDataTable.CsStockTransferOrderItem, EDataTable.CsStockTransfer, EDataTable.CsStockTransferItem, EDataTable.CsStockTransferItemImage);
+            var before = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+            try
+            {
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(new WsUpdateLocalStockTransferOrdersByFilters { OrderNo = "T-4001" }.Perform());
+                var orderItem = DataAccess.GetConnectionByTableType(typeof(CsStockTransferOrderItem))
+                    .Query<CsStockTransferOrderItem>("SELECT * FROM CsStockTransferOrderItem WHERE orderWsId = ? AND wsId = ?", "4001", "40011").Single();
+                var transfer = new CsStockTransfer { OrderWsId = "4001", Processed = true };
+                DataAccess.Insert(transfer);
+                DataAccess.Insert(new CsStockTransferItem { CaptureId = transfer.Id, OrderWsId = "4001", OrderItemWsId = orderItem.WsId, ProductWsId = orderItem.ProductWsId, Quantity = 2, Processed = true });
+                Assert.True(Send(new WsSendLocalStockTransfers(), transfer));
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = before;
+            }
+            var sent = app.Server.Store.All("stockTransfer").Last();
+            Assert.Equal("1002", EntityStore.Str(EntityStore.Get(sent, "items.product.id")));
+        }
     }
 }

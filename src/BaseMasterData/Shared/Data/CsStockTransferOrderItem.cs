@@ -1,3 +1,5 @@
+using SQLite;
+
 namespace BaseMasterData.Shared.Data
 {
     /// <summary>
@@ -6,6 +8,14 @@ namespace BaseMasterData.Shared.Data
     public class CsStockTransferOrderItem : SDataClassOrderItem
     {
         public string ProductWsId { get; set; }
+
+        /// <summary>
+        /// The product the REST order line carries; its WsId goes to ProductWsId when the line is
+        /// stored.
+        /// </summary>
+        [Ignore]
+        public CsProduct Product { get; set; }
+
         public string ArticleNo { get; set; }
         public bool? IsDeleted { get; set; }
         public string SerialNo { get; set; }
