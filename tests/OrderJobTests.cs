@@ -274,5 +274,16 @@ namespace QuasaRio.Tests
             var sent = app.Server.Store.All("stockTransfer").Last();
             Assert.Equal("1002", EntityStore.Str(EntityStore.Get(sent, "items.product.id")));
         }
+
+        // Job 24, inventory orders: I-5101 comes by getInventoryOrdersByFilters with its two items.
+        [Fact]
+        public void DownloadsAnInventoryOrderWithItsItems()
+        {
+            Prepare(EDataTable.CsInventoryOrder, EDataTable.CsInventoryOrderItem, EDataTable.CsInventory, EDataTable.CsInventoryItem);
+            Assert.True(new WsUpdateLocalInventoryOrderByNo { OrderNo = "I-5101" }.Perform());
+            var items = DataAccess.GetConnectionByTableType(typeof(CsInventoryOrderItem))
+                .Query<CsInventoryOrderItem>("SELECT * FROM CsInventoryOrderItem WHERE orderWsId = ? ORDER BY wsId", "5101");
+            Assert.Equal(new[] { "A-1001 1001 250", "A-1002 1002 4" }, items.Select(x => x.ArticleNo + " " + x.ProductWsId + " " + x.TargetQuantity));
+        }
     }
 }

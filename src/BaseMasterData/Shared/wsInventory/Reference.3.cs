@@ -3691,6 +3691,8 @@ namespace BaseMasterData.Shared.wsInventory {
         
         private bool inventoryDateFieldSpecified;
         
+        private inventoryOrderItem[] itemsField;
+        
         private string orderNoField;
         
         private string orderText1Field;
@@ -3889,6 +3891,16 @@ namespace BaseMasterData.Shared.wsInventory {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public inventoryOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string orderNo {
             get {
@@ -3976,6 +3988,854 @@ namespace BaseMasterData.Shared.wsInventory {
             }
             set {
                 this.storeNoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
+    public partial class inventoryOrderItem : baseEntity {
+        
+        private System.DateTime acquisitionTimeField;
+        
+        private bool acquisitionTimeFieldSpecified;
+        
+        private string acquisitionUserIdField;
+        
+        private string acquisitionUserNameField;
+        
+        private string articleGroupField;
+        
+        private string articleNoField;
+        
+        private string articleText1Field;
+        
+        private string articleText2Field;
+        
+        private string barcodeType1Field;
+        
+        private string batchField;
+        
+        private bool batchDefinedField;
+        
+        private bool batchDefinedFieldSpecified;
+        
+        private System.DateTime bestBeforeDateField;
+        
+        private bool bestBeforeDateFieldSpecified;
+        
+        private int clientField;
+        
+        private bool clientFieldSpecified;
+        
+        private string colorNoField;
+        
+        private string colorTextField;
+        
+        private int containerTypeIdField;
+        
+        private bool containerTypeIdFieldSpecified;
+        
+        private string custom1Field;
+        
+        private string custom2Field;
+        
+        private string custom3Field;
+        
+        private string custom4Field;
+        
+        private string custom5Field;
+        
+        private string custom6Field;
+        
+        private System.DateTime expirationDateField;
+        
+        private bool expirationDateFieldSpecified;
+        
+        private string gtinField;
+        
+        private string idField;
+        
+        private string measurementNameField;
+        
+        private string orderNoField;
+        
+        private string packageTypeIdField;
+        
+        private double packageTypeQuantityField;
+        
+        private bool packageTypeQuantityFieldSpecified;
+        
+        private int positionField;
+        
+        private bool positionFieldSpecified;
+        
+        private double priceField;
+        
+        private bool priceFieldSpecified;
+        
+        private string printIdField;
+        
+        private string productIdField;
+        
+        private System.DateTime productionYearField;
+        
+        private bool productionYearFieldSpecified;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        private string requestedDeviceNoField;
+        
+        private string sectionNoField;
+        
+        private bool serialNoDefinedField;
+        
+        private bool serialNoDefinedFieldSpecified;
+        
+        private string serialNumberField;
+        
+        private int statusPercentageField;
+        
+        private bool statusPercentageFieldSpecified;
+        
+        private double stockQuantityField;
+        
+        private bool stockQuantityFieldSpecified;
+        
+        private string storageField;
+        
+        private string storageBinField;
+        
+        private string storageBinCodeField;
+        
+        private string storageLocationIdField;
+        
+        private string storageSectionField;
+        
+        private double targetQuantityField;
+        
+        private bool targetQuantityFieldSpecified;
+        
+        private string targetQuantityUnitField;
+        
+        private bool temporaryField;
+        
+        private bool temporaryFieldSpecified;
+        
+        private string text1Field;
+        
+        private string text2Field;
+        
+        private double weightField;
+        
+        private bool weightFieldSpecified;
+        
+        private string weightUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime acquisitionTime {
+            get {
+                return this.acquisitionTimeField;
+            }
+            set {
+                this.acquisitionTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acquisitionTimeSpecified {
+            get {
+                return this.acquisitionTimeFieldSpecified;
+            }
+            set {
+                this.acquisitionTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserId {
+            get {
+                return this.acquisitionUserIdField;
+            }
+            set {
+                this.acquisitionUserIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string acquisitionUserName {
+            get {
+                return this.acquisitionUserNameField;
+            }
+            set {
+                this.acquisitionUserNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleGroup {
+            get {
+                return this.articleGroupField;
+            }
+            set {
+                this.articleGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleNo {
+            get {
+                return this.articleNoField;
+            }
+            set {
+                this.articleNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText1 {
+            get {
+                return this.articleText1Field;
+            }
+            set {
+                this.articleText1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string articleText2 {
+            get {
+                return this.articleText2Field;
+            }
+            set {
+                this.articleText2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string barcodeType1 {
+            get {
+                return this.barcodeType1Field;
+            }
+            set {
+                this.barcodeType1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool batchDefined {
+            get {
+                return this.batchDefinedField;
+            }
+            set {
+                this.batchDefinedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool batchDefinedSpecified {
+            get {
+                return this.batchDefinedFieldSpecified;
+            }
+            set {
+                this.batchDefinedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime bestBeforeDate {
+            get {
+                return this.bestBeforeDateField;
+            }
+            set {
+                this.bestBeforeDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bestBeforeDateSpecified {
+            get {
+                return this.bestBeforeDateFieldSpecified;
+            }
+            set {
+                this.bestBeforeDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int client {
+            get {
+                return this.clientField;
+            }
+            set {
+                this.clientField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clientSpecified {
+            get {
+                return this.clientFieldSpecified;
+            }
+            set {
+                this.clientFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorNo {
+            get {
+                return this.colorNoField;
+            }
+            set {
+                this.colorNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string colorText {
+            get {
+                return this.colorTextField;
+            }
+            set {
+                this.colorTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int containerTypeId {
+            get {
+                return this.containerTypeIdField;
+            }
+            set {
+                this.containerTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool containerTypeIdSpecified {
+            get {
+                return this.containerTypeIdFieldSpecified;
+            }
+            set {
+                this.containerTypeIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom1 {
+            get {
+                return this.custom1Field;
+            }
+            set {
+                this.custom1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom2 {
+            get {
+                return this.custom2Field;
+            }
+            set {
+                this.custom2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom3 {
+            get {
+                return this.custom3Field;
+            }
+            set {
+                this.custom3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom4 {
+            get {
+                return this.custom4Field;
+            }
+            set {
+                this.custom4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom5 {
+            get {
+                return this.custom5Field;
+            }
+            set {
+                this.custom5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custom6 {
+            get {
+                return this.custom6Field;
+            }
+            set {
+                this.custom6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime expirationDate {
+            get {
+                return this.expirationDateField;
+            }
+            set {
+                this.expirationDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool expirationDateSpecified {
+            get {
+                return this.expirationDateFieldSpecified;
+            }
+            set {
+                this.expirationDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string gtin {
+            get {
+                return this.gtinField;
+            }
+            set {
+                this.gtinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string measurementName {
+            get {
+                return this.measurementNameField;
+            }
+            set {
+                this.measurementNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string packageTypeId {
+            get {
+                return this.packageTypeIdField;
+            }
+            set {
+                this.packageTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double packageTypeQuantity {
+            get {
+                return this.packageTypeQuantityField;
+            }
+            set {
+                this.packageTypeQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool packageTypeQuantitySpecified {
+            get {
+                return this.packageTypeQuantityFieldSpecified;
+            }
+            set {
+                this.packageTypeQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool positionSpecified {
+            get {
+                return this.positionFieldSpecified;
+            }
+            set {
+                this.positionFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priceSpecified {
+            get {
+                return this.priceFieldSpecified;
+            }
+            set {
+                this.priceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string printId {
+            get {
+                return this.printIdField;
+            }
+            set {
+                this.printIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime productionYear {
+            get {
+                return this.productionYearField;
+            }
+            set {
+                this.productionYearField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool productionYearSpecified {
+            get {
+                return this.productionYearFieldSpecified;
+            }
+            set {
+                this.productionYearFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string requestedDeviceNo {
+            get {
+                return this.requestedDeviceNoField;
+            }
+            set {
+                this.requestedDeviceNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sectionNo {
+            get {
+                return this.sectionNoField;
+            }
+            set {
+                this.sectionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool serialNoDefined {
+            get {
+                return this.serialNoDefinedField;
+            }
+            set {
+                this.serialNoDefinedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool serialNoDefinedSpecified {
+            get {
+                return this.serialNoDefinedFieldSpecified;
+            }
+            set {
+                this.serialNoDefinedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serialNumber {
+            get {
+                return this.serialNumberField;
+            }
+            set {
+                this.serialNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int statusPercentage {
+            get {
+                return this.statusPercentageField;
+            }
+            set {
+                this.statusPercentageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusPercentageSpecified {
+            get {
+                return this.statusPercentageFieldSpecified;
+            }
+            set {
+                this.statusPercentageFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double stockQuantity {
+            get {
+                return this.stockQuantityField;
+            }
+            set {
+                this.stockQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stockQuantitySpecified {
+            get {
+                return this.stockQuantityFieldSpecified;
+            }
+            set {
+                this.stockQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBin {
+            get {
+                return this.storageBinField;
+            }
+            set {
+                this.storageBinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageBinCode {
+            get {
+                return this.storageBinCodeField;
+            }
+            set {
+                this.storageBinCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageLocationId {
+            get {
+                return this.storageLocationIdField;
+            }
+            set {
+                this.storageLocationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string storageSection {
+            get {
+                return this.storageSectionField;
+            }
+            set {
+                this.storageSectionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double targetQuantity {
+            get {
+                return this.targetQuantityField;
+            }
+            set {
+                this.targetQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool targetQuantitySpecified {
+            get {
+                return this.targetQuantityFieldSpecified;
+            }
+            set {
+                this.targetQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string targetQuantityUnit {
+            get {
+                return this.targetQuantityUnitField;
+            }
+            set {
+                this.targetQuantityUnitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool temporary {
+            get {
+                return this.temporaryField;
+            }
+            set {
+                this.temporaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool temporarySpecified {
+            get {
+                return this.temporaryFieldSpecified;
+            }
+            set {
+                this.temporaryFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text1 {
+            get {
+                return this.text1Field;
+            }
+            set {
+                this.text1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string text2 {
+            get {
+                return this.text2Field;
+            }
+            set {
+                this.text2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public double weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool weightSpecified {
+            get {
+                return this.weightFieldSpecified;
+            }
+            set {
+                this.weightFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
             }
         }
     }
