@@ -277,8 +277,16 @@ namespace QuasaRio.Stubs.Server
                     // a field of the operation's name (By<Field>), else the parameter's own name
                     var token = fieldIndex < tokens.Count ? tokens[fieldIndex++] : null;
                     var candidates = new[] { token == null ? null : char.ToLowerInvariant(token[0]) + token.Substring(1), p.Name, p.Name + "Id" }.Where(c => c != null).ToList();
-                    var field = candidates.FirstOrDefault(f => all.Any(x => EntityStore.Get(x, f) != null)) ?? candidates[0];
-                    customFilters.Add(new JObject { ["property"] = field, ["operator"] = "=", ["value1"] = text });
+                    var field = candidates.FirstOrDefault(f => all.Any(x => EntityStore.Get(x, f) != null));
+                    if (field == null && all.Any(x => EntityStore.Get(x, "items") is JArray))
+                    {
+                        // a field the entities lack but their items have (By<Field>No: the items' <field>Number too),
+                        // e.g. the purchase orders that hold an article
+                        var itemFields = candidates.Concat(candidates.Select(c => Regex.Replace(c, "No$", "Number"))).ToList();
+                        where.Add(x => (EntityStore.Get(x, "items") as JArray)?.OfType<JObject>().Any(i => itemFields.Any(f => EntityStore.Str(EntityStore.Get(i, f)) == text)) == true);
+                    }
+                    else
+                        customFilters.Add(new JObject { ["property"] = field ?? candidates[0], ["operator"] = "=", ["value1"] = text });
                 }
             }
             var filter = customFilters.Count == 0 ? null : new JObject { ["filterListCondition"] = "AND", ["filters"] = new JArray(customFilters) };
@@ -305,8 +313,8 @@ namespace QuasaRio.Stubs.Server
             {
                 var quantity = EntityStore.ToDecimal(EntityStore.Get(item, "quantity")) ?? 0;
                 var productId = EntityStore.Str(EntityStore.Get(item, "productId"));
-                foreach (var storage in store.Query("storage", null, null, s => EntityStore.Str(EntityStore.Get(s, "productId")) == productId))
-                    if ((EntityStore.ToDecimal(EntityStore.Get(storage, "quantity")) ?? 0) < quantity)
+                foreach (var storage in store.Query("storage", null, null, s => EntityStore.Str(EntityStore.Get(s, "product.id")) == productId))
+                    if ((EntityStore.ToDecimal(EntityStore.Get(storage, "inStock")) ?? 0) < quantity)
                         yield return storage;
             }
         }
