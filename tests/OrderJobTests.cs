@@ -285,5 +285,18 @@ namespace QuasaRio.Tests
                 .Query<CsInventoryOrderItem>("SELECT * FROM CsInventoryOrderItem WHERE orderWsId = ? ORDER BY wsId", "5101");
             Assert.Equal(new[] { "A-1001 1001 250", "A-1002 1002 4" }, items.Select(x => x.ArticleNo + " " + x.ProductWsId + " " + x.TargetQuantity));
         }
+
+        // Job 24, container transfers of a tour: CT-9001 comes by getContainerTransferOrdersByFilters on tour 8001 and is
+        // kept under that tour, so a second download updates it instead of storing it again.
+        [Fact]
+        public void DownloadsTheContainerTransferOfATourOnce()
+        {
+            Prepare(EDataTable.CsContainerTransferOrder, EDataTable.CsContainerTransferOrderItem, EDataTable.CsContainerTransfer, EDataTable.CsContainerTransferItem);
+            var download = new WsUpdateLocalContainerTransferOrdersByTourInstanceId { TourInstanceId = "8001" };
+            Assert.True(download.Perform());
+            Assert.True(download.Perform());
+            Assert.Single(DataAccess.GetConnectionByTableType(typeof(CsContainerTransferOrder))
+                .Query<CsContainerTransferOrder>("SELECT * FROM CsContainerTransferOrder WHERE tourInstanceWsId = ? AND wsId = ?", "8001", "9001"));
+        }
     }
 }

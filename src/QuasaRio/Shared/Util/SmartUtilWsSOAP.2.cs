@@ -69,6 +69,10 @@
 					}
 					localOrder.Set("FreightCarrierWsId", freightCarrierWsId);
 				}
+				// Orders of a tour (container transfers) are found again locally by their tour instance.
+				string tourInstanceWsId = order.GetPropertyValue("tourInstanceId")?.ToString();
+				if (tourInstanceWsId != null)
+					localOrder.Set("TourInstanceWsId", tourInstanceWsId);
 				if (SmartUtil.GetProperty(order.GetType(), "inventoryInstance") != null)
 				{
 					object inventoryOrderInstance = order.GetPropertyValue("inventoryInstance");
