@@ -291,5 +291,31 @@ namespace QuasaRio.Tests
             Assert.Contains("Stammdaten", s);
             Leave();
         }
+
+        // Job 31: Daten > "Daten importieren" with DataImportActionListId (a project action list, set here in memory) runs
+        // that list on the data menu, which has no page of its own: the list fills the printers from the server.
+        [Fact]
+        public void DataMenuImportRunsTheImportActionList()
+        {
+            var s = Tap(MainMenu(), "\"Daten\"");
+            var pc = SmartUtil.ProjectConfig;
+            var import = new BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList { Id = 900, Name = "Import", ActionLists = pc.ProjectActionLists };
+            import.Actions.Add(new BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalPrintersByFilters());
+            pc.ProjectActionLists.Add(import);
+            pc.DataImportActionListId = import.Id;
+            try
+            {
+                DataAccess.DeleteAll(typeof(CsPrinter));
+                Tap(s, "\"Daten importieren\"");
+                Assert.True(DataAccess.Exists(typeof(CsPrinter), "wsId = ?", "821"));
+            }
+            finally
+            {
+                pc.DataImportActionListId = null;
+                pc.ProjectActionLists.Remove(import);
+            }
+            Leave();
+        }
+
     }
 }

@@ -448,7 +448,7 @@ namespace AndroidCommon
             {
                 if (await IsGranted("authDataSendMenuMode", "authDataSendMenuPassword"))
                 {
-                    var result = await PerformMainActionList(SmartUtil.ProjectConfig.DataExportActionListId.Value, "DataExport");
+                    var result = await PerformMainActionList(SmartUtil.ProjectConfig.DataExportActionListId.Value, "DataExport", true);
                 }
             }
             else
@@ -478,7 +478,7 @@ namespace AndroidCommon
             // Starte Download über ActionList 
             if (ProjectConfig.DataImportActionListId > 0)
             {
-                var success = await PerformMainActionList(SmartUtil.ProjectConfig.DataImportActionListId.Value, "DataImport");
+                var success = await PerformMainActionList(SmartUtil.ProjectConfig.DataImportActionListId.Value, "DataImport", true);
 
                 // The last import time is only stored when the action list reports success.
                 if (success)

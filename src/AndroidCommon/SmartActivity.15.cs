@@ -100,7 +100,7 @@ namespace AndroidCommon
             if (SmartUtil.ProjectConfig.DataDeleteActionListId > 0)
             {
                 if (await SmartUtil.IsGranted("authDataDeleteMenuMode", "authDataDeleteMenuPassword"))
-                    await this.PerformMainActionList(SmartUtil.ProjectConfig.DataDeleteActionListId!.Value, "DataDelete");
+                    await this.PerformMainActionList(SmartUtil.ProjectConfig.DataDeleteActionListId!.Value, "DataDelete", true);
             }
             else if (SmartUtil.ProjectConfig.UseCentralDataDeleteMenu)
             {
