@@ -317,5 +317,31 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // Job 40: with a settings password (authPrefsMode Password, stored as the settings store it), the main menu's
+        // "Einstellungen" node asks for it as the options menu does: a wrong one is refused, the right one opens the settings.
+        [Fact]
+        public void SettingsNodeAsksForTheSettingsPassword()
+        {
+            var s = MainMenu();
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "Password");
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "4711");
+            try
+            {
+                s = Tap(s, "\"Einstellungen\"");
+                s = app.Do("type " + AppHost.Number(s, "] edit") + " 1234");
+                Assert.Contains("Das Passwort ist falsch!", app.Do("answer OK"));
+                app.Do("answer OK");
+                Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                s = Tap(app.Screen, "\"Einstellungen\"");
+                s = app.Do("type " + AppHost.Number(s, "] edit") + " 4711");
+                app.Do("answer OK");
+                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+            }
+            finally
+            {
+                SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "None");
+            }
+            Leave();
+        }
     }
 }

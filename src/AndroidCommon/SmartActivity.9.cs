@@ -180,7 +180,7 @@ namespace AndroidCommon
                 // afterwards. A false result stops the navigation below. If the action list
                 // throws, the threads are not restarted.
                 await menuActivity.StopBackgroundThreads();
-                bool result = await PerformMainActionList((int)mainMenuNode.MenuNodeClickActionListId, "MenuNode");
+                bool result = await PerformMainActionList((int)mainMenuNode.MenuNodeClickActionListId, "MenuNode", true);
                 menuActivity.StartBackgroundThreads();
                 menuActivity.UpdateDataIndicators();
 
