@@ -291,5 +291,57 @@ namespace QuasaRio.Tests
             Assert.Contains("Stammdaten", s);
             Leave();
         }
+
+        // Job 31: Daten > "Daten importieren" with DataImportActionListId (a project action list, set here in memory) runs
+        // that list on the data menu, which has no page of its own: the list fills the printers from the server.
+        [Fact]
+        public void DataMenuImportRunsTheImportActionList()
+        {
+            var s = Tap(MainMenu(), "\"Daten\"");
+            var pc = SmartUtil.ProjectConfig;
+            var import = new BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList { Id = 900, Name = "Import", ActionLists = pc.ProjectActionLists };
+            import.Actions.Add(new BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalPrintersByFilters());
+            pc.ProjectActionLists.Add(import);
+            pc.DataImportActionListId = import.Id;
+            try
+            {
+                DataAccess.DeleteAll(typeof(CsPrinter));
+                Tap(s, "\"Daten importieren\"");
+                Assert.True(DataAccess.Exists(typeof(CsPrinter), "wsId = ?", "821"));
+            }
+            finally
+            {
+                pc.DataImportActionListId = null;
+                pc.ProjectActionLists.Remove(import);
+            }
+            Leave();
+        }
+
+        // Job 40: with a settings password (authPrefsMode Password, stored as the settings store it), the main menu's
+        // "Einstellungen" node asks for it as the options menu does: a wrong one is refused, the right one opens the settings.
+        [Fact]
+        public void SettingsNodeAsksForTheSettingsPassword()
+        {
+            var s = MainMenu();
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "Password");
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "4711");
+            try
+            {
+                s = Tap(s, "\"Einstellungen\"");
+                s = app.Do("type " + AppHost.Number(s, "] edit") + " 1234");
+                Assert.Contains("Das Passwort ist falsch!", app.Do("answer OK"));
+                app.Do("answer OK");
+                Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
+                s = Tap(app.Screen, "\"Einstellungen\"");
+                s = app.Do("type " + AppHost.Number(s, "] edit") + " 4711");
+                app.Do("answer OK");
+                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+            }
+            finally
+            {
+                SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "None");
+            }
+            Leave();
+        }
     }
 }
