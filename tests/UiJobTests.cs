@@ -176,6 +176,31 @@ namespace QuasaRio.Tests
             Assert.Contains("\"Anmelden\"", s);
         }
 
+        // Job 12: with LogoutActionListId (a project action list, set here in memory) the main menu, which has no page of
+        // its own, runs that list on logout before the login page shows: the list fills the printers from the server.
+        [Fact]
+        public void LogoutRunsTheProjectsLogoutList()
+        {
+            var pc = SmartUtil.ProjectConfig;
+            var logout = new BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList { Id = 901, Name = "Logout", ActionLists = pc.ProjectActionLists };
+            logout.Actions.Add(new BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalPrintersByFilters());
+            pc.ProjectActionLists.Add(logout);
+            pc.LogoutActionListId = logout.Id;
+            try
+            {
+                DataAccess.DeleteAll(typeof(CsPrinter));
+                Tap(MainMenu(), "\"Abmelden\"");
+                app.Do("answer Ja");
+                Assert.IsAssignableFrom<LoginActivity>(HostConsole.FrontActivity);
+                Assert.True(DataAccess.Exists(typeof(CsPrinter), "wsId = ?", "821"));
+            }
+            finally
+            {
+                pc.LogoutActionListId = null;
+                pc.ProjectActionLists.Remove(logout);
+            }
+        }
+
         // Job 12: automatic login (config UseAutoLogin9000User, set here in memory): the login page, opened anew, logs
         // the app's own user in through the web service and shows the main menu without any input.
         [Fact]

@@ -113,7 +113,7 @@ namespace AndroidCommon
             }
 
             if (global && SmartUtil.ProjectConfig.DataImportActionListId > 0)
-                await PerformMainActionList(SmartUtil.ProjectConfig.DataImportActionListId.Value, "DataImport");
+                await PerformMainActionList(SmartUtil.ProjectConfig.DataImportActionListId.Value, "DataImport", true);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ public class SmartMainMenuActivity : SmartMenuActivity
                 {
                     if (SmartUtil.ProjectConfig.StartingFirstMainMenuActionListId > 0)
                     {
-                        await this.PerformMainActionList(SmartUtil.ProjectConfig.StartingFirstMainMenuActionListId.Value, "StartingFirstMenuNode");
+                        await this.PerformMainActionList(SmartUtil.ProjectConfig.StartingFirstMainMenuActionListId.Value, "StartingFirstMenuNode", true);
                     }
                 }
             }
@@ -124,7 +124,7 @@ public class SmartMainMenuActivity : SmartMenuActivity
                 {
                     if (SmartUtil.ProjectConfig.ResumeFirstMainMenuActionListId > 0)
                     {
-                        await this.PerformMainActionList(SmartUtil.ProjectConfig.ResumeFirstMainMenuActionListId.Value, "ResumingFirstMenuNode");
+                        await this.PerformMainActionList(SmartUtil.ProjectConfig.ResumeFirstMainMenuActionListId.Value, "ResumingFirstMenuNode", true);
                     }
                 }
                 else
@@ -133,7 +133,7 @@ public class SmartMainMenuActivity : SmartMenuActivity
                     // The starting list belongs to the first screen alone.
                     if (CurrentMainMenuNodeParent?.ResumingMenuNodeActionListId > 0)
                     {
-                        await this.PerformMainActionList(CurrentMainMenuNodeParent.ResumingMenuNodeActionListId.Value, "ResumingMenuNode");
+                        await this.PerformMainActionList(CurrentMainMenuNodeParent.ResumingMenuNodeActionListId.Value, "ResumingMenuNode", true);
                     }
                 }
             }
@@ -353,7 +353,7 @@ public class SmartMainMenuActivity : SmartMenuActivity
                 {
                     if (SmartUtil.ProjectConfig.LogoutActionListId > 0)
                     {
-                        var success = await this.PerformMainActionList(SmartUtil.ProjectConfig.LogoutActionListId.Value, "Logout");
+                        var success = await this.PerformMainActionList(SmartUtil.ProjectConfig.LogoutActionListId.Value, "Logout", true);
                         // A logout action list that reports failure cancels the logout.
                         if (!success)
                             return;
