@@ -1,17 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using AndroidCommon;
 using AndroidCommon.Activities;
+using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.SmartClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses;
+using BaseMasterData.Shared.SmartClasses.LeafClasses;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.Util;
 using Xunit;
 
 namespace QuasaRio.Tests
 {
-    /// <summary>Jobs of the expired password, the offline licence file, the device scanner and Bluetooth printing.</summary>
+    /// <summary>
+    /// Jobs of the expired password, the offline licence file, the device scanner, Bluetooth printing, a recount page, the
+    /// e-mail export and photos at the next start.
+    /// </summary>
     [Collection("App")]
     public class MiscJobTests
     {
@@ -146,6 +154,99 @@ namespace QuasaRio.Tests
                 Environment.SetEnvironmentVariable("ANDROID_MANUFACTURER", null);
             }
             Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
+        }
+
+        // Jobs 21 and 27, capture on a recount page: on a page of the recount lines (CsInventoryRecountItem, without EAN and
+        // article number columns) an unknown barcode gets the page's own ArticleWasNotFound answer and is refused; the check
+        // whether it was already accepted skips that table (it queried a Gtin column the table lacks).
+        [Fact]
+        public void RecountPageRefusesAnUnknownBarcodeWithItsOwnAnswer()
+        {
+            var page = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1).Scms.Find(x => x.PageId == 200);
+            var barcode = (Barcode)page.SControls.Find(x => x.Id == 200);
+            var notFound = new SActionList { Id = 295, Actions = new List<IBaseSAction> { new ShowToast { ToastText = "Artikel unbekannt" } } };
+            bool added = !SmartUtil.ProjectConfig.AdditionalUsedTables.Contains(EDataTable.CsInventoryRecountItem);
+            if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsInventoryRecountItem);
+            SmartUtil.InitDatabaseTables();
+            page.PageTable = EDataTable.CsInventoryRecountItem;
+            page.PageActionLists.Add(notFound);
+            (barcode.ArticleWasNotFoundActionListId, barcode.DataGridIndex) = (295, null);
+            try
+            {
+                Tap(app.LoginAsDemo(), "\"Erfassung\"");
+                var s = app.Do("scan 4099999999976") + Settled();
+                Assert.Contains("toast: Artikel unbekannt", s);
+                Assert.DoesNotContain("no such column", s);
+                Assert.Contains("edit-auto \"4099999999976\" (focused)", s);
+            }
+            finally
+            {
+                page.PageTable = EDataTable.CsInventoryItem;
+                page.PageActionLists.Remove(notFound);
+                (barcode.ArticleWasNotFoundActionListId, barcode.DataGridIndex) = (null, 1);
+                if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Remove(EDataTable.CsInventoryRecountItem);
+                app.ToLoginPage();
+            }
+        }
+
+        // Jobs 33 and 35, export mode Email: Daten > exportieren (ExportToEmail) hands the mail app the CSV of the captured
+        // rows (plugins without an item image table add no pictures).
+        [Fact]
+        public void DataMenuHandsTheMailAppTheCsvExport()
+        {
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-2206", Quantity = 6, Processed = true });
+            var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType);
+            (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = (EExportMode.Email, EExportType.CSV);
+            try
+            {
+                Tap(Tap(Tap(app.LoginAsDemo(), "Daten"), "exportieren"), "] item \"Senden");
+                app.Do("answer Ja");
+                var file = System.Text.RegularExpressions.Regex.Match(Settled(), "extra.STREAM: file://(/\\S+\\.csv)").Groups[1].Value;
+                Assert.Contains("A-2206", File.ReadAllText(file));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = before;
+                app.ToLoginPage();
+            }
+        }
+
+        // Jobs 22 and 1, photos and the start: a photo taken on a page of the base plugin (item image table
+        // CsGoodsReceiptItemImage, file in the master data plugin's images folder) keeps its file through the start's
+        // clean-up of unassigned images, as each plugin deletes only its own unassigned files.
+        [Fact]
+        public void PhotoOfTheBasePluginSurvivesTheCleanUpAtStart()
+        {
+            var plugin = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1);
+            var page = plugin.Scms.Find(x => x.PageId == 200);
+            var button = new SButton { Id = 296, Name = "Foto", PanelIndex = 96, ButtonClickActionListId = 296 };
+            var photo = new SActionList { Id = 296, Actions = new List<IBaseSAction> { new TakeAPicture() } };
+            bool added = !SmartUtil.ProjectConfig.AdditionalUsedTables.Contains(EDataTable.CsGoodsReceiptItemImage);
+            if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsGoodsReceiptItemImage);
+            SmartUtil.InitDatabaseTables();
+            plugin.ItemImageTable = EDataTable.CsGoodsReceiptItemImage;
+            page.AddSControls(new List<SControl> { button });
+            page.PageActionLists.Add(photo);
+            try
+            {
+                Tap(Tap(app.LoginAsDemo(), "\"Erfassung\""), "\"Foto\"");
+                Tap(app.Screen, "\"Shutter\"");
+                Settled();
+                var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Last();
+                SmartUtil.CleanUpUnassignedImages();
+                Assert.True(File.Exists(image.ImagePath));
+            }
+            finally
+            {
+                plugin.ItemImageTable = EDataTable.None;
+                typeof(SmartPluginConfig).GetField("_itemImageTableType", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(plugin, null);
+                page.RemoveSControl(button);
+                page.PageActionLists.Remove(photo);
+                if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Remove(EDataTable.CsGoodsReceiptItemImage);
+                app.ToLoginPage();
+            }
         }
     }
 }

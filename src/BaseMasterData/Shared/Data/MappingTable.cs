@@ -207,6 +207,8 @@ namespace BaseMasterData.Shared.Data
                     Deleted = "IsDeleted";
                     break;
                 case EDataTable.CsInventoryRecountItem :
+                    ArticleNo = null;
+                    Gtin = null;
                     Deleted = "IsDeleted";
                     UserId = "AcquisitionUserId";
                     UserName = "AcquisitionUserName";

@@ -151,7 +151,7 @@ namespace BaseMasterData.Shared.Util
                 }
             }
 
-            foreach (var entry in entries.Where(x => x.PluginConfig.ItemImageTable != null))
+            foreach (var entry in entries.Where(x => x.PluginConfig.ItemImageTable != EDataTable.None))
             {
                 string exportWhere = entry.PluginConfig.ExportWhere;
                 if (string.IsNullOrEmpty(exportWhere))

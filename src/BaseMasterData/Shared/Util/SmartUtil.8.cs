@@ -479,9 +479,10 @@ namespace BaseMasterData.Shared.Util
                 DataAccess.Delete(imageRow);
             }
 
-            // Delete files that have no data row
+            // Delete this plugin's own files that have no data row
             foreach (var imageFilePath in imageFilePaths.Where(x =>
-                !imageRows.Exists(y => y.ImagePath == x)
+                x.StartsWith(plugin.ModulePath + "/images/")
+                && !imageRows.Exists(y => y.ImagePath == x)
                 // Don't delete signature files
                 && !signs.Contains(Path.GetFileName(x))
                 // Don't delete images used in attachments
