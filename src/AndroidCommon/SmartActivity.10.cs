@@ -520,7 +520,8 @@ namespace AndroidCommon
                         {
                             checkBoxControl.Checked = isChecked;
                         }
-                        // A click takes the state into the model and runs the CheckBoxClicked list.
+                        // The model is only updated from the UI for IO controls that implement
+                        // ICheckedText; other controls stay display-only.
                         if (scIO != null)
                         {
                             if (!scIO.IsEditable)
@@ -529,6 +530,14 @@ namespace AndroidCommon
                                 checkBoxControl.Clickable = false;
                                 checkBoxControl.Focusable = false;
                             }
+                            checkBoxControl.CheckedChange += delegate
+                            {
+                                if (!(sc is ICheckedText checkedTextControl))
+                                {
+                                    return;
+                                }
+                                checkedTextControl.Checked = checkBoxControl.Checked;
+                            };
                             checkBoxControl.Click += delegate
                             {
                                 DataBindGuiControlWithSControl(sc);
@@ -570,6 +579,14 @@ namespace AndroidCommon
                                 switchControl.Clickable = false;
                                 switchControl.Focusable = false;
                             }
+                            switchControl.CheckedChange += delegate
+                            {
+                                if (!(sc is ICheckedText checkedTextControl))
+                                {
+                                    return;
+                                }
+                                checkedTextControl.Checked = switchControl.Checked;
+                            };
                             switchControl.Click += delegate
                             {
                                 DataBindGuiControlWithSControl(sc);
@@ -620,6 +637,14 @@ namespace AndroidCommon
                         }
                         if (scIO != null)
                         {
+                            radioButtonControl.CheckedChange += delegate
+                            {
+                                if (!(sc is ICheckedText checkedTextControl))
+                                {
+                                    return;
+                                }
+                                checkedTextControl.Checked = radioButtonControl.Checked;
+                            };
                             radioButtonControl.Click += delegate
                             {
                                 DataBindGuiControlWithSControl(sc);
