@@ -56,7 +56,8 @@ namespace QuasaRio.Tests
                 throw new InvalidOperationException("The login page did not show (exit " + HostConsole.ExitCode + "):\n" + Screen + "\n" + Logcat);
         }
 
-        static int FreePort()
+        /// <summary>A free port of 127.0.0.1 (the system's pick for port 0), for a server that a test starts.</summary>
+        public static int FreePort()
         {
             var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             probe.Start();

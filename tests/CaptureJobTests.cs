@@ -35,7 +35,7 @@ namespace QuasaRio.Tests
         private string OpenPage()
         {
             var s = OpenMainMenu();
-            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + Ean + "'"))
+            if (!DataAccess.Exists(typeof(CsProduct), "ean = ?", Ean))
                 DataAccess.Insert(new CsProduct { WsId = "jc-1", ArticleNo = "JC-1", Ean = Ean, Text1 = "Capture test article", QuantityUnit = "PCS" });
             return app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
         }
@@ -62,9 +62,9 @@ namespace QuasaRio.Tests
 
         private string Leave() => Tap(Settled(), "\"Zurück\"");
 
-        // Job 18 (issue 9): the scanner app's broadcast reaches GeneralReceiver, which fills the focused Barcode field; the
+        // Job 18: the scanner app's broadcast reaches GeneralReceiver, which fills the focused Barcode field; the
         // article search runs the ArticleWasFound list and the field's Enter list asks for the extra position; its nested
-        // ExecuteActionList (issue 6's classes, loaded by name from the config) sets the current item and moves on.
+        // ExecuteActionList (its action classes loaded by name from the config) sets the current item and moves on.
         [Fact]
         public void ScanFillsTheFocusedFieldAndRunsItsEnterList()
         {
@@ -114,25 +114,30 @@ namespace QuasaRio.Tests
             Assert.Contains("\"Erfassung\"", s);
         }
 
-        // Job 21: scan, confirm and enter the quantity: capture and item rows are stored and the grid shows the item;
-        // the Delete button removes the selected item and, as no item is left, its capture.
+        // Job 21: scan, confirm and enter the quantity: capture and item rows are stored and the grid shows the item.
+        // The stock page adds its items to one capture; the Delete button removes the selected item, and the capture
+        // stays while it has items and goes with its last one.
         [Fact]
         public void CaptureStoresItemAndDeleteRemovesIt()
         {
             OpenPage();
-            int before = DataAccess.Count<CsInventoryItem>();
-            var s = Capture("3");
-            var row = s.Split('\n').Single(l => l.EndsWith(": " + Ean + " | 3")).Trim();
-            var item = DataAccess.GetAll<CsInventoryItem>("gtin = '" + Ean + "'").Last();
-            Assert.Equal(3, item.Quantity);
-            Assert.True(DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
+            Capture("3");
+            var s = Capture("4");
+            Assert.Contains(": " + Ean + " | 4", s);
+            var db = DataAccess.GetConnectionByTableType(typeof(CsInventoryItem));
+            var item = db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE gtin = ?", Ean).Last();
+            Assert.Equal(4, item.Quantity);
 
-            app.Do("row " + AppHost.Number(s, "] list") + " " + row.Substring(0, row.IndexOf(':')));
-            s = Tap(s, "\"Löschen\"");
-            s = app.Do("answer Ja");
-            Assert.Equal(before, DataAccess.Count<CsInventoryItem>());
-            // the capture goes with its last item (the stock page adds its items to one capture)
-            Assert.Equal(DataAccess.Exists(typeof(CsInventoryItem), "captureId = " + item.CaptureId), DataAccess.Exists(typeof(CsInventory), "id = " + item.CaptureId));
+            var items = db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE captureId = ?", item.CaptureId);
+            Assert.True(items.Count > 1);
+            foreach (var x in items)
+            {
+                app.Do("row " + AppHost.Number(s, "] list") + " " + SmartUtil.CurrentScm.ListItems.ToList().FindIndex(y => y.Id == x.Id));
+                Tap(s, "\"Löschen\"");
+                s = app.Do("answer Ja");
+                Assert.False(DataAccess.Exists(typeof(CsInventoryItem), "id = ?", x.Id));
+                Assert.Equal(x != items.Last(), DataAccess.Exists(typeof(CsInventory), "id = ?", item.CaptureId));
+            }
             Leave();
         }
 

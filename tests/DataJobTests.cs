@@ -32,10 +32,7 @@ namespace QuasaRio.Tests
         /// </summary>
         private System.Diagnostics.Process StartFtpServer(string root)
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = AppHost.FreePort();
             var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
             ftp.BeginErrorReadLine();
             Until(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch { return ftp.HasExited; } });
@@ -104,7 +101,7 @@ namespace QuasaRio.Tests
             var after = Until(() => !app.Screen.Contains("progress (busy)"));
 
             Assert.True(app.Server.Store.All("inventory").Count() > before);
-            Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 0"));
+            Assert.False(DataAccess.Exists(typeof(CsInventory), "id = ? AND isSended = 0", capture.Id));
             Assert.Contains("[ ] | 0 | Inventur", after);
             app.Do("key back");
             app.Do("key back");
@@ -196,9 +193,9 @@ namespace QuasaRio.Tests
             {
                 app.Do("tap " + AppHost.Number(menu, "Daten"));
                 app.Do("key back");
-                Until(() => !DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 0"));
+                Until(() => !DataAccess.Exists(typeof(CsInventory), "id = ? AND isSended = 0", capture.Id));
                 Assert.True(app.Server.Store.All("inventory").Count() > count);
-                Assert.False(DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 0"));
+                Assert.False(DataAccess.Exists(typeof(CsInventory), "id = ? AND isSended = 0", capture.Id));
             }
             finally
             {
@@ -238,7 +235,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 16.1: the stock config shows Daten > "Daten importieren" enabled; it imports the masterdata archive of
+        // Job 31: the stock config shows Daten > "Daten importieren" enabled; it imports the masterdata archive of
         // the HTTP host (ImportMode WS) and says so.
         [Fact]
         public void DataMenuImportLoadsTheMasterdataOverHttp()
@@ -252,7 +249,7 @@ namespace QuasaRio.Tests
             app.Do("key back");
         }
 
-        // Issue 16.2: with the import mode FTP, Daten > "Daten importieren" fetches masterdata.csv from the FTP server
+        // Job 32: with the import mode FTP, Daten > "Daten importieren" fetches masterdata.csv from the FTP server
         // (Debian's python3-pyftpdlib) and imports it.
         [Fact]
         public void DataMenuImportFetchesTheMasterdataOverFtp()
@@ -282,7 +279,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 16.4: with the export mode Local and the type XLSX the send page writes a workbook that reads back with
+        // Job 35: with the export mode Local and the type XLSX the send page writes a workbook that reads back with
         // the captured article.
         [Fact]
         public void DataMenuExportsCapturedDataToAnXlsxWorkbook()
@@ -303,7 +300,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 16.4: with the export mode Share the send page hands the exported file to the device's share sheet.
+        // Job 35: with the export mode Share the send page hands the exported file to the device's share sheet.
         [Fact]
         public void DataMenuSharesTheExportedFile()
         {
@@ -324,13 +321,13 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 16.5: an article captured on the stock page "Erfassung" finishes its capture, so Daten > exportieren
+        // Job 33: an article captured on the stock page "Erfassung" finishes its capture, so Daten > exportieren
         // sends it to the server.
         [Fact]
         public void CaptureOnTheStockPageIsSentFromTheDataMenu()
         {
             const string ean = "4012345001655";
-            if (!DataAccess.Exists(typeof(CsProduct), "ean = '" + ean + "'"))
+            if (!DataAccess.Exists(typeof(CsProduct), "ean = ?", ean))
                 DataAccess.Insert(new CsProduct { WsId = "jd-16", ArticleNo = "JD-16", Ean = ean, Text1 = "Data test article" });
             app.Do("tap " + AppHost.Number(app.LoginAsDemo(), "\"Erfassung\""));
             app.Do("scan " + ean);

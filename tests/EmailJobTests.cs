@@ -49,11 +49,9 @@ namespace QuasaRio.Tests
             var capture = new CsInventory { Processed = true };
             DataAccess.Insert(capture);
             DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-3636", Quantity = 36, Processed = true });
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = AppHost.FreePort();
             var output = new StringBuilder();
+            var currentCapture = SmartUtil.CurrentCapture;
             using (var smtp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-u -W ignore - {port}") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true }))
             {
                 try
@@ -66,7 +64,9 @@ namespace QuasaRio.Tests
                     foreach (var (key, value) in new[] { ("emailSenderHost", "127.0.0.1"), ("emailSenderPort", port.ToString()), ("emailSenderUsername", "mde@example.org"), ("emailSenderPassword", "secret") })
                         SmartUtil.CurrentSmartForm.SetPrefValue(key, value);
 
-                    var action = new EmailSendLocalInventories { Recipient = "office@example.org", Subject = "Inventur", TextBody = "<p>Inventur</p>", CaptureWhere = "id = " + capture.Id, DeleteCaptureAfterSending = false };
+                    // the capture open on a page, named in the where clause as a config does
+                    SmartUtil.CurrentCapture = capture;
+                    var action = new EmailSendLocalInventories { Recipient = "office@example.org", Subject = "Inventur", TextBody = "<p>Inventur</p>", CaptureWhere = "id = {CurrentCaptureId}", DeleteCaptureAfterSending = false };
                     var send = System.Threading.Tasks.Task.Run(() => action.Perform());
                     Assert.True(Until(() => app.Screen.Contains("Soll die Buchung gespeichert werden?")), app.Screen);
                     app.Do("answer Ja");
@@ -84,11 +84,12 @@ namespace QuasaRio.Tests
                     var content = new MemoryStream();
                     csv.Content.DecodeTo(content);
                     Assert.Contains("A-3636", Encoding.UTF8.GetString(content.ToArray()));
-                    Assert.True(DataAccess.Exists(typeof(CsInventory), "id = " + capture.Id + " AND isSended = 1"));
+                    Assert.True(DataAccess.Exists(typeof(CsInventory), "id = ? AND isSended = 1", capture.Id));
                 }
                 finally
                 {
                     if (!smtp.HasExited) smtp.Kill();
+                    SmartUtil.CurrentCapture = currentCapture;
                     app.LoginAsDemo();
                 }
             }

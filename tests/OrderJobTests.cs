@@ -33,10 +33,10 @@ namespace QuasaRio.Tests
                 EDataTable.CsStockTransferOrder, EDataTable.CsStockTransferOrderItem, EDataTable.CsStockTransfer, EDataTable.CsStockTransferItem, EDataTable.CsTourInstance, EDataTable.CsTourInstanceItem, EDataTable.CsShipment);
             Assert.True(new WsUpdateLocalPurchaseOrdersByFilters { OrderNo = "B-3001" }.Perform());
             var purchaseOrder = DataAccess.Get<CsPurchaseOrder>("wsId = '3001'");
-            Assert.Equal(2, DataAccess.Count(typeof(CsPurchaseOrderItem), "orderId = " + purchaseOrder.Id));
+            Assert.Equal(2, DataAccess.GetConnectionByTableType(typeof(CsPurchaseOrderItem)).ExecuteScalar<int>("SELECT COUNT(*) FROM CsPurchaseOrderItem WHERE orderId = ?", purchaseOrder.Id));
             Assert.True(new WsUpdateLocalStockTransferOrderById { OrderId = "4001" }.Perform());
             var stockTransferOrder = DataAccess.Get<CsStockTransferOrder>("wsId = '4001'");
-            Assert.True(DataAccess.Exists(typeof(CsStockTransferOrderItem), "orderId = " + stockTransferOrder.Id + " AND wsId = '40011'"));
+            Assert.True(DataAccess.Exists(typeof(CsStockTransferOrderItem), "orderId = ? AND wsId = '40011'", stockTransferOrder.Id));
             Assert.True(new WsUpdateLocalTourInstancesByFilters().Perform());
             Assert.True(DataAccess.Exists(typeof(CsTourInstance), "wsId = '8001'"));
         }
@@ -49,7 +49,7 @@ namespace QuasaRio.Tests
             Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
             Assert.True(new WsUpdateLocalPurchaseOrderById { OrderId = "3001" }.Perform());
             var order = DataAccess.Get<CsPurchaseOrder>("wsId = '3001'");
-            var orderItem = DataAccess.Get<CsPurchaseOrderItem>("orderId = " + order.Id + " AND wsId = '30011'");
+            var orderItem = DataAccess.GetConnectionByTableType(typeof(CsPurchaseOrderItem)).Query<CsPurchaseOrderItem>("SELECT * FROM CsPurchaseOrderItem WHERE orderId = ? AND wsId = '30011'", order.Id).First();
             var capture = new CsGoodsReceipt { OrderId = order.Id, OrderWsId = "3001", OrderNo = order.OrderNo, Processed = true };
             DataAccess.Insert(capture);
             DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = capture.Id, OrderId = order.Id, OrderWsId = "3001", OrderItemId = orderItem.Id, OrderItemWsId = "30011", ProductWsId = "1001", Quantity = 480, Processed = true });
@@ -62,8 +62,8 @@ namespace QuasaRio.Tests
             Assert.True(new WsUpdateLocalPurchaseOrderById { OrderId = "3001" }.Perform());
             Assert.True(new WsUpdateLocalGoodsReceiptByPurchaseOrderId { OrderWsId = "3001" }.Perform());
             var held = app.Server.Store.All("goodsReceipt").First(x => EntityStore.Str(EntityStore.Get(x, "purchaseOrderId")) == "3001");
-            var receipt = DataAccess.Get<CsGoodsReceipt>("orderWsId = '3001' AND wsId = '" + EntityStore.Str(held["id"]) + "'");
-            Assert.Equal(((Newtonsoft.Json.Linq.JArray)held["items"]).Count, DataAccess.Count(typeof(CsGoodsReceiptItem), "captureId = " + receipt.Id + " AND orderItemWsId IS NOT NULL"));
+            var receipt = DataAccess.GetConnectionByTableType(typeof(CsGoodsReceipt)).Query<CsGoodsReceipt>("SELECT * FROM CsGoodsReceipt WHERE orderWsId = '3001' AND wsId = ?", EntityStore.Str(held["id"])).First();
+            Assert.Equal(((Newtonsoft.Json.Linq.JArray)held["items"]).Count, DataAccess.GetConnectionByTableType(typeof(CsGoodsReceiptItem)).ExecuteScalar<int>("SELECT COUNT(*) FROM CsGoodsReceiptItem WHERE captureId = ? AND orderItemWsId IS NOT NULL", receipt.Id));
             Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001' AND inProgress = 1"));
         }
 
@@ -151,7 +151,7 @@ namespace QuasaRio.Tests
             Assert.Equal(100m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
-        // Issue 19.1: a REST download of purchase orders, whose order spec GetMd5 reads, with the config listing the order
+        // Job 24: a REST download of purchase orders, whose order spec GetMd5 reads, with the config listing the order
         // tables only: InitApp makes the order-spec table for them.
         [Fact]
         public void DownloadsOrdersByRestWithoutListingTheOrderSpecTable()
@@ -175,7 +175,7 @@ namespace QuasaRio.Tests
             Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001'"));
         }
 
-        // Issue 19.2: a goods return goes out by setGoodsReturn with its product and quantity, a recount by setInventoryRecount with its quantity.
+        // Jobs 26 and 27: a goods return goes out by setGoodsReturn with its product and quantity, a recount by setInventoryRecount with its quantity.
         [Fact]
         public void SendsGoodsReturnAndRecountWithTheirQuantities()
         {
@@ -197,7 +197,7 @@ namespace QuasaRio.Tests
             Assert.Equal(5m, EntityStore.ToDecimal(EntityStore.Get(sentRecount, "items.quantity")));
         }
 
-        // Issue 19.3: T-4001 comes with its number and its item's article, target quantity, bin and product; a transfer of the
+        // Jobs 24 and 28: T-4001 comes with its number and its item's article, target quantity, bin and product; a transfer of the
         // item goes out by setStockTransfer with that product and the quantity.
         [Fact]
         public void DownloadsAStockTransferOrderWithItsColumnsAndSendsItsProduct()
@@ -206,7 +206,7 @@ namespace QuasaRio.Tests
             Assert.True(new WsUpdateLocalStockTransferOrderById { OrderId = "4001" }.Perform());
             var order = DataAccess.Get<CsStockTransferOrder>("wsId = '4001'");
             Assert.Equal("T-4001", order.OrderNo);
-            var orderItem = DataAccess.Get<CsStockTransferOrderItem>("orderId = " + order.Id + " AND articleNo = 'A-1002' AND targetQuantity = 2 AND storageBinCode = '01-01-02'");
+            var orderItem = DataAccess.GetConnectionByTableType(typeof(CsStockTransferOrderItem)).Query<CsStockTransferOrderItem>("SELECT * FROM CsStockTransferOrderItem WHERE orderId = ? AND articleNo = 'A-1002' AND targetQuantity = 2 AND storageBinCode = '01-01-02'", order.Id).First();
             var transfer = new CsStockTransfer { OrderWsId = "4001", Processed = true };
             DataAccess.Insert(transfer);
             DataAccess.Insert(new CsStockTransferItem { CaptureId = transfer.Id, OrderWsId = "4001", OrderItemWsId = orderItem.WsId, ProductWsId = orderItem.ProductWsId, Quantity = 2, Processed = true });
@@ -216,7 +216,7 @@ namespace QuasaRio.Tests
             Assert.Equal(2m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
-        // Issue 19.4: the delivery ship list and delivery transport orders of tour T1 come by getAllDelivery*OrderByTourNo.
+        // Jobs 24 and 29: the delivery ship list and delivery transport orders of tour T1 come by getAllDelivery*OrderByTourNo.
         [Fact]
         public void DownloadsDeliveryOrdersOfATour()
         {
@@ -224,7 +224,7 @@ namespace QuasaRio.Tests
                 EDataTable.CsDeliveryTransportOrder, EDataTable.CsDeliveryTransportOrderItem, EDataTable.CsDeliveryTransport, EDataTable.CsDeliveryTransportItem, EDataTable.CsDeliveryTransportItemImage, EDataTable.CsShipment);
             Assert.True(new WsUpdateLocalDeliveryShiplistOrdersByTourNo { TourNo = "T1" }.Perform());
             var order = DataAccess.Get<CsDeliveryShiplistOrder>("wsId = '6001' AND orderNo = 'D-6001' AND tourNo = 'T1'");
-            Assert.True(DataAccess.Exists(typeof(CsDeliveryShiplistOrderItem), "orderId = " + order.Id + " AND wsId = '60011'"));
+            Assert.True(DataAccess.Exists(typeof(CsDeliveryShiplistOrderItem), "orderId = ? AND wsId = '60011'", order.Id));
             Assert.True(new WsUpdateLocalDeliveryTransportOrdersByTourNo { TourNo = "T1" }.Perform());
             Assert.True(DataAccess.Exists(typeof(CsDeliveryTransportOrder), "wsId = '6101' AND orderNo = 'DT-6101'"));
         }
@@ -237,15 +237,27 @@ namespace QuasaRio.Tests
             SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });
         }
 
-        /// <summary>Sends one capture as the page's send button does, without the question; afterwards no unsent copy of it is left.</summary>
+        /// <summary>
+        /// Sends one capture as the page's send button does (the capture open on the page, named in the where clause), without the
+        /// question; afterwards no unsent copy of it is left.
+        /// </summary>
         private static bool Send<T>(WsSendLocalCaptures send, T capture) where T : SDataClassCapture
         {
-            send.CaptureWhere = "id = " + capture.Id;
+            var currentCapture = SmartUtil.CurrentCapture;
+            SmartUtil.CurrentCapture = capture;
+            send.CaptureWhere = "id = {CurrentCaptureId}";
             send.AskUserBeforeSending = false;
             send.CheckIfItemsCapturedForCurrentOrder = false;
-            var result = send.Perform();
-            Assert.False(DataAccess.Exists(typeof(T), "id = " + capture.Id + " AND isSended = 0"));
-            return result;
+            try
+            {
+                var result = send.Perform();
+                Assert.False(DataAccess.Exists(typeof(T), "id = ? AND isSended = 0", capture.Id));
+                return result;
+            }
+            finally
+            {
+                SmartUtil.CurrentCapture = currentCapture;
+            }
         }
     }
 }

@@ -16,14 +16,15 @@ using Xunit;
 namespace QuasaRio.Tests
 {
     /// <summary>
-    /// Page jobs (issue 15) on the base plugin's pages "Erfassung" (page 200, given extra fields, buttons and lists of
+    /// Page jobs 15, 18 and 21-24 on the base plugin's pages "Erfassung" (page 200, given extra fields, buttons and lists of
     /// ids 290-299 for a test, as a config of one's own has them) and "Umfragen".
     /// </summary>
     public partial class CaptureJobTests
     {
         private static SControlManager Page => SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1).Scms.Find(x => x.PageId == 200);
 
-        private void WithExtras(List<SControl> controls, List<SActionList> lists, System.Action test)
+        /// <summary>Runs the test on page 200 with the extra controls and lists; afterwards (also on failure) removes them, runs restore and leaves the page.</summary>
+        private void WithExtras(List<SControl> controls, List<SActionList> lists, System.Action test, System.Action restore = null)
         {
             Page.AddSControls(controls);
             Page.PageActionLists.AddRange(lists);
@@ -32,13 +33,14 @@ namespace QuasaRio.Tests
             {
                 controls.ForEach(Page.RemoveSControl);
                 lists.ForEach(x => Page.PageActionLists.Remove(x));
+                restore?.Invoke();
                 Tap(Settled(), "\"Zurück\"");
             }
         }
 
         private static SActionList List(int id, params IBaseSAction[] actions) => new SActionList { Id = id, Actions = actions.ToList() };
 
-        // Issue 15.1: typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
+        // Job 15: typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
         [Fact]
         public void TextChangedAndCheckBoxClickedListsRun()
         {
@@ -53,7 +55,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Issue 15.3: a GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
+        // Job 18: a GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
         [Fact]
         public void Gs1QuantityOfAi30IsStored()
         {
@@ -76,13 +78,12 @@ namespace QuasaRio.Tests
                 Assert.Contains("edit-auto \"4\" (focused)", app.Do("answer Ja"));
                 app.Do("key enter");
                 Settled();
-                Assert.Equal(4, DataAccess.GetAll<CsInventoryItem>("gtin = '" + Ean + "'").Last().Quantity);
-            });
-            barcode.BarcodeSplitters.Remove(gs1);
+                Assert.Equal(4, DataAccess.GetConnectionByTableType(typeof(CsInventoryItem)).Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE gtin = ?", Ean).Last().Quantity);
+            }, () => barcode.BarcodeSplitters.Remove(gs1));
         }
 
-        // Round 2: an unknown article on the stock page (no ArticleWasNotFound list, base module without master-data check)
-        // is saved by the Save list with the quantity entered, with no error (SaveCurrentItem had no current item: NRE).
+        // Job 21: an unknown article on the stock page (no ArticleWasNotFound list, base module without master-data check)
+        // is saved by the Save list with the quantity entered, with no error.
         [Fact]
         public void UnknownArticleIsSavedWithItsQuantity()
         {
@@ -95,7 +96,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Issue 15.5: "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
+        // Job 21: "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
         [Fact]
         public void DeleteOfASelectedRowKeepsTheOtherRows()
         {
@@ -111,22 +112,25 @@ namespace QuasaRio.Tests
             Tap(app.Screen, "\"Zurück\"");
         }
 
-        // Issue 15.6: the photo button opens the device's camera; its picture is stored as a file and an image row.
+        // Job 22: the photo button opens the device's camera; its picture is stored as a file in the module's images
+        // folder and as an image row of the current capture.
         [Fact]
         public void PhotoIsStored()
         {
             WithExtras(new List<SControl> { new SButton { Id = 292, Name = "Foto", PanelIndex = 92, ButtonClickActionListId = 292 } },
                 new List<SActionList> { List(292, new TakeAPicture { OtherItemImageTable = EDataTable.CsSurveyItemImage }) }, () =>
                 {
-                    var s = Tap(OpenPage(), "\"Foto\"");
+                    OpenPage();
+                    var s = Tap(Capture("5"), "\"Foto\"");
                     Tap(s, "\"Shutter\"");
                     Settled();
-                    var image = DataAccess.GetAll<CsSurveyItemImage>().Last();
+                    var image = DataAccess.GetConnectionByTableType(typeof(CsSurveyItemImage)).Query<CsSurveyItemImage>("SELECT * FROM CsSurveyItemImage WHERE captureId = ?", SmartUtil.CurrentCapture.Id).Single();
+                    Assert.Equal(Path.GetFullPath(SmartUtil.CurrentPluginConfig.ModulePath + "/images"), Path.GetDirectoryName(Path.GetFullPath(image.ImagePath)));
                     Assert.True(File.Exists(image.ImagePath));
                 });
         }
 
-        // Issue 15.6: a stroke on the signature pad is saved as a file and stored on the current capture.
+        // Job 22: a stroke on the signature pad is saved as a file and stored on the current capture.
         [Fact]
         public void SignatureIsStoredOnTheCapture()
         {
@@ -142,12 +146,12 @@ namespace QuasaRio.Tests
                     app.Do("sign " + AppHost.Number(s, "] pad"));
                     Tap(s, "\"Signieren\"");
                     Settled();
-                    var capture = DataAccess.GetAll<CsInventory>("id = " + SmartUtil.CurrentCapture.Id).Single();
+                    var capture = DataAccess.GetConnectionByTableType(typeof(CsInventory)).Query<CsInventory>("SELECT * FROM CsInventory WHERE id = ?", SmartUtil.CurrentCapture.Id).Single();
                     Assert.True(capture.AcquisitionUserSign.Length > 1500);
                 });
         }
 
-        // Issue 15.7: the stock survey page downloads the server's survey orders (WsUpdateLocalSurveyOrders); the downloaded
+        // Jobs 23 and 24: the stock survey page downloads the server's survey orders (WsUpdateLocalSurveyOrders); the downloaded
         // survey is started, answered and sent, and its answers reach the server.
         [Fact]
         public void DownloadedSurveyIsAnsweredAndSent()

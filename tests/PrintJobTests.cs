@@ -28,7 +28,7 @@ namespace QuasaRio.Tests
             return app.Do("wait 0.2");
         }
 
-        // Issue 17, point 1: under SOAP (the stock config) the action that loads the printers, which the stock print list
+        // Job 38: under SOAP (the stock config) the action that loads the printers, which the stock print list
         // runs before it prints, fills CsPrinter from the server's getPrinter.
         [Fact]
         public void PrintersAreLoadedOverSoap()
@@ -45,7 +45,7 @@ namespace QuasaRio.Tests
             Assert.Equal("Label printer hall 1", DataAccess.Get<CsPrinter>("wsId = '821'").Name);
         }
 
-        // Issue 17, point 2: the stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
+        // Job 39: the stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
         // paired Bluetooth printer and sends it the receipt of the captured shipments; the printer writes what it got to a file.
         [Fact]
         public void ReceiptReachesTheBluetoothPrinter()

@@ -181,7 +181,7 @@ namespace QuasaRio.Tests
         }
     }
 
-    /// <summary>Review mends (issue 18) in the app: the local check of WsUpdate actions, the stocks by barcode and the login page's store sync.</summary>
+    /// <summary>Rules of the WS jobs (10, 24): the local check of WsUpdate actions, the stocks by barcode and the login page's store sync.</summary>
     [Collection("App")]
     public class ReviewJobTests
     {

@@ -56,7 +56,7 @@ namespace QuasaRio.Tests
             Assert.False(SmartUtilLicense.IsLicensed(licensed.PluginConfig.GetLicenseId()));
         }
 
-        // Issue 14.1: Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
+        // Job 8: Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
         // (the user the login stored) and restarts the app. The restart ends the process (the launcher starts it again), so
         // the job runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
         [Fact]
@@ -104,8 +104,8 @@ namespace QuasaRio.Tests
                 Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from CsUser"));
         }
 
-        // Issue 14.3: an offline licence file for this device in the layout the app writes (deviceSerial + deviceId,
-        // pluginId + productId), read as InitApp reads it at start, no longer fails; its wrong unlock key licenses nothing.
+        // Job 6: an offline licence file for this device in the layout the app writes (deviceSerial + deviceId,
+        // pluginId + productId) is read as InitApp reads it at start, without an error; its wrong unlock key licenses nothing.
         [Fact]
         public void OfflineLicenceFileInTheAppsLayoutWithAWrongUnlockKeyLicensesNothing()
         {
@@ -125,7 +125,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Issue 14.4: with login mode None the login page (the default one, and the one generated for MaterialDesignV2) shows
+        // Job 9: with login mode None the login page (the default one, and the one generated for MaterialDesignV2) shows
         // only its button, and the button goes on to the main menu with no user (the page is opened anew, as after a start,
         // once the mode is set; then the default page again with the mode restored).
         [Theory]

@@ -60,7 +60,7 @@ namespace QuasaRio.Tests
 
         private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
         {
-            var before = SmartUtil.ProjectConfig.Webservice;
+            var before = (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture);
             SmartUtil.ProjectConfig.Webservice = webservice;
             try
             {
@@ -78,7 +78,9 @@ namespace QuasaRio.Tests
                 var capture = new CsPicklist { OrderId = order.Id, OrderWsId = "2001", PicklistOrderNo = order.OrderNo, Processed = true };
                 DataAccess.Insert(capture);
                 DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, OrderId = order.Id, OrderWsId = "2001", OrderItemId = orderItem.Id, OrderItemWsId = "20011", ProductWsId = "1001", ArticleNumber = "A-1001", Quantity = quantity, Processed = true });
-                Assert.True(new WsSendLocalPicklists { CaptureWhere = "id = " + capture.Id, AskUserBeforeSending = false, CheckIfItemsCapturedForCurrentOrder = false }.Perform());
+                // the capture open on a page, named in the where clause as a config does
+                SmartUtil.CurrentCapture = capture;
+                Assert.True(new WsSendLocalPicklists { CaptureWhere = "id = {CurrentCaptureId}", AskUserBeforeSending = false, CheckIfItemsCapturedForCurrentOrder = false }.Perform());
 
                 var sent = app.Server.Store.All("picklist").Last();
                 Assert.Equal("2001", EntityStore.Str(EntityStore.Get(sent, "picklistOrderId")));
@@ -87,7 +89,7 @@ namespace QuasaRio.Tests
             }
             finally
             {
-                SmartUtil.ProjectConfig.Webservice = before;
+                (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture) = before;
             }
         }
     }
