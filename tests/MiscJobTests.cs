@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Android.App;
 using AndroidCommon;
 using AndroidCommon.Activities;
@@ -17,8 +16,8 @@ using Xunit;
 namespace QuasaRio.Tests
 {
     /// <summary>
-    /// Jobs of the expired password, the offline licence file, the device scanner, Bluetooth printing, a recount page, the
-    /// e-mail export and photos at the next start.
+    /// Jobs of the expired password, the offline licence file, the device scanner, Bluetooth printing, a recount page and the
+    /// e-mail export.
     /// </summary>
     [Collection("App")]
     public class MiscJobTests
@@ -209,42 +208,6 @@ namespace QuasaRio.Tests
             finally
             {
                 (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = before;
-                app.ToLoginPage();
-            }
-        }
-
-        // Jobs 22 and 1, photos and the start: a photo taken on a page of the base plugin (item image table
-        // CsGoodsReceiptItemImage, file in the master data plugin's images folder) keeps its file through the start's
-        // clean-up of unassigned images, as each plugin deletes only its own unassigned files.
-        [Fact]
-        public void PhotoOfTheBasePluginSurvivesTheCleanUpAtStart()
-        {
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1);
-            var page = plugin.Scms.Find(x => x.PageId == 200);
-            var button = new SButton { Id = 296, Name = "Foto", PanelIndex = 96, ButtonClickActionListId = 296 };
-            var photo = new SActionList { Id = 296, Actions = new List<IBaseSAction> { new TakeAPicture() } };
-            bool added = !SmartUtil.ProjectConfig.AdditionalUsedTables.Contains(EDataTable.CsGoodsReceiptItemImage);
-            if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsGoodsReceiptItemImage);
-            SmartUtil.InitDatabaseTables();
-            plugin.ItemImageTable = EDataTable.CsGoodsReceiptItemImage;
-            page.AddSControls(new List<SControl> { button });
-            page.PageActionLists.Add(photo);
-            try
-            {
-                Tap(Tap(app.LoginAsDemo(), "\"Erfassung\""), "\"Foto\"");
-                Tap(app.Screen, "\"Shutter\"");
-                Settled();
-                var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Last();
-                SmartUtil.CleanUpUnassignedImages();
-                Assert.True(File.Exists(image.ImagePath));
-            }
-            finally
-            {
-                plugin.ItemImageTable = EDataTable.None;
-                typeof(SmartPluginConfig).GetField("_itemImageTableType", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(plugin, null);
-                page.RemoveSControl(button);
-                page.PageActionLists.Remove(photo);
-                if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Remove(EDataTable.CsGoodsReceiptItemImage);
                 app.ToLoginPage();
             }
         }

@@ -130,6 +130,34 @@ namespace QuasaRio.Tests
                 });
         }
 
+        // Jobs 22 and 1, photos and the start: a photo in the base plugin's item image table (CsGoodsReceiptItemImage, its
+        // file in the master data plugin's images folder) keeps its file through the start's clean-up of unassigned images,
+        // as each plugin deletes only its own unassigned files.
+        [Fact]
+        public void PhotoOfTheBasePluginSurvivesTheCleanUpAtStart()
+        {
+            var plugin = Page.PluginConfig;
+            bool added = !SmartUtil.ProjectConfig.AdditionalUsedTables.Contains(EDataTable.CsGoodsReceiptItemImage);
+            if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsGoodsReceiptItemImage);
+            SmartUtil.InitDatabaseTables();
+            plugin.ItemImageTable = EDataTable.CsGoodsReceiptItemImage;
+            WithExtras(new List<SControl> { new SButton { Id = 296, Name = "Foto", PanelIndex = 96, ButtonClickActionListId = 296 } },
+                new List<SActionList> { List(296, new TakeAPicture()) }, () =>
+                {
+                    OpenPage();
+                    Tap(Tap(Capture("5"), "\"Foto\""), "\"Shutter\"");
+                    Settled();
+                    var image = DataAccess.GetConnectionByTableType(typeof(CsGoodsReceiptItemImage)).Query<CsGoodsReceiptItemImage>("SELECT * FROM CsGoodsReceiptItemImage WHERE captureId = ?", SmartUtil.CurrentCapture.Id).Single();
+                    SmartUtil.CleanUpUnassignedImages();
+                    Assert.True(File.Exists(image.ImagePath));
+                }, () =>
+                {
+                    plugin.ItemImageTable = EDataTable.None;
+                    plugin.ResetTableTypes();
+                    if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Remove(EDataTable.CsGoodsReceiptItemImage);
+                });
+        }
+
         // Job 22: a stroke on the signature pad is saved as a file and stored on the current capture.
         [Fact]
         public void SignatureIsStoredOnTheCapture()
