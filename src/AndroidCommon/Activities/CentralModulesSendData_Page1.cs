@@ -142,13 +142,18 @@ namespace AndroidCommon.Activities
 
                 foreach (CentralModulesSendDataEntry selectedEntry in selectedEntries)
                 {
-                    // An entry with its own send action list returns with that list's result, so
-                    // entries after it in the selection are not processed. Find yields null if no
+                    // An entry with its own send action list is handled by that list; a failing
+                    // list stops the loop. Find yields null if no
                     // list has that Id.
                     if (selectedEntry.SendActionListId > 0)
                     {
                         SActionList actionList = SmartUtil.ProjectConfig.ProjectActionLists.Find(x => x.Id == selectedEntry.SendActionListId);
-                        return await actionList.Perform(true);
+                        if (!await actionList.Perform(true))
+                        {
+                            return false;
+                        }
+
+                        continue;
                     }
 
                     switch (SmartUtil.ProjectConfig.ExportMode)
