@@ -788,7 +788,10 @@ namespace AndroidCommon.Activities
             CloseCameraScanEngine();
             if (SmartUtil.ProjectConfig.RememberLoginUsernameOnLoginPage)
             {
-                SetPrefValue("lastLoginUsername", scUsername.CurrentInput);
+                if (scUsername != null)
+                {
+                    SetPrefValue("lastLoginUsername", scUsername.CurrentInput);
+                }
             }
             else
             {
