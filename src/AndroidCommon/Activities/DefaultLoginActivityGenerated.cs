@@ -111,7 +111,10 @@ namespace AndroidCommon.Activities
             // Without RememberLoginUsernameOnLoginPage the stored username and password are
             // cleared.
             if (SmartUtil.ProjectConfig.RememberLoginUsernameOnLoginPage)
-                SetPrefValue("lastLoginUsername", scUsername.CurrentInput);
+            {
+                if (scUsername != null)
+                    SetPrefValue("lastLoginUsername", scUsername.CurrentInput);
+            }
             else
             {
                 SetPrefValue("lastLoginUsername", "");
