@@ -56,6 +56,7 @@ namespace AndroidCommon.Activities
 			// NewValue is the switch state: true maps to LoginMode.Password, false to
 			// LoginMode.None, stored as the enum name string.
 			changeLoginModePref.PreferenceChange += async delegate (object sender, Preference.PreferenceChangeEventArgs args) {
+				args.Handled = false;
 				var loginMode = (bool)args.NewValue ? LoginMode.Password : LoginMode.None;
 				preferenceActivity.SetPrefValue("authLoginMode", loginMode.ToString());
 				await preferenceActivity.ShowInfoDialog(
