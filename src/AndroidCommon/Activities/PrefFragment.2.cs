@@ -44,8 +44,8 @@ namespace AndroidCommon.Activities
                         key,
                         defaultVal);
 
-                // The handler does not set args.Handled, so the framework may still store the raw
-                // value. Assigning Text afterwards writes the validated value back; when
+                // The handler sets args.Handled to false, so the framework does not store the raw
+                // value. Assigning Text writes the validated value instead; when
                 // validation fails it writes an empty string, never the rejected input.
                 preference.PreferenceChange += (sender, args) => {
                     var preferenceNew = ((EditTextPreference)sender);
@@ -54,6 +54,7 @@ namespace AndroidCommon.Activities
                     newValue = ValidateEditTextPreference(prefEntry, preferenceNew, newValue);
 
                     preferenceNew.Text = newValue ?? "";
+                    args.Handled = false;
                 };
                 return preference;
             }
@@ -114,8 +115,7 @@ namespace AndroidCommon.Activities
                             inputType = Android.Text.InputTypes.ClassPhone;
                             break;
                         case ESoftKeyboardInputTypes.TextCapsLock:
-                            // TextFlagCapCharacters is given without a class flag.
-                            inputType = Android.Text.InputTypes.TextFlagCapCharacters;
+                            inputType = Android.Text.InputTypes.TextFlagCapCharacters | Android.Text.InputTypes.ClassText;
                             break;
                         default:
                             // The visible-password variation turns off suggestions and autocorrect
@@ -145,6 +145,7 @@ namespace AndroidCommon.Activities
                     newValue = ValidateEditTextPreference(prefEntry, preferenceNew, newValue);
 
                     preferenceNew.Text = newValue ?? "";
+                    args.Handled = false;
                 };
                 return preference;
             }
@@ -178,6 +179,7 @@ namespace AndroidCommon.Activities
                     newValue = ValidateEditTextPreference(prefEntry, preferenceNew, newValue);
 
                     preferenceNew.Text = newValue ?? "";
+                    args.Handled = false;
                 };
                 return preference;
             }
