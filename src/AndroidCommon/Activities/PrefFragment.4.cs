@@ -208,7 +208,7 @@ namespace AndroidCommon.Activities
                             }
 
                             counter++;
-                            System.Threading.Thread.Sleep(5000);
+                            await Task.Delay(5000);
                         }
                     }
 
