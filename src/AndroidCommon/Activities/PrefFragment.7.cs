@@ -110,18 +110,18 @@ namespace AndroidCommon.Activities
                 prefKeyVibrationDuration,
                 preferenceActivity.GetPrefValue(prefKeyVibrationDuration, ""));
 
-            // The numeric input type keeps the keyboard to digits, so the Int32 conversion below
-            // sees a number.
+            // The numeric input type keeps the keyboard to digits, so the Int32 parse below sees
+            // digits or empty text.
             vibrationDurationPref.EditText.InputType = InputTypes.ClassNumber;
             vibrationDurationPref.PreferenceChange += async (sender, args) =>
             {
                 // The limit is 3000 ms. For example, 3500 shows the error message that names 500
                 // as the reset value.
-                if (System.Convert.ToInt32(args.NewValue.ToString()) > 3000)
+                if (Int32.TryParse(args.NewValue.ToString(), out var duration) && duration > 3000)
                 {
                     await preferenceActivity.ShowError(SmartUtil.Translate("Es sind maximal 3000ms erlaubt! Wert wurde auf 500 zurückgesetzt!"));
+                    SetPreferenceValue(vibrationDurationPref, "500");
                 }
-                SetPreferenceValue(vibrationDurationPref, "500");
                 args.Handled = true;
             };
 
