@@ -528,6 +528,7 @@ namespace AndroidCommon.Activities
                 prefsEditor.PutBoolean("developerModeActive", false);
                 prefsEditor.PutBoolean("developerModeLoginActive", false);
                 prefsEditor.PutBoolean("developerModeDebugModeActive", false);
+                prefsEditor.Commit();
 
                 // The settings activity is marked to close, and then the dashboard is opened.
                 preferenceActivity.CloseActivityOnRestart = true;
