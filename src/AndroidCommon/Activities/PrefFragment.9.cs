@@ -498,7 +498,7 @@ namespace AndroidCommon.Activities
             {
                 ECaptureMode.Simple => new List<string> { "Erfassungseite", "extra Seite" },
                 ECaptureMode.OrderItemSplitting => new List<string> { "Erfassungseite", "extra Seite" },
-                ECaptureMode.OrderItemPositions => new List<string> { "extra Seite" },
+                ECaptureMode.OrderItemPositions => new List<string> { "Erfassungseite" },
                 ECaptureMode.Disabled => new List<string>(),
                 ECaptureMode.None => new List<string>(),
             };
