@@ -106,10 +106,10 @@ namespace AndroidCommon.Activities
             /// </summary>
             internal async void OnPreferenceSystem(object sender, Preference.PreferenceChangeEventArgs args)
             {
-                // Find returns null for an unknown PluginId, and the next line then dereferences
-                // it without a check.
+                // Find returns null for an unknown PluginId. Then there is no item table to check,
+                // and the change is treated as if no data exists.
                 var pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == scope.gpj.prefEntry.Category.PluginId);
-                var dataExists = DataAccess.Exists(pluginConfig.ItemTableType);
+                var dataExists = pluginConfig != null && DataAccess.Exists(pluginConfig.ItemTableType);
                 if (dataExists)
                 {
                     args.Handled = false;
