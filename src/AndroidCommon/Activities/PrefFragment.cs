@@ -158,9 +158,9 @@ namespace AndroidCommon.Activities
                     .OrderBy(x => x.Position);
                 foreach (SPreferenceEntry entry in visibleEntries)
                 {
-                    // Entries tied to the main menu are hidden while CurrentScm is null, and
-                    // login-only entries are hidden while it is set.
-                    if (entry.IsVisibleOnlyInMainMenu && SmartUtil.CurrentScm == null || entry.IsVisibleOnlyInLogin && SmartUtil.CurrentScm != null) continue;
+                    // Entries tied to the main menu are hidden while CurrentScm is set, and
+                    // login-only entries are hidden while it is null.
+                    if (entry.IsVisibleOnlyInMainMenu && SmartUtil.CurrentScm != null || entry.IsVisibleOnlyInLogin && SmartUtil.CurrentScm == null) continue;
                     if (entry is SPreferenceEntryUserLanguage && (SmartUtil.CurrentUser == null || SmartUtil.CurrentUser.WsId == "9000")) continue;
 
                     SPreferenceEntry actualEntry = entry;
