@@ -605,11 +605,11 @@ namespace AndroidCommon.Activities
 					// second.
 					await Task.Delay(1000);
 
-					// A successful stop leaves the static field set; only a timeout or a later
-					// call that finds the job not running clears it.
+					// A successful stop clears the static field, so the job can be started again.
 					if (BackgroundImport.HasBeenStopped || BackgroundImport.ThreadRunState != ThreadState.Running)
 					{
 						stopping = false;
+						BackgroundImport = null;
 					}
 
 					tries++;
@@ -658,6 +658,7 @@ namespace AndroidCommon.Activities
 					if (BackgroundWsSending.HasBeenStopped || BackgroundWsSending.ThreadRunState != ThreadState.Running)
 					{
 						stopping = false;
+						BackgroundWsSending = null;
 					}
 
 					tries++;
@@ -705,6 +706,7 @@ namespace AndroidCommon.Activities
 					if (BackgroundCheckDocked.HasBeenStopped || BackgroundCheckDocked.ThreadRunState != ThreadState.Running)
 					{
 						stopping = false;
+						BackgroundCheckDocked = null;
 					}
 
 					tries++;
@@ -751,6 +753,7 @@ namespace AndroidCommon.Activities
 					if (BackgroundCheckAutoUpdate.HasBeenStopped || BackgroundCheckAutoUpdate.ThreadRunState != ThreadState.Running)
 					{
 						stopping = false;
+						BackgroundCheckAutoUpdate = null;
 					}
 
 					tries++;
