@@ -43,8 +43,11 @@ namespace AndroidCommon.Adapters
             // assigned from a background thread.
             set
             {
-                items = value;
-                activity.RunOnUiThread(NotifyDataSetChanged);
+                activity.RunOnUiThread(() =>
+                {
+                    items = value;
+                    NotifyDataSetChanged();
+                });
             }
         }
 
@@ -171,10 +174,10 @@ namespace AndroidCommon.Adapters
                 void CheckBox_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs args)
                 {
                     // The limit counts rows with IsChecked = 1 in the database for the item's
-                    // type, not the in-memory rows, and reads its type from the first item.
+                    // type, not the in-memory rows, and reads its type from this row's item.
                     if (args.IsChecked && !string.IsNullOrEmpty(dataGridColumn.MaxItemsCheckable)
                                         && int.TryParse(SmartUtil.ReplacePlaceholdersWithValues(dataGridColumn.MaxItemsCheckable), out int max)
-                                        && DataAccess.Count(Items[0].GetType(), "IsChecked = 1") >= max)
+                                        && DataAccess.Count(item.GetType(), "IsChecked = 1") >= max)
                     {
                         SmartUtil.CurrentSmartForm.PlayBeep(EBeep.BadBeep);
                         var toast = new BaseMasterData.Shared.SmartClasses.ActionClasses.ShowToast
@@ -253,7 +256,7 @@ namespace AndroidCommon.Adapters
 
                             if (view is WebView wv)
                             {
-                                string data = SmartUtil.ReplacePlaceholdersWithValues(contentValue.ToString());
+                                string data = SmartUtil.ReplacePlaceholdersWithValues(contentValue?.ToString() ?? "");
                                 // Removes the inline background rule so the WebView background set
                                 // below shows through.
                                 data = data.Replace("style=\"background-color: [BackgroundColor];\"", "");
@@ -276,7 +279,7 @@ namespace AndroidCommon.Adapters
 
                                 // The cell value is a semicolon separated list, e.g. "A;B;C" gives
                                 // three dropdown entries.
-                                List<SDataClass> items = new List<SDataClass>(contentValue.ToString().Split(";").Select(x => new CsCustomItem { CustomString1 = x }));
+                                List<SDataClass> items = new List<SDataClass>((contentValue?.ToString() ?? "").Split(";").Select(x => new CsCustomItem { CustomString1 = x }));
                                 SpinnerAdapter adapter = new SpinnerAdapter(activity, Android.Resource.Layout.SimpleSpinnerItem, items, scIO);
                                 adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                                 sp.Adapter = adapter;
