@@ -32,6 +32,7 @@ namespace AndroidCommon.Bluetooth {
 		/// </summary>
 		private static ArrayAdapter<string> devicesArrayAdapter;
 		private readonly Receiver receiver;
+		private bool receiverRegistered;
 		private Button searchButton;
 
 		private TaskCompletionSource<bool> tcs = new TaskCompletionSource<bool>();
@@ -50,6 +51,7 @@ namespace AndroidCommon.Bluetooth {
 			activity.RegisterReceiver(receiver, filter);
 			filter = new IntentFilter(BluetoothAdapter.ActionDiscoveryFinished);
 			activity.RegisterReceiver(receiver, filter);
+			receiverRegistered = true;
 
 			btAdapter = BluetoothAdapter.DefaultAdapter;
 
@@ -106,9 +108,15 @@ namespace AndroidCommon.Bluetooth {
 			tcs = new TaskCompletionSource<bool>();
 
 			activity.RunOnUiThread(() => {
+				if (!receiverRegistered) {
+					var showFilter = new IntentFilter(BluetoothDevice.ActionFound);
+					showFilter.AddAction(BluetoothAdapter.ActionDiscoveryFinished);
+					activity.RegisterReceiver(receiver, showFilter);
+					receiverRegistered = true;
+				}
 				alertDialog = alertBuilder.Show();
-				// The listeners are registered only once, in the constructor, and CancelDiscovery
-				// unregisters them on every close.
+				// The listeners are registered in the constructor and again here when needed, and
+				// CancelDiscovery unregisters them on every close.
 				alertDialog.CancelEvent += (sender, args) => { CancelDiscovery(); tcs.SetResult(false); };
 
 				searchButton = alertDialog.GetButton((int) DialogButtonType.Positive);
@@ -123,7 +131,10 @@ namespace AndroidCommon.Bluetooth {
 			btAdapter?.CancelDiscovery();
 			
 			// Unregister broadcast listeners
-			activity.UnregisterReceiver(receiver);
+			if (receiverRegistered) {
+				activity.UnregisterReceiver(receiver);
+				receiverRegistered = false;
+			}
 		}
 
 		/// <summary>
