@@ -281,12 +281,12 @@ namespace AndroidCommon.CameraScan
         /// <param name="cameraScanView">Die Scan-Bereich-View</param>
         protected void RemoveCameraScanViewFromRootLayout(View cameraScanView)
         {
-            // Only the position is checked, not RunInFullscreen, so a fullscreen view with the Top
-            // preference is removed from ScanViewBox, not from RootRootLayout where it was added.
+            // Fullscreen views and Bottom placement are removed from RootRootLayout; Top placement
+            // is removed from ScanViewBox, matching where the view was added.
             var viewPosition = this.Activity.GetPrefValue("cameraScanViewPosition",
                                                           ECameraScanViewPosition.Top);
 
-            if (viewPosition == ECameraScanViewPosition.Top)
+            if (!this.RunInFullscreen && viewPosition == ECameraScanViewPosition.Top)
                 this.Activity.RunOnUiThread(() => { this.Activity.ScanViewBox.RemoveView(cameraScanView); });
             else
                 this.Activity.RunOnUiThread(() => { this.Activity.RootRootLayout.RemoveView(cameraScanView); });
