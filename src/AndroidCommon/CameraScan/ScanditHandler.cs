@@ -33,6 +33,7 @@ namespace AndroidCommon.CameraScan {
 		private BarcodePicker barcodePicker;
         private bool multiScanEnabled;
         private int multiScanCount;
+        private readonly List<Barcode> pendingMultiScanCodes = new List<Barcode>();
 
 		public ScanditHandler(SmartActivity activity) : base(activity) {
             Init();
@@ -207,12 +208,15 @@ namespace AndroidCommon.CameraScan {
             if (multiScanEnabled) {
                 var codeList = session.AllRecognizedCodes;
                 // Nothing is processed until at least multiScanCount codes are visible in the
-                // session. The whole newly seen batch is then handled at once.
+                // session. Codes first seen before that are held back, and the whole batch is then
+                // handled at once.
                 if (!codeList.Any() || codeList.Count < multiScanCount) {
+                    pendingMultiScanCodes.AddRange(session.NewlyRecognizedCodes);
                     return;
                 }
 
-                var barcodes = session.NewlyRecognizedCodes;
+                var barcodes = pendingMultiScanCodes.Concat(session.NewlyRecognizedCodes).ToList();
+                pendingMultiScanCodes.Clear();
 
                 // Polls every 100 ms until an earlier batch or a block ends, so batches are
                 // processed one at a time.
@@ -340,6 +344,7 @@ namespace AndroidCommon.CameraScan {
             IsActivated = true;
             IsRunning = true;
             IsProcessingScan = false;
+            pendingMultiScanCodes.Clear();
 
             IsPaused = false;
             // Starts in the paused state. Without the volume-down trigger it resumes immediately;
