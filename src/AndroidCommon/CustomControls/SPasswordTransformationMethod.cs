@@ -39,22 +39,24 @@ namespace AndroidCommon.CustomControls
 			}
 
 			/// <summary>
-			/// Sub-sequences and enumeration return the unmasked source characters; only CharAt
-			/// masks.
+			/// Sub-sequences and enumeration return masked characters, as CharAt does.
 			/// </summary>
 			public ICharSequence SubSequenceFormatted(int start, int end)
 			{
-				return source.SubSequenceFormatted(start, end);
+				return new PasswordCharSequence(source.SubSequenceFormatted(start, end));
 			}
 
 			public IEnumerator<char> GetEnumerator()
 			{
-				return source.GetEnumerator();
+				for (int i = 0; i < Length(); i++)
+				{
+					yield return DOT;
+				}
 			}
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return source.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 	}
