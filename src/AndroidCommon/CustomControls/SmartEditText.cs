@@ -160,7 +160,7 @@ namespace AndroidCommon.CustomControls
 									InputType = InputTypes.ClassPhone;
 									break;
 								case Enums.ESoftKeyboardInputTypes.TextCapsLock:
-									InputType = InputTypes.TextFlagCapCharacters;
+									InputType = InputTypes.TextFlagCapCharacters | InputTypes.ClassText;
 									break;
 								default:
 									break;
@@ -303,8 +303,8 @@ namespace AndroidCommon.CustomControls
 				return base.OnTouchEvent(e);
 			}
 
-			// Any touch clears the field when clearIfGotFocus is set, not just the first focus.
-			if (clearIfGotFocus)
+			// A touch clears the field when clearIfGotFocus is set and the field does not have focus yet.
+			if (clearIfGotFocus && !IsFocused)
 			{
 				Text = "";
 				Sc.ClearCurrentInput();
