@@ -196,7 +196,7 @@ namespace AndroidCommon.CustomControls
                                     inputType = InputTypes.ClassPhone;
                                     break;
                                 case ESoftKeyboardInputTypes.TextCapsLock:
-                                    inputType = InputTypes.TextFlagCapCharacters;
+                                    inputType = InputTypes.ClassText | InputTypes.TextFlagCapCharacters;
                                     break;
                                 default:
                                     inputType = InputTypes.ClassText | InputTypes.TextVariationVisiblePassword | InputTypes.TextFlagNoSuggestions;
