@@ -9,7 +9,7 @@ using System;
 namespace AndroidCommon.CustomControls
 {
 	/// <summary>
-	/// Only OnTimeSet is implemented here, and the stored start time is not read in this class.
+	/// Only OnTimeSet is implemented here, and only the date of the stored start time is read in this class.
 	/// </summary>
 	public class SmartTimePickerDialog : DialogFragment, TimePickerDialog.IOnTimeSetListener
 	{
@@ -24,9 +24,10 @@ namespace AndroidCommon.CustomControls
 
 		public void OnTimeSet(TimePicker view, int hourOfDay, int minute)
 		{
-			// The picked time is always placed on today's date, whatever date currentDateTime
-			// holds. Seconds are 0.
-			var calendar = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, hourOfDay, minute, 0);
+			// The picked time is placed on the date that currentDateTime
+			// holds, or on today's date when no date was given. Seconds are 0.
+			var date = currentDateTime == default(DateTime) ? DateTime.Now : currentDateTime;
+			var calendar = new DateTime(date.Year, date.Month, date.Day, hourOfDay, minute, 0);
 			dateSelectedHandler(calendar);
 		}
 	}
