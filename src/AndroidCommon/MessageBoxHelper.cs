@@ -661,6 +661,8 @@ namespace AndroidCommon
                 else
                 {
                     var deviceEntry = (BluetoothDeviceEntry)scm.ListItems[adapter.SelectedPosition];
+                    //Discovering has to be stopped. It is otherwise not possible to connect to the selected device.
+                    await SmartUtilBluetoothLe.AbortDiscoverBluetoothDevices();
 
                     // The dialog is dismissed only after the connection attempt, so it stays open
                     // while connecting.
@@ -955,6 +957,7 @@ namespace AndroidCommon
                     LanguageCode = languageEntriesValues[i]
                 });
             }
+            languages = languages.OrderBy(x => x.LanguageCode).ToList();
 
             SDataGrid dataGrid = new SDataGrid
             {
@@ -1018,7 +1021,7 @@ namespace AndroidCommon
             alertBuilder.SetTitle("Sprache / Language");
             alertBuilder.SetCancelable(false);
             alertBuilder.SetView(scrollView);
-            alertBuilder.SetPositiveButton("lang:buttonOK".Translate(), (a, c) => { tcs.TrySetResult(languages[adapter.SelectedPosition].LanguageCode); });
+            alertBuilder.SetPositiveButton("lang:buttonOK".Translate(), (a, c) => { tcs.TrySetResult(adapter.SelectedPosition >= 0 ? languages[adapter.SelectedPosition].LanguageCode : null); });
             alertBuilder.SetNegativeButton("lang:buttonAbort".Translate(), (a, c) => { tcs.TrySetResult(null); });
 
             activity.HideKeyboard();
