@@ -16,13 +16,29 @@ namespace AndroidCommon
     [Activity(ConfigurationChanges = ConfigChanges.Mcc | ConfigChanges.Mnc | ConfigChanges.Locale | ConfigChanges.Touchscreen | ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.Navigation | ConfigChanges.Orientation | ConfigChanges.ScreenLayout | ConfigChanges.UiMode | ConfigChanges.ScreenSize | ConfigChanges.SmallestScreenSize | ConfigChanges.Density | ConfigChanges.LayoutDirection | ConfigChanges.FontScale)]
     public class SImagePopup : DialogFragment
     {
-        private readonly SmartActivity activity;
-        private readonly string imageUri;
+        private SmartActivity activity;
+        private string imageUri;
+
+        public SImagePopup()
+        {
+        }
 
         public SImagePopup(SmartActivity activity, string imageUri)
         {
             this.activity = activity;
             this.imageUri = imageUri;
+            var args = new Bundle();
+            args.PutString("imageUri", imageUri);
+            Arguments = args;
+        }
+
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            if (activity == null)
+                activity = Activity as SmartActivity;
+            if (imageUri == null && Arguments != null)
+                imageUri = Arguments.GetString("imageUri");
         }
 
         public override Android.App.Dialog OnCreateDialog(Bundle savedInstanceState)

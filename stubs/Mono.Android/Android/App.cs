@@ -499,6 +499,7 @@ namespace Android.App
         public Fragment() { }
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) { }
         public Activity Activity => activity;
+        public Bundle Arguments { get; set; }
         public Context Context => activity;
         public bool IsAdded => activity != null;
         public bool IsVisible => IsAdded && View != null && View.IsShown && InWindow;
