@@ -662,6 +662,7 @@ namespace AndroidCommon
                 // Refreshes right away and then every 3 s. The callback runs off the UI thread, so
                 // the text is set through RunOnUiThread. Failures are ignored and the last text
                 // stays.
+                batteryTimer?.Dispose();
                 batteryTimer = new System.Threading.Timer((object o) =>
                 {
                     activity?.RunOnUiThread(() =>
@@ -698,6 +699,7 @@ namespace AndroidCommon
             {
                 var memoryStatus = InitView(context, "");
                 // Refreshes memory every 10 s, starting immediately.
+                memoryStatusTimer?.Dispose();
                 memoryStatusTimer = new System.Threading.Timer((object o) =>
             {
                     activity?.RunOnUiThread(() =>
@@ -719,6 +721,7 @@ namespace AndroidCommon
             {
                 var wifiSignalStrength = InitView(context, "");
                 // Wi-Fi, IP and MAC values refresh every 5 s.
+                wifiSignalStrengthTimer?.Dispose();
                 wifiSignalStrengthTimer = new System.Threading.Timer((object o) =>
             {
                     activity?.RunOnUiThread(() =>
@@ -758,6 +761,7 @@ namespace AndroidCommon
             else if (entry is PopupMenuIpAddress)
             {
                 var ipAddressTextView = InitView(context, "");
+                ipAddressTimer?.Dispose();
                 ipAddressTimer = new System.Threading.Timer((object o) =>
             {
                     activity?.RunOnUiThread(() =>
@@ -780,6 +784,7 @@ namespace AndroidCommon
             else if (entry is PopupMenuMacAddress)
             {
                 var macAddressTextView = InitView(context, "");
+                macAddressTimer?.Dispose();
                 macAddressTimer = new System.Threading.Timer((object o) =>
                 {
                     activity?.RunOnUiThread(() =>
