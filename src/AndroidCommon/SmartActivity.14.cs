@@ -543,13 +543,20 @@ namespace AndroidCommon
 
                         articleProgressDialog.Show();
 
-                        // The dialog is shown and never dismissed here; it is non-cancelable, so
-                        // whatever closes it must go through the adapter events wired above. The
-                        // outer task completes as soon as the inner async lambda starts, so this
-                        // await does not wait for the import to finish.
+                        // The dialog is non-cancelable; it is dismissed here once the import has
+                        // finished, whether or not it succeeded. The outer task completes as soon
+                        // as the inner async lambda starts, so this await does not wait for the
+                        // import to finish.
                         _ = await Task.Factory.StartNew(async () =>
                         {
-                            _ = await SmartUtil.HttpUpdateLocalMasterdataDatabase(adapter);
+                            try
+                            {
+                                _ = await SmartUtil.HttpUpdateLocalMasterdataDatabase(adapter);
+                            }
+                            finally
+                            {
+                                RunOnUiThread(() => articleProgressDialog.Dismiss());
+                            }
                         });
                         break;
                     }
