@@ -197,7 +197,8 @@ namespace AndroidCommon
             var count = 0;
 
             var shipments = DataAccess.GetAll(typeof(CsShipment), SmartUtil.ReplacePlaceholdersWithValues(shipmentWhere), "AcquisitionTime ASC", "*").Cast<CsShipment>().ToList();
-            sw.WriteLine("TEXT 7 0 " + 15 + " " + yCoord + "Ankunftszeit : " + ((DateTime)shipments[0].GetMapped(EMappingColumns.AcquisitionTime)).ToString("dd.MM.yyyy HH:mm:ss"));
+            if (shipments.Count > 0)
+                sw.WriteLine("TEXT 7 0 " + 15 + " " + yCoord + "Ankunftszeit : " + ((DateTime)shipments[0].GetMapped(EMappingColumns.AcquisitionTime)).ToString("dd.MM.yyyy HH:mm:ss"));
             yCoord += 30;
             sw.WriteLine("TEXT 7 0 " + 15 + " " + yCoord + "Datum/Uhrzeit: " + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss"));
             yCoord += 30;
@@ -422,11 +423,13 @@ namespace AndroidCommon
             Calendar wakeTime = Calendar.Instance;
             wakeTime.Set(Java.Util.CalendarField.HourOfDay, hour);
             wakeTime.Set(Java.Util.CalendarField.Minute, minute);
+            if (wakeTime.TimeInMillis <= Java.Lang.JavaSystem.CurrentTimeMillis())
+                wakeTime.Add(Java.Util.CalendarField.DayOfMonth, 1);
 
-            Intent intent = new();
+            Intent intent = new(this, GetType());
             intent.PutExtra("wakeup", true);
 
-            PendingIntent activity = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent);
+            PendingIntent activity = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
 
             AlarmManager alarmManager = (AlarmManager) GetSystemService(AlarmService);
             alarmManager.Cancel(activity);

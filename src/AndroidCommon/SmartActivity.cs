@@ -950,7 +950,7 @@ namespace AndroidCommon
             // SingleTop delivers the tag to this running instance through a new intent instead of
             // starting another copy of the page.
             Intent intent = new Intent(this, GetType()).AddFlags(ActivityFlags.SingleTop);
-            PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent, 0);
+            PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.Mutable);
 
             string[][] techLists = new[] { new[] { Java.Lang.Class.FromType(typeof(Ndef)).Name } };
 

@@ -229,6 +229,7 @@ namespace Java.Util
             CalendarField.Year => value.Year, CalendarField.Month => value.Month - 1, CalendarField.DayOfMonth => value.Day,
             CalendarField.HourOfDay => value.Hour, CalendarField.Minute => value.Minute, CalendarField.Second => value.Second, _ => value.Millisecond
         };
+        public void Add(CalendarField field, int amount) => Set(field, Get(field) + amount);
         public void Set(CalendarField field, int v)
         {
             value = field switch
