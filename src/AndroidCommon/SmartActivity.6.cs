@@ -367,9 +367,9 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm // Must exten
             EnableBtRequested = false;
             var enableBtIntent = new Intent(BluetoothAdapter.ActionRequestEnable);
             StartActivityForResult(enableBtIntent, (int)RequestCodes.EnableBtRequest);
-            // Blocks the calling thread until the enable-Bluetooth result sets EnableBtRequested,
+            // Waits asynchronously until the enable-Bluetooth result sets EnableBtRequested,
             // polling with MainMenuSendBugReportItemId as the delay in milliseconds.
-            _ = Task.Run(async () => { while(!EnableBtRequested) { await Task.Delay(MainMenuSendBugReportItemId); } return true; }).Result;
+            _ = await Task.Run(async () => { while(!EnableBtRequested) { await Task.Delay(MainMenuSendBugReportItemId); } return true; });
             // The user may have declined the request, so the adapter state is checked again rather
             // than trusting the result.
             if (!BtAdapter.IsEnabled)
