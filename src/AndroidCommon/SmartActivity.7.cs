@@ -487,7 +487,7 @@ namespace AndroidCommon
                 //text that was inserted including the present text in the edit box
                 var text = SmartUtil.ParseDecodeEventArgs(editText.Text)?.BarcodeContent ?? scIO.CurrentInput;
 
-                var c = await SmartUtil.CheckBarcodeTypeAllowed(scIO, SmartUtil.ParseDecodeEventArgs(text).CodeType, true);
+                var c = await SmartUtil.CheckBarcodeTypeAllowed(scIO, SmartUtil.ParseDecodeEventArgs(text)?.CodeType ?? DecodeEventArgs.BarcodeType.None, true);
                 if(!c)
                     return;
                 
@@ -704,12 +704,18 @@ namespace AndroidCommon
             if (!actionList.IgnoreBlocked)
                 Blocked = true;
 
-            var actionListResult = await PerformActionList(actionList, actionListType, useProjectActionLists, actionLists, throwException);
-
-            // Not reset if the action list throws, which would keep later main action lists
-            // waiting.
-            if (!actionList.IgnoreBlocked)
-                Blocked = false;
+            bool actionListResult;
+            try
+            {
+                actionListResult = await PerformActionList(actionList, actionListType, useProjectActionLists, actionLists, throwException);
+            }
+            finally
+            {
+                // Also reset if the action list throws, so later main action lists do not keep
+                // waiting.
+                if (!actionList.IgnoreBlocked)
+                    Blocked = false;
+            }
 
             // Reset after every main action list so the next click is not rejected as a double
             // click.
