@@ -110,7 +110,7 @@ namespace AndroidCommon
 
                     // The text is written through RunOnUiThread, so right after posting it may not
                     // have arrived yet. Polling every 20 ms for at most about 2 s keeps the later
-                    // binding from overwriting the value. Unlike the Label, ComboBox, CheckBox,
+                    // binding from overwriting the value. Unlike the ComboBox, CheckBox,
                     // Switch and RadioButton branches, this loop has a timeout.
                     if (sc.ForceCurrentInputBindingUpdate && editText.Text != newCurrentInput) // wait until control has focus and can set currentInput from UI to undo delayed source CurrentInput = sc.CurrentInput;
                     {
@@ -157,11 +157,12 @@ namespace AndroidCommon
                         label.Text = newCurrentInput;
                     });
 
-                    // This wait has no timeout. It ends only when the label shows the value or
-                    // IsLeaving turns true. Reading the view from a background thread may throw,
+                    // This wait ends when the label shows the value, when IsLeaving turns true, or
+                    // after about 2 s. Reading the view from a background thread may throw,
                     // so exceptions are swallowed and the poll continues.
                     if (sc.ForceCurrentInputBindingUpdate)
                     {
+                        int counter = 1;
                         while (true)
                         {
                             Thread.Sleep(10);
@@ -179,6 +180,13 @@ namespace AndroidCommon
                                 }
                             }
                             catch { }
+
+                            if (counter > 200) // 200 x 10ms = 2s timeout
+                            {
+                                break;
+                            }
+
+                            ++counter;
                         }
                     }
                     break;
