@@ -203,7 +203,7 @@ namespace AndroidCommon
                 await menuActivity.StopBackgroundThreads();
                 // Runs on a worker task. The background threads stopped here are not restarted in
                 // this method.
-                await Task.Factory.StartNew(async () =>
+                var openTask = Task.Factory.StartNew(async () =>
                 {
                     if (mainMenuNode.ScmPageId > 0)
                     {
@@ -222,7 +222,16 @@ namespace AndroidCommon
                         intent.PutExtra("info", JsonUtil.WriteString(mainMenuNode));
                         StartActivity(intent);
                     }
-                });
+                }).Unwrap();
+                // A failure to open the page or activity is shown as an error.
+                try
+                {
+                    await openTask;
+                }
+                catch (Exception ex)
+                {
+                    await ShowError(ex);
+                }
             }
         }
 
@@ -439,7 +448,7 @@ namespace AndroidCommon
                 }
             }
 
-            if (Scm.ShowCaptureBoxVisibilityToggleButton)
+            if (Scm.ShowCaptureBoxVisibilityToggleButton && CaptureBox != null)
             {
                 var collapseButton = new SmartImageButton(this) { Id = 8 };
                 var collapseButtonLayoutParams = new RelativeLayout.LayoutParams((int)ConvertDip(35), (int)ConvertDip(35));
