@@ -204,6 +204,7 @@ namespace AndroidCommon.Threads
             {
                 if (this.abortCheckThread || this.activity.IsLeaving)
                 {
+                    isDockedChangedWorking = false;
                     return;
                 }
 
@@ -260,6 +261,7 @@ namespace AndroidCommon.Threads
                 {
                     if (this.abortDockedThread || this.activity.IsLeaving)
                     {
+                        isDockedThreadWorking = false;
                         return;
                     }
 
