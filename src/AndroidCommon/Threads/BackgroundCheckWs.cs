@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Threading;
 using System.Threading.Tasks;
@@ -25,6 +26,7 @@ namespace AndroidCommon.Threads
         private readonly SmartActivity activity;
         private readonly bool runAtFirstTime;
         private WaitForConnection waitForConnection;
+        private readonly ConcurrentDictionary<WaitForConnection, byte> pendingConnectionChecks = new ConcurrentDictionary<WaitForConnection, byte>();
         private Thread checkWsConnectedThread;
         private bool abortCheckThread;
 
@@ -91,10 +93,11 @@ namespace AndroidCommon.Threads
         {
             var stopwatch = new Stopwatch();
             var firstTime = true;
+            var ownThread = this.checkWsConnectedThread;
 
             // The loop also ends once the activity loses its Scm or stops being the current
             // activity.
-            while (!this.abortCheckThread && (this.activity?.Scm != null && this.activity.IsCurrentActivity()))
+            while (!this.abortCheckThread && ownThread == this.checkWsConnectedThread && (this.activity?.Scm != null && this.activity.IsCurrentActivity()))
             {
                 if (firstTime)
                 {
@@ -130,7 +133,7 @@ namespace AndroidCommon.Threads
                     stopwatch.Stop();
                 }
 
-                if (this.activity?.Scm == null)
+                if (this.activity?.Scm == null || ownThread != this.checkWsConnectedThread)
                 {
                     return;
                 }
@@ -150,21 +153,34 @@ namespace AndroidCommon.Threads
 
         private bool CheckConnection()
         {
-            this.waitForConnection = new WaitForConnection(true, EConnectionType.WsConnection);
-            // Blocks this thread on the task result; waitForConnection is kept in a field so Stop
-            // can abort a check that is still waiting.
-            var result = this.waitForConnection.Execute().Result;
-            return result == WaitForConnection.WaitForConnectionResult.OK;
+            var check = new WaitForConnection(true, EConnectionType.WsConnection);
+            this.waitForConnection = check;
+            // Blocks this thread on the task result; each pending check is kept so Stop can
+            // abort it while it is still waiting.
+            this.pendingConnectionChecks[check] = 0;
+            try
+            {
+                var result = check.Execute().Result;
+                return result == WaitForConnection.WaitForConnectionResult.OK;
+            }
+            finally
+            {
+                this.pendingConnectionChecks.TryRemove(check, out _);
+            }
         }
 
         public async Task ExecuteConnectionChangedActionList()
         {
-            // Waits, with no limit, for the action bar item to exist, because the icon can be set
-            // only once the menu has been created.
+            // Waits, until stopped or the activity leaves, for the action bar item to exist,
+            // because the icon can be set only once the menu has been created.
             if (this.activity.Scm.ShowConnectionStatusCircleInActionBar)
             {
                 while (this.activity.ActionBarConnectionStatus == null)
                 {
+                    if (this.activity?.Scm == null || this.abortCheckThread || this.activity.IsLeaving)
+                    {
+                        return;
+                    }
                     Thread.Sleep(100);
                 }
 
@@ -211,9 +227,8 @@ namespace AndroidCommon.Threads
 
             string backgroundCheckWsConnectedInterval = this.activity.GetPrefValue("backgroundCheckWsConnectedInterval", "");
             // The preference holds seconds and is multiplied by 1000, for example "30" gives 30000
-            // ms; when it is empty, Scm's interval, already in ms, is used. A non-numeric value
-            // makes int.Parse throw.
-            var wsConnectedActionListInterval = !string.IsNullOrEmpty(backgroundCheckWsConnectedInterval) ? int.Parse(backgroundCheckWsConnectedInterval) * 1000 : this.activity.Scm.WsConnectedThreadInterval;
+            // ms; when it is empty or not numeric, Scm's interval, already in ms, is used.
+            var wsConnectedActionListInterval = !string.IsNullOrEmpty(backgroundCheckWsConnectedInterval) && int.TryParse(backgroundCheckWsConnectedInterval, out var intervalSeconds) ? intervalSeconds * 1000 : this.activity.Scm.WsConnectedThreadInterval;
             
             while (!this.abortWsConnectedThread && (this.activity?.Scm != null && this.activity.IsCurrentActivity()))
             {
@@ -295,9 +310,12 @@ namespace AndroidCommon.Threads
 
         public void Stop()
         {
-            // Aborts a connection check that may still be waiting, so the check thread can reach
-            // its abort flag.
-            this.waitForConnection?.Abort(false);
+            // Aborts the connection checks that may still be waiting, so the threads can reach
+            // their abort flags.
+            foreach (var pendingCheck in this.pendingConnectionChecks.Keys)
+            {
+                pendingCheck.Abort(false);
+            }
 
             if (this.checkWsConnectedThread != null)
             {
