@@ -18,9 +18,10 @@ namespace AndroidCommon.Threads
         private readonly SmartActivity activity;
 
         private bool abort;
+        private volatile int runId;
         private Stopwatch stopwatch;
         private Thread thread;
-        public bool IsSending;
+        public volatile bool IsSending;
 
         /// <summary>
         /// When no time is configured this stays at midnight.
@@ -51,6 +52,7 @@ namespace AndroidCommon.Threads
         public void Start()
         {
             this.abort = false;
+            this.runId++;
             this.thread = new Thread(TrySending);
             this.thread.IsBackground = true;
             this.thread.Start();
@@ -62,7 +64,8 @@ namespace AndroidCommon.Threads
         /// </summary>
         public async void TrySending()
         {
-            while (!this.abort)
+            var run = this.runId;
+            while (!this.abort && run == this.runId)
             {
                 this.IsSending = false;
                 int? importActionListId;
@@ -75,7 +78,7 @@ namespace AndroidCommon.Threads
                     
                     while (true)
                     {
-                        if (this.abort)
+                        if (this.abort || run != this.runId)
                         {
                             return;
                         }
@@ -84,7 +87,7 @@ namespace AndroidCommon.Threads
                         this.stopwatch = Stopwatch.StartNew();
                         while (true)
                         {
-                            if (this.abort)
+                            if (this.abort || run != this.runId)
                             {
                                 return;
                             }
@@ -128,7 +131,7 @@ namespace AndroidCommon.Threads
                     this.stopwatch = Stopwatch.StartNew();
                     while (this.stopwatch.ElapsedMilliseconds < SmartUtil.ProjectConfig.BackgroundWsAutoImportInterval)
                     {
-                        if (this.abort)
+                        if (this.abort || run != this.runId)
                         {
                             return;
                         }
@@ -149,7 +152,7 @@ namespace AndroidCommon.Threads
                     {
                         var waitForConnection = new WaitForConnection(true, EConnectionType.WsConnection);
                         var result = await waitForConnection.Execute();
-                        if (result != WaitForConnection.WaitForConnectionResult.OK || this.activity.Blocked)
+                        if (result != WaitForConnection.WaitForConnectionResult.OK || this.activity.Blocked || run != this.runId)
                         {
                             // On no connection, or when the activity became blocked while waiting,
                             // the loop starts over and waits for the next window or interval.
@@ -164,9 +167,14 @@ namespace AndroidCommon.Threads
 
                     if (importActionListId > 0)
                     {
-                        // Find returns null when no project list has this id, and the next line
-                        // would then throw.
+                        // Find returns null when no project list has this id; the loop then
+                        // starts over.
                         var actionList = SmartUtil.ProjectConfig.ProjectActionLists.Find(x => x.Id == importActionListId);
+                        if (actionList == null)
+                        {
+                            this.IsSending = false;
+                            continue;
+                        }
 
                         var tempShowHourglass = actionList.ShowHourglass;
                         var tempShowErrors = actionList.ShowErrors;
@@ -180,13 +188,14 @@ namespace AndroidCommon.Threads
 
                         try
                         {
-                            // The result is not checked, so the import time is recorded after any
-                            // run that does not throw.
+                            // The import time is recorded only after a successful run.
                             var importSuccessful = await actionList.Perform(false,false);
-                            
-                            this.activity.SetPrefValue("LastAutoSyncDataImportTime", DateTime.Now);
-                            this.activity.SetPrefValue("LastDataImportTime", DateTime.Now);
-                            OnImportSuccessful();
+                            if (importSuccessful)
+                            {
+                                this.activity.SetPrefValue("LastAutoSyncDataImportTime", DateTime.Now);
+                                this.activity.SetPrefValue("LastDataImportTime", DateTime.Now);
+                                OnImportSuccessful();
+                            }
 
                             // continue passes through the finally block first, so flags and
                             // IsSending are reset.
