@@ -130,7 +130,7 @@ namespace BaseMasterData.Shared.Preferences
                         // scIO is null for controls that are not SControlIO. Every use below is
                         // guarded by an "is SControlIO" check.
                         SControlIO scIO = sc as SControlIO;
-            if (attributes.Contains(EEditableInPreferencesAttribute.DefaultValue))
+            if (attributes.Contains(EEditableInPreferencesAttribute.DefaultValue) && (sc is SControlNumeric || sc is SControlAlphanumeric))
                 category.AddSubEntry(GenerateSControlDefaultValueEntry(sc, position++, productManagement));
             if (attributes.Contains(EEditableInPreferencesAttribute.IsVisible))
                 category.AddSubEntry(GenerateSControlIsVisibleEntry(sc, position++, productManagement));
@@ -231,7 +231,8 @@ namespace BaseMasterData.Shared.Preferences
                 foreach(var sc in scs.OrderBy(x => x.PanelIndex))
                 {
                     // No product management is passed here, so these keys are generated with null.
-                    result.AddSubEntry(GenerateSControlDefaultValueEntry(sc, position++));
+                    if (sc is SControlNumeric || sc is SControlAlphanumeric)
+                        result.AddSubEntry(GenerateSControlDefaultValueEntry(sc, position++));
                     result.AddSubEntry(GenerateSControlIsVisibleEntry(sc, position++));
                     result.AddSubEntry(GenerateSControlReadOnlyEntry(sc, position++));
                     result.AddSubEntry(GenerateSControlIsMandatoryEntry(sc, position++));
