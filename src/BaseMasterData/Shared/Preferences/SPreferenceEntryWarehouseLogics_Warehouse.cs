@@ -276,13 +276,12 @@ namespace BaseMasterData.Shared.Preferences
             };
 
             // Two entries, enabled and mode, are added per product management type in
-            // WarehouseUtil.ProductManagement. The check passes EProductManagement.Normal on every
-            // iteration rather than the loop variable. So either every type gets its pair or no
-            // type does. With three types that is six extra entries or none.
+            // WarehouseUtil.ProductManagement. The check passes the loop variable on every
+            // iteration. So each type gets its pair only when that type is enabled.
             WarehouseUtil.ProductManagement.ForEach( productManagement =>
             {
                 if( WarehouseUtil.IsProductManagementEnabled(
-                        EProductManagement.Normal,
+                        productManagement,
                         Category.PluginId,
                         Category.ModuleId ) )
                 {
