@@ -19,7 +19,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
         {
             #region Find SControls
 
-            // An id of zero or below means "use the current moment" instead of a control; a
+            // An id of zero or below means "use today's date" instead of a control; a
             // positive id that matches no SControlDate makes First throw.
             var dateTime1SControl = (DateTime1SControlId > 0)
                 ? SmartUtil.CurrentScm.SControls.OfType<SControlDate>().First(x => x.Id == this.DateTime1SControlId)
@@ -39,11 +39,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 // empty input is rethrown as one parse error.
                 dateTime1 = (dateTime1SControl != null)
                                 ? DateTime.ParseExact(dateTime1SControl.CurrentInput, dateTime1SControl.DateFormat, SmartUtil.CurrentCulture)
-                                : DateTime.Now;
+                                : DateTime.Today;
                 
                 dateTime2 = (dateTime2SControl != null)
                                 ? DateTime.ParseExact(dateTime2SControl.CurrentInput, dateTime2SControl.DateFormat, SmartUtil.CurrentCulture)
-                                : DateTime.Now;
+                                : DateTime.Today;
             }
             catch (Exception e)
             {
