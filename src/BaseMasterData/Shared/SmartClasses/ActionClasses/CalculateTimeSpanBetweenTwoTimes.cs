@@ -47,9 +47,10 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 throw new ZalraRixException("Fehler beim Parsen eines Datums!", e);
             }
 
-            // A negative span, when time 1 is earlier, makes the custom TimeSpan format print no
-            // sign, so the target shows only the magnitude.
-            targetSControl.CurrentInput = (dateTime1 - dateTime2).ToString(targetSControl.TimeFormat);
+            // A negative span, when time 1 is earlier, is written without a sign, so the target
+            // shows only the magnitude.
+            targetSControl.CurrentInput = new DateTime((dateTime1 - dateTime2).Duration().Ticks)
+                .ToString(targetSControl.TimeFormat, SmartUtil.CurrentCulture);
 
             return true;
         }
