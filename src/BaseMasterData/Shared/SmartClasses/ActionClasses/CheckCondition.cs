@@ -92,11 +92,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                 case EActionListCondition.AreAllCaptureTablesEmptyOrSended:
                     // Every plugin passes when it has no capture table, its table is empty, or
-                    // none of its rows has IsSended = 1.
+                    // all of its rows have IsSended = 1.
                     conditionResult = SmartUtil.ProjectConfig.PluginConfigs.All(x =>
                         x.CaptureTable == EDataTable.None ||
                         DataAccess.IsTableEmpty(x.CaptureTableType) ||
-                        !DataAccess.Exists(x.CaptureTableType, "IsSended = 1"));
+                        !DataAccess.Exists(x.CaptureTableType, "IsSended <> 1"));
                     break;
 
                 case EActionListCondition.IsDataCaptureInTransaction:
