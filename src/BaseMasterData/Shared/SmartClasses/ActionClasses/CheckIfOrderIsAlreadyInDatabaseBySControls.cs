@@ -34,7 +34,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 if (scIO is SControlAlphanumeric)
                     where += $" AND {scIO.ColumnName} = '{scIO.CurrentInput?.ToString().Replace("'", "''")}'";
                 else
-                    where += $" AND {scIO.ColumnName} = {ToSqlValue(scIO.CurrentInput)}";
+                    where += scIO.CurrentInput is null
+                        ? $" AND {scIO.ColumnName} IS NULL"
+                        : $" AND {scIO.ColumnName} = {ToSqlValue(scIO.CurrentInput)}";
             }
 
             // Finding a match aborts the action list with the configured message instead of
@@ -47,8 +49,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
         private static string ToSqlValue(object value)
         {
-            // Null and numeric or bool values go in unquoted; a null input yields an empty
-            // right-hand side after the equals sign.
+            // Null and numeric or bool values go in unquoted; null inputs are compared with
+            // IS NULL by the caller.
             if (value is null or bool or sbyte or byte or short or ushort or int or uint or long or ulong or float or double or decimal)
                 return value?.ToString();
             return $"'{value.ToString()?.Replace("'", "''")}'";
