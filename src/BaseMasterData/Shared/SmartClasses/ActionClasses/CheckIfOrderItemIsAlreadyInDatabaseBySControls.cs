@@ -32,7 +32,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 if (scIO is SControlAlphanumeric)
                     where += $" AND {scIO.ColumnName} = '{scIO.CurrentInput?.ToString().Replace("'", "''")}'";
                 else
-                    where += $" AND {scIO.ColumnName} = {ToSqlValue(scIO.CurrentInput)}";
+                    where += scIO.CurrentInput is null ? $" AND {scIO.ColumnName} IS NULL" : $" AND {scIO.ColumnName} = {ToSqlValue(scIO.CurrentInput)}";
             }
 
             if (DataAccess.Exists(SmartUtil.CurrentPluginConfig.OrderItemTableType, where))
