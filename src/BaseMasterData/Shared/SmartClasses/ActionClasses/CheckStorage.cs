@@ -149,7 +149,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 foreach (var csStockTemp in csStorage)
                 {
                     var items = DataAccess.GetAll<CsStorageItem>($"captureId = {csStockTemp.Id}");
-                    var csStorageItem = items.Find(x => string.IsNullOrEmpty(x.Get("CustomQuantCharacteristic1")?.ToString()));
+                    var csStorageItem = items.Find(x => x.Get("CustomQuantCharacteristic1")?.ToString() == replacedCustomQuantCharacteristic1);
 
                     if (csStorageItem != null)
                     {
@@ -161,9 +161,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                             return true;
                         }
                     }
-
-                    return ThrowExceptionOrPerformSafeguard("lang:errorCheckStorageNoSufficientStock");
                 }
+
+                return ThrowExceptionOrPerformSafeguard("lang:errorCheckStorageNoSufficientStock");
             }
             else if (UseWarehoseManagement3)
             {
@@ -182,9 +182,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                             return true;
                         }
                     }
-
-                    return ThrowExceptionOrPerformSafeguard("lang:errorCheckStorageNoSufficientStock");
                 }
+
+                return ThrowExceptionOrPerformSafeguard("lang:errorCheckStorageNoSufficientStock");
             }
 
             SmartUtil.CurrentStorage = csStorage[0];
