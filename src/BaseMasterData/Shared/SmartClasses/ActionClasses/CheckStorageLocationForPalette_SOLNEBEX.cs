@@ -26,6 +26,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 			if (!tran)
 				DataAccess.BeginTransaction(EDatabase.DataCapture);
 
+			try
+			{
 			foreach (CsStockTransferItem item in DataAccess.GetAll<CsStockTransferItem>($"containerId = '{palettecode?.Replace("'", "''")}' AND customInt1 = 1 AND processed = 0"))
 			{
 				// The first six characters of the article number select the customer; shorter
@@ -45,14 +47,21 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 				{
 					if (!DataAccess.HasUserRight(SmartUtil.CurrentUser.WsId, SmartUtil.ReplacePlaceholdersWithValues(right)))
 					{
-						// Throwing here leaves the transaction it opened uncommitted and earlier
-						// updates unwritten.
+						// Throwing here rolls back the transaction it opened, so earlier
+						// updates stay unwritten.
 						throw new ZalraRixException("Sie verfügen nicht über das Recht auf diesen Lagerplatz umzulagern!");
 					}
 				}
 
 				item.TargetStorageLocationWsId = sl.WsId;
 				DataAccess.Update(item);
+			}
+			}
+			catch
+			{
+				if (!tran)
+					DataAccess.RollbackTransaction(EDatabase.DataCapture);
+				throw;
 			}
 
 			if (!tran)
