@@ -22,8 +22,18 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 			if (!tran)
 				DataAccess.BeginTransaction(EDatabase.DataCapture);
 
-			// Without a try block, an exception leaves the transaction opened here uncommitted.
-			bool result = SmartUtil.DeleteCurrentCaptureWithItems(AskBeforeDeleting).Result;
+			// An exception rolls back the transaction opened here before it is passed on.
+			bool result;
+			try
+			{
+				result = SmartUtil.DeleteCurrentCaptureWithItems(AskBeforeDeleting).Result;
+			}
+			catch
+			{
+				if (!tran)
+					DataAccess.RollbackTransaction(EDatabase.DataCapture);
+				throw;
+			}
 
 			if (!tran)
 				DataAccess.CommitTransaction(EDatabase.DataCapture);
