@@ -113,7 +113,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                         throw;
                     }
                     //ReSharper disable once InvertIf
-                    if (!SmartUtilWs.IsStatusPageWebException(ex) || tryCount >= 2)
+                    if (!SmartUtilWs.IsStatusPageWebException(ex))
                     {
                         throw new ZalraRixException("lang:errorDataCaptureHttpFileCouldNotBeDownloaded",
                                         new ZalraRixException(ex.Message + " URI: " +
