@@ -172,7 +172,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             // This check runs before the headers are saved, so an empty result is not treated as
             // current on the next run.
             if (ShowErrorIfEmpty && DataAccess.IsProjectLanguageDatabaseEmpty())
+            {
+                if (ShowProgressBar)
+                    SmartUtil.CurrentSmartForm.HideProgressBar();
                 throw new ZalraRixException("lang:errorNoLanguage");
+            }
 
             //after everything is finished, save the date and content length
             SmartUtil.CurrentSmartForm.SetPrefValue("HttpLanguageLastModified", newLastModified);
