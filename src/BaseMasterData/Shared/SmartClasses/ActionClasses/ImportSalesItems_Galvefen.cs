@@ -26,7 +26,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             // Datei einlesen
             string fileName = seldanixSurvey ? "aufstellung_cc.csv" : "aufstellung.csv";
             string filePath = SmartUtil.MasterDataPluginDir + "/import/" + fileName;
-            // Without the file every existing item is deleted, and the empty table then raises the
+            // Without the file every existing item is kept, and only an already empty table raises the
             // error below.
             if (System.IO.File.Exists(filePath))
             {
@@ -76,6 +76,10 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                         DataAccess.Insert(item);
                     }
                 }
+            }
+            else
+            {
+                oldSalesItems.Clear();
             }
 
             // bestehende Artikel, die nicht importiert wurden, löschen
