@@ -42,14 +42,16 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             var teil2 = sc.BarcodeSplitters[0].MatchedBarcodeParts[1].MatchedValue; /* letzte gescannte/eingebene Reihe oder Ebene (Z.B. 03 oder 05) */
 
-            // int.Parse accepts a leading minus, so a row like -03 becomes -2; a part that isn't a
-            // number throws here.
+            // int.Parse accepts a leading minus; a negative row counts away from zero, so -03 becomes
+            // -04; a part that isn't a number throws here.
             var zaehler = int.Parse(teil2);
-            zaehler++;
+            zaehler += zaehler < 0 ? -1 : 1;
 
             // Padding keeps the original width: 03 becomes 04, 09 becomes 10; 99 becomes 100,
             // wider than the part.
-            sc.CurrentInput = halle + zaehler.ToString().PadLeft(teil2.Length, '0'); /* Halle+Zähler (Z.B. H07) */
+            sc.CurrentInput = halle + (zaehler < 0
+                ? "-" + (-zaehler).ToString().PadLeft(teil2.Length - 1, '0')
+                : zaehler.ToString().PadLeft(teil2.Length, '0')); /* Halle+Zähler (Z.B. H07) */
 
             return true;
         }
