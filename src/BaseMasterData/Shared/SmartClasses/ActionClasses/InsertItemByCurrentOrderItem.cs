@@ -311,6 +311,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                             // split the orderItem if actual quantity is bigger than the target quantity
                             quantityActual = quantityActual - (decimal)currentOrderItem.GetMapped<double>(Enums.EMappingColumns.TargetQuantity);
+                            itemNew.Quantity = (double)quantityActual;
 
                             var currentOrderItemNew = (Data.SDataClassOrderItem)Util.SmartUtilWs.AssumeFromOrderItemWs(currentOrderItem, Util.SmartUtil.CurrentPluginConfig.OrderItemTableType);
                             currentOrderItemNew.WsId = currentOrderItem.WsId;
