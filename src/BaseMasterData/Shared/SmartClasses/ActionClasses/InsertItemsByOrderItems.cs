@@ -132,7 +132,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     SmartUtil.CurrentItem = item;
                     
                     #region Reduce order item quantity
-                    orderItem.Set("quantity", SetItemQuantityToTargetQuantity ? (double?)orderItem.GetMapped(EMappingColumns.TargetQuantity) : 0.0);
+                    orderItem.Set("quantity", SetItemQuantityToTargetQuantity ? (double?)orderItem.GetMapped(EMappingColumns.TargetQuantity) : 1.0);
                     orderItem.CaptureId = SmartUtil.CurrentCapture.Id;
                     orderItem.InProgress = true;
                     if (SetOrderItemsProcessed)
