@@ -103,6 +103,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                         if (!CheckQuantity(quantityOldShipment, quantity))
                         {
+                            if (!oldTransaction)
+                            {
+                                DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                            }
+
                             return false;
                         }
 
