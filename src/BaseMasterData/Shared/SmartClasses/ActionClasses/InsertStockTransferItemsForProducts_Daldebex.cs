@@ -39,6 +39,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             if (!inTransaction)
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
 
+            try
+            {
+
             foreach (var articleNo in articleNos)
             {
                 // Single quotes are doubled for the SQL literals, so O'K becomes 'O''K'; a null
@@ -115,6 +118,12 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 DataAccess.CommitTransaction(EDatabase.DataCapture);
 
             return true;
+            }
+            finally
+            {
+                if (!inTransaction && DataAccess.IsInTransaction(EDatabase.DataCapture))
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+            }
         }
     }
 }
