@@ -120,9 +120,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 {
                     try
                     {
-                        if (sControl.PanelBackColor != Color.Empty)
+                        var newColor = SmartHelper.GetColorFromString(replacedNewValue);
+                        sControl.PanelBackColor = newColor;
+                        if (newColor != Color.Empty)
                         {
-                            panel.SetBackgroundColor(SmartActivity.ConvertColorToAndroidColor(SmartHelper.GetColorFromString(replacedNewValue)));
+                            panel.SetBackgroundColor(SmartActivity.ConvertColorToAndroidColor(newColor));
                         }
                         else
                         {
