@@ -26,9 +26,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             
             // The scanner must be opened on the main thread. Perform returns true right away,
             // before scanning finishes, so callers cannot read a scan result here.
-            Device.BeginInvokeOnMainThread(() =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
-                if (SmartUtil.CurrentSmartForm.OpenCameraScanEngine(scIO).Result)
+                if (await SmartUtil.CurrentSmartForm.OpenCameraScanEngine(scIO))
                 {
                     SmartUtil.CurrentSmartForm.SelectSControl(scIO);
                 }
