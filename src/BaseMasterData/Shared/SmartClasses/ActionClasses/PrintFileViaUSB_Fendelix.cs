@@ -27,7 +27,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             // The receiver is registered before permission is requested, so that the permission
             // broadcast is not missed. Wait blocks until the receiver completes the task source.
-            PendingIntent mPermissionIntent = PendingIntent.GetBroadcast(context, 0, new Intent("com.android.example.USB_PERMISSION"), 0);
+            PendingIntent mPermissionIntent = PendingIntent.GetBroadcast(context, 0, new Intent("com.android.example.USB_PERMISSION"), PendingIntentFlags.Mutable);
             IntentFilter filter = new IntentFilter("com.android.example.USB_PERMISSION");
             TaskCompletionSource<bool> resultSource2 = new TaskCompletionSource<bool>();
             var usbReceiver = new UsbPermissionBroadcastReceiver(resultSource2);
@@ -83,6 +83,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     var res = conn.BulkTransfer(endpoint, bytes, bytes.Length, 10 * 1000);
                     conn.ReleaseInterface(iface);
                     conn.Close();
+                    if (res < 0) return false;
                 }
             }
 
