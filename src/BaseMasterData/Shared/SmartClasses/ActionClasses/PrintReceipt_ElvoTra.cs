@@ -65,8 +65,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 sw.WriteLine($"T 7 0 0 {yStart} Marke");
                 sw.WriteLine($"T 7 0 200 {yStart} Farbe");
                 yStart += 30;
-                sw.WriteLine($"T 7 0 0 {yStart} FIAT");
-                sw.WriteLine($"T 7 0 200 {yStart} SCHWARZ");
+                sw.WriteLine($"T 7 0 0 {yStart} {carBrand}");
+                sw.WriteLine($"T 7 0 200 {yStart} {carColor}");
                 yStart += 50;
             }
 
