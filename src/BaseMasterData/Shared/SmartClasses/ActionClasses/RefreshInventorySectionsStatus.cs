@@ -54,24 +54,26 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             if (!isInTransaction) DataAccess.BeginTransaction(EDatabase.DataCapture);
 
-            // With no counts and no recounts, and no loaded section marked processed, every row in
-            // csinventorysection is reset to first count in one statement. That statement has no
-            // WHERE clause, so it runs the same way when a single section was requested.
+            try
+            {
+            // With no counts and no recounts, and no loaded section marked processed, the loaded
+            // sections are reset to first count in one statement. When a single section was
+            // requested, only that section's row is updated.
             if (inventories.Count == 0 && inventoryRecounts.Count == 0)
             {
                 if (inventorySections.All(x => !x.Processed))
                 {
-                    DataAccess.SendSqlWithoutResult(typeof(CsInventorySection), "UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = ''");
-                    // This early return is outside the try block, so its commit happens here
-                    // rather than at the end.
+                    if (string.IsNullOrEmpty(inventorySectionNo))
+                        DataAccess.SendSqlWithoutResult(typeof(CsInventorySection), "UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = ''");
+                    else
+                        DataAccess.GetConnectionByTableType(typeof(CsInventorySection)).Execute("UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = '' WHERE sectionNo = ?", inventorySectionNo);
+                    // This early return skips the commit at the end, so its commit happens here.
                     if (!isInTransaction) DataAccess.CommitTransaction(EDatabase.DataCapture);
                     LogUtil.WriteDebugToLog("RefreshInventorySectionsStatus ended (in " + stopwatch.ElapsedMilliseconds + "ms)");
                     stopwatch.Stop();
                     return true;
                 }
             }
-            try
-            {
                 // A count not yet linked by web-service id holds the recount's web-service id in
                 // InventoryRecountId. Once the matching recount is found, that value is replaced
                 // by the recount's local id. This linking must run before the stage logic, which
