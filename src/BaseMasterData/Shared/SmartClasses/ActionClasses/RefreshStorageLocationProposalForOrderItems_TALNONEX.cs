@@ -88,7 +88,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     // Stores "N/A" when there is no free bin, which a later run's check at the
                     // "N/A" comparison turns into an empty short code.
                     orderItem.Set(StorageBinCodeColumnName, dataTable.Count > 0 ? dataTable[0].StorageBinCode : "N/A");
-                    if (dataTable.Count == 0)
+                    if (dataTable.Count == 0 && !string.IsNullOrEmpty(StorageBinCodeShortColumnName))
                     {
                         orderItem.Set(StorageBinCodeShortColumnName, "");
                     }
