@@ -154,8 +154,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                         };
                         showCustomMessageBox.Perform();
 
-                        // Any result other than the three custom buttons falls through and behaves
-                        // like "Neu" without clearing the order line.
+                        // Any result other than the three custom buttons cancels, like
+                        // "Abbrechen".
                         switch (ShowCustomMessageBox.LastCustomMessageBoxResult)
                         {
                             case EMessageBoxResult.Custom1:
@@ -169,6 +169,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                                 }.Perform();
                                 return ReenterPosition();
                             case EMessageBoxResult.Custom3:
+                            default:
                                 return false;
                         }
                         extraPositionsSafeguardAlreadyPerformed = true;
