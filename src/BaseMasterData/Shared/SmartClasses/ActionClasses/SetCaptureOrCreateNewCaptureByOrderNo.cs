@@ -14,7 +14,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             // Sonderfall: keine Auftragstabelle konfiguriert
             if (SmartUtil.CurrentPluginConfig.OrderTable == EDataTable.None)
             {
-                SDataClassCapture currentCapture = DataAccess.Get(SmartUtil.CurrentPluginConfig.CaptureTableType, "orderno = '" + SmartUtil.CurrentScm.SControls.Find((x) => { return x.ColumnName.Equals("orderno"); }).CurrentInput?.Replace("'", "''") + "'") as SDataClassCapture;
+                SDataClassCapture currentCapture = DataAccess.Get(SmartUtil.CurrentPluginConfig.CaptureTableType, "orderno = '" + SmartUtil.CurrentScm.SControls.Find((x) => { return x.ColumnName.Equals("orderno", StringComparison.OrdinalIgnoreCase); }).CurrentInput?.Replace("'", "''") + "'") as SDataClassCapture;
                 SmartUtil.CurrentCapture = currentCapture ?? SmartUtil.InsertCaptureBySControls();
                 return true;
             }
