@@ -62,7 +62,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             }
             else if (shipment.ProductWsId != null)
             {
-                SmartUtil.CurrentProduct = DataAccess.Get<Data.CsProduct>("WsId = '" + shipment.ProductWsId + "'");
+                SmartUtil.CurrentProduct = DataAccess.Get<Data.CsProduct>("WsId = '" + EscapeSqlValue(shipment.ProductWsId) + "'");
             }
             else if (!string.IsNullOrEmpty(shipment.ArticleNo))
             {
