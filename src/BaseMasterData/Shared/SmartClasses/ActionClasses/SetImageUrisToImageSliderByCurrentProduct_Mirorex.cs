@@ -39,7 +39,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             ImageSlider imageSlider = (ImageSlider)SmartUtil.CurrentScm.SControls.Find(x => x.Id == ImageSliderSControlId);
 
             //Parse Dateinamen aus Custom
-            List<string> names = SmartUtil.CurrentProduct.Custom.Split(';').Where(x => x != "").Select(x=>x.Trim()).ToList();
+            List<string> names = SmartUtil.CurrentProduct.Custom.Split(';').Select(x=>x.Trim()).Where(x => x != "").ToList();
 
             //FTP Login
             string host = SmartUtilWs.UseTestConnection ? TestConnection.Host : SmartUtil.CurrentSmartForm.GetPrefValue<string>("ftpIpAddress", "");
