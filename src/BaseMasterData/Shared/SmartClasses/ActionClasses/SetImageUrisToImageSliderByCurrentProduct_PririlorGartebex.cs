@@ -44,7 +44,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             // Server images follow the pattern ArticleNo_1.jpg, ArticleNo_2.jpg and so on; probing
             // stops at the first missing number, so a gap hides all later images.
-            var article = $"{ip}:{port}/productimages/{SmartUtil.CurrentProduct.ArticleNo}";
+            var baseAddress = ip != null && ip.Contains("://") ? ip : $"http://{ip}";
+            var article = $"{baseAddress}:{port}/productimages/{SmartUtil.CurrentProduct.ArticleNo}";
             int i = 1;
             while (true)
             {
