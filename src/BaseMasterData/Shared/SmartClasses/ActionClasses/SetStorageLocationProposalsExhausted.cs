@@ -34,11 +34,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             var inTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
             if (!inTransaction)
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
+            var storageLocationProposalsToCompletelyExhausted = false;
+            try
+            {
 
             var picklistItems = DataAccess.GetAll<CsPicklistItem>(SmartUtil.ReplacePlaceholdersWithValues(LocalItemsWhere));
 
             var updatedStorageLocationProposals = new Dictionary<string, CsStorageLocationProposal>();
-            var storageLocationProposalsToCompletelyExhausted = false;
             foreach (var localPicklistItem in picklistItems)
             {
                 var storageLocationProposal = DataAccess.Get<CsStorageLocationProposal>($"productWsId = '{localPicklistItem.ProductWsId?.Replace("'", "''")}' AND storageLocationWsID = '{localPicklistItem.StorageLocationId}'");
@@ -79,6 +81,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             if (!inTransaction)
                 DataAccess.CommitTransaction(EDatabase.DataCapture);
+            }
+            catch
+            {
+                if (!inTransaction)
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                throw;
+            }
 
             // The follow-up action list runs after the commit, so it sees the saved flags.
             if (storageLocationProposalsToCompletelyExhausted)
