@@ -24,7 +24,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             // The order is reloaded only when the capture has an order id and it differs from the
             // current order, sparing a query.
-            if (SetCurrentOrderByCapture && SmartUtil.CurrentCapture.OrderId > 0 && (SmartUtil.CurrentOrder == null || SmartUtil.CurrentOrder.Id != SmartUtil.CurrentCapture.OrderId))
+            if (SetCurrentOrderByCapture && SmartUtil.CurrentCapture != null && SmartUtil.CurrentCapture.OrderId > 0 && (SmartUtil.CurrentOrder == null || SmartUtil.CurrentOrder.Id != SmartUtil.CurrentCapture.OrderId))
                 SmartUtil.CurrentOrder = DataAccess.Get(SmartUtil.CurrentPluginConfig.OrderTableType, "id = " + SmartUtil.CurrentCapture.OrderId) as SDataClassOrder;
 
             return true;
