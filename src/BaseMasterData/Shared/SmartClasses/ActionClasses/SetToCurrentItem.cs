@@ -25,13 +25,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             Type captureType = OtherCaptureTable != EDataTable.None ? SmartUtil.GetTableTypeByEnum(OtherCaptureTable) : SmartUtil.CurrentPluginConfig.CaptureTableType;
 
 
-            // Assumes CurrentItem is set; if ShowErrorIfObjectIsNull is false and no item was
-            // found this dereferences null.
-            if (SetCurrentCaptureByItem && captureType != null && SmartUtil.CurrentItem.CaptureId > 0 && (SmartUtil.CurrentCapture == null || SmartUtil.CurrentCapture.Id != SmartUtil.CurrentItem.CaptureId))
+            // CurrentItem may be null if ShowErrorIfObjectIsNull is false and no item was
+            // found; in that case nothing is set from it.
+            if (SetCurrentCaptureByItem && captureType != null && SmartUtil.CurrentItem != null && SmartUtil.CurrentItem.CaptureId > 0 && (SmartUtil.CurrentCapture == null || SmartUtil.CurrentCapture.Id != SmartUtil.CurrentItem.CaptureId))
                 SmartUtil.CurrentCapture = DataAccess.Get(captureType, "id = " + SmartUtil.CurrentItem.CaptureId) as SDataClassCapture;
 
             // Single quotes are doubled so the product wsId stays inside its SQL string literal.
-            if (SetCurrentProductByItem && SmartUtil.CurrentItem.HasPropertyMapped(EMappingColumns.ProductWsId))
+            if (SetCurrentProductByItem && SmartUtil.CurrentItem != null && SmartUtil.CurrentItem.HasPropertyMapped(EMappingColumns.ProductWsId))
                 SmartUtil.CurrentProduct = DataAccess.Get<CsProduct>("wsId = '" + SmartUtil.CurrentItem.GetMapped(EMappingColumns.ProductWsId)?.ToString()?.Replace("'", "''") + "'");
 
             return true;
