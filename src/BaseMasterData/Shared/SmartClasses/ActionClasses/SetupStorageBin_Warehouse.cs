@@ -118,7 +118,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             if (!storageLocationCaptureEnabled)
             {
                 //results in default, determined by FifoProposal
-                if (storageLocationProposalsEnabled)
+                if (storageLocationProposalsEnabled && proposalSCtrl != null)
                 {
                     // Loads the proposal first so CurrentInput holds the proposed bin code before
                     // it is looked up.
@@ -277,7 +277,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                                 // resolved later; the extra where clause is resolved now.
                                 storageSCtrl.AutoCompleteWhere = "productWsId = '{" + nameof(SmartUtil.CurrentProduct) + "." + nameof(CsProduct.WsId) + "}'";
                                 if (!string.IsNullOrEmpty(AdditionalAutoCompleteWhere))
-                                    storageSCtrl.AutoCompleteWhere += " AND " + SmartUtil.ReplacePlaceholdersWithValues(AdditionalAutoCompleteWhere);
+                                    storageSCtrl.AutoCompleteWhere += " AND (" + SmartUtil.ReplacePlaceholdersWithValues(AdditionalAutoCompleteWhere) + ")";
                                 storageSCtrl.AutoCompleteDisplayFormat = "{Self." + nameof(CsStorage.StorageBinCode) + "}, (Menge: {Self." + nameof(CsStorage.InStock) + "})";
                                 storageIdSCtrl.DataSource = DataSource.CurrentItem;
                                 storageIdSCtrl.DataSourceColumnName = "storageLocationId";
