@@ -507,7 +507,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                 // Runs before sendAction so the status sent to the server is the new one. isSended
                 // = 0 marks the captures as pending again.
-                DataAccess.SendSqlWithoutResult(captureTableType, $@"UPDATE {captureTable} SET InProgress = 1, isSended = 0, status = '{statusPrefix}_{NewStatus}' WHERE OrderWsId IN ({orderWsIdString})");
+                string captureStatusSet = string.IsNullOrEmpty(NewStatus) ? "" : $", status = '{statusPrefix}_{NewStatus}'";
+                DataAccess.SendSqlWithoutResult(captureTableType, $@"UPDATE {captureTable} SET InProgress = 1, isSended = 0{captureStatusSet} WHERE OrderWsId IN ({orderWsIdString})");
 
                 if (UpdateLocalStorages && MakeWsRequest())
                 {
