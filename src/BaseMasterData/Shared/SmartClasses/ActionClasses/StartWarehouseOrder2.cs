@@ -431,7 +431,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 $@"UPDATE {orderItemsTableName} SET InProgress = EXISTS(SELECT 1 FROM {orderItemTable} WHERE orderItemWsId = {orderItemsTableName}.wsid AND {captureMappingTable.Deleted} = 0) WHERE {orderItemsTableName}.orderWsId IN ({apostrophedOrderWsIds})");
             
             //Processed
-            DataAccess.SendSqlWithoutResult(orderItemType, $"UPDATE {orderItemsTableName} SET Processed = InProgress");
+            DataAccess.SendSqlWithoutResult(orderItemType, $"UPDATE {orderItemsTableName} SET Processed = InProgress WHERE {orderItemsTableName}.orderWsId IN ({apostrophedOrderWsIds})");
 
             //OrderItemSplitting split
             if (activeCaptureModes.Contains(ECaptureMode.OrderItemSplitting))
