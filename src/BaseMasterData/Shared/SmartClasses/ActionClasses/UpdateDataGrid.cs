@@ -28,7 +28,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             {
                 // The selection is saved before the grid is discarded so that it can be restored
                 // on the new instance.
-                int selPos = activity.DataGrid.ListAdapter.SelectedPosition;
+                int? selPos = activity.DataGrid?.ListAdapter.SelectedPosition;
                 //DataGrid entfernen und neu einfügen
                 activity.ContentBox.RemoveView(activity.DataGrid);
                 activity.DataGrid = null;
@@ -40,7 +40,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     activity.DataGrid = new SmartDataGridControl(activity, activity.Scm, activity.Scm.DataGridSControl,
                         true);
                     activity.FillData(new FillDataParams());
-                    activity.DataGrid.ListAdapter.SelectedPosition = selPos; //Selektion wieder auf den aktuellen
+                    activity.DataGrid.ListAdapter.SelectedPosition = selPos ?? activity.DataGrid.ListAdapter.SelectedPosition; //Selektion wieder auf den aktuellen
                     activity.ContentBox.AddView(activity.DataGrid);
                 }
                 else
