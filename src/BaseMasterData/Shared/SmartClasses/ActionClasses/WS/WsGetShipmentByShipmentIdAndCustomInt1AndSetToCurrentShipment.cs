@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Security.Cryptography;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
@@ -37,8 +38,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
             };
 
             // Only the first returned shipment is used. A null result array leaves CurrentShipment
-            // null, but an empty array makes the [0] index throw.
-            var shipment = SmartUtilWsSOAP.WsGetShipmentsByFilters(new wsTransportManagement.queryFilter(), customFilter)?[0];
+            // null, and so does an empty array.
+            var shipment = SmartUtilWsSOAP.WsGetShipmentsByFilters(new wsTransportManagement.queryFilter(), customFilter)?.FirstOrDefault();
 
             if (shipment != null)
             {
@@ -61,11 +62,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
                 // Pickup and remind dates come from the first parcel only, and only when the
                 // service marked them as specified. Otherwise any value from the mapping step is
                 // kept.
-                if (shipment.parcels?[0] != null && shipment.parcels[0].pickupDateSpecified)
+                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].pickupDateSpecified)
                 {
                     SmartUtil.CurrentShipment.PickupDate = shipment.parcels[0].pickupDate;
                 }
-                if (shipment.parcels?[0] != null && shipment.parcels[0].remindDateSpecified)
+                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].remindDateSpecified)
                 {
                     SmartUtil.CurrentShipment.RemindDate = shipment.parcels[0].remindDate;
                 }

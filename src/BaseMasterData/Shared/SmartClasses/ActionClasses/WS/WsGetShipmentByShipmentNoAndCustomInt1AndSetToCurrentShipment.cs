@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Security.Cryptography;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
@@ -37,9 +38,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
                 filterListCondition = "AND"
             };
 
-            // Only element [0] is taken. A null result array gives null, but an empty array throws
-            // on the index.
-            var shipment = SmartUtilWsSOAP.WsGetShipmentsByFilters(new queryFilter(), customFilter)?[0];
+            // Only the first returned shipment is used. A null result array leaves CurrentShipment
+            // null, and so does an empty array.
+            var shipment = SmartUtilWsSOAP.WsGetShipmentsByFilters(new queryFilter(), customFilter)?.FirstOrDefault();
 
             if (shipment != null)
             {
@@ -61,11 +62,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
                 }
                 // Dates are read only from the first parcel and only when the specified flag is
                 // set.
-                if (shipment.parcels?[0] != null && shipment.parcels[0].pickupDateSpecified)
+                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].pickupDateSpecified)
                 {
                     SmartUtil.CurrentShipment.PickupDate = shipment.parcels[0].pickupDate;
                 }
-                if (shipment.parcels?[0] != null && shipment.parcels[0].remindDateSpecified)
+                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].remindDateSpecified)
                 {
                     SmartUtil.CurrentShipment.RemindDate = shipment.parcels[0].remindDate;
                 }
