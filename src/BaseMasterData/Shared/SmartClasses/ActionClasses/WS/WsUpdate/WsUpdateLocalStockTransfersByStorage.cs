@@ -29,6 +29,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             DateTime lastImportTime = anyStockTransfers ? SmartUtil.CurrentSmartForm.GetDateTimePref(prefKey, new DateTime()) : new DateTime();
 
             string replacedStorage = SmartUtil.ReplacePlaceholdersWithValues(Storage);
+            DateTime importStartTime = DateTime.Now;
 
             bool success = SmartUtilWs.WsUpdateLocal(this, delegate
             {
@@ -44,7 +45,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             {
                 // The timestamp is only stored after a successful transfer, so a failed run is
                 // retried from the older time.
-                SmartUtil.CurrentSmartForm.SetPrefValue(prefKey, DateTime.Now);
+                SmartUtil.CurrentSmartForm.SetPrefValue(prefKey, importStartTime);
             }
 
             return success;
