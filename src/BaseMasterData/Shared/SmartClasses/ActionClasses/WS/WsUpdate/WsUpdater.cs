@@ -18,9 +18,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 		
 		public override bool Perform()
 		{
-			// This SOAP-only action refuses to run only when no webservice is configured and the
-			// project asks for an exception. Otherwise it goes on even if REST is configured.
-			if (SmartUtil.ProjectConfig.Webservice == EWebservice.None && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+			// This SOAP-only action refuses to run only when REST is configured and the
+			// project asks for an exception. With no webservice configured the check passes.
+			if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
 				throw new WebserviceNotImplementedException();
 
             string orderIds = SmartUtil.ReplacePlaceholdersWithValues(OrderWsId);
