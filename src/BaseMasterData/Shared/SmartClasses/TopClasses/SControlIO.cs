@@ -558,9 +558,8 @@ namespace BaseMasterData.Shared.SmartClasses.TopClasses
                     {
                         CurrentInput = CurrentInput.Substring(matchedPrefix.Length);
 
-                        // When prefix cutting runs, CuttedValue is stored only if CheckPrefix is
-                        // also on.
-                        if (CheckPrefix)
+                        // When prefix cutting runs, CuttedValue is stored.
+                        if (CutPrefix)
                         {
                             CuttedValue = CurrentInput;
                         }
