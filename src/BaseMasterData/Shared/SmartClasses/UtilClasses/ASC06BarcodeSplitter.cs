@@ -74,10 +74,14 @@ namespace BaseMasterData.Shared.SmartClasses.UtilClasses
             foreach (ASC06BarcodePart barcodePart in BarcodeParts.Where(x => x.ASC06Identifier != default))
             {
                 KeyValuePair<EASC06Identifier, string> matchedKey = splittedContent.FirstOrDefault(x => barcodePart.ASC06Identifier == x.Key);
-                // A configured identifier missing from the barcode fails the whole match, optional
-                // or not.
+                // A configured identifier missing from the barcode fails the whole match unless
+                // the part is optional.
                 if (matchedKey.Equals(default(KeyValuePair<EASC06Identifier, string>)))
+                {
+                    if (barcodePart.IsOptional)
+                        continue;
                     return false;
+                }
 
                 barcodePart.MatchedValue = matchedKey.Value;
                 MatchedBarcodeParts.Add(barcodePart);
