@@ -54,8 +54,8 @@ namespace BaseMasterData.Shared.SmartClasses.UtilClasses
         public string DataGridName;
 
         /// <summary>
-        /// Nullable, but the index comparer reads .Value, so every column that gets sorted needs an
-        /// index.
+        /// Nullable; the index comparer sorts columns without an index before those that have
+        /// one.
         /// </summary>
         [BaseConfig(EBaseConfigAttributeCategory.Layout,
               EBaseConfigAttributeTriggerGUI.RebuildPreviewAndTreeViewAndAttributeList)]
@@ -209,7 +209,7 @@ namespace BaseMasterData.Shared.SmartClasses.UtilClasses
             else
                 // ...and obj2 is not null 
                 // => Compare the properties of both
-                return obj1.DataGridIndex.Value.CompareTo(obj2.DataGridIndex.Value);
+                return Nullable.Compare(obj1.DataGridIndex, obj2.DataGridIndex);
         }
 
     }
