@@ -59,8 +59,9 @@ public class HIBCBarcodeSplitter : BaseBarcodeSplitter
             }
         }
 
-        // Optional parts that matched also count toward the total, which must reach the number of
-        // required parts.
-        return MatchedBarcodeParts.Count >= BarcodeParts.FindAll(x => !x.IsOptional).Count;
+        // Every required part with an identifier must have matched. Optional parts that matched also
+        // count toward the total, which must reach the number of required parts.
+        return BarcodeParts.Where(x => !x.IsOptional && x.HIBCIdentifier != EHIBCIdentifier.None).All(x => MatchedBarcodeParts.Contains(x))
+            && MatchedBarcodeParts.Count >= BarcodeParts.FindAll(x => !x.IsOptional).Count;
     }
 }
