@@ -177,7 +177,7 @@ namespace BaseMasterData.Shared.Util
             string whereStr = null;
             if (!string.IsNullOrEmpty(scIO.AutoCompleteWhere))
             {
-                whereStr = SmartUtil.ReplacePlaceholdersWithValues(scIO.AutoCompleteWhere);
+                whereStr = "(" + SmartUtil.ReplacePlaceholdersWithValues(scIO.AutoCompleteWhere) + ")";
                 if(!string.IsNullOrEmpty(validationColumnNamesStr))
                     whereStr += " AND (" + validationColumnNamesStr + ")";
             }
