@@ -165,7 +165,7 @@ namespace BaseMasterData.Shared.Util
     {
       // The index name is built as Table_col or Table_col1_col2, which is the naming used for the
       // indexes that CreateIndex produces.
-      string query = !column.Contains(",") ? ("DROP INDEX " + type.Name + "_" + column + " IF EXISTS ON " + type.Name) : ("DROP INDEX " + type.Name + "_" + string.Join("_", column.Split(',', StringSplitOptions.None)) + " IF EXISTS ON " + type.Name);
+      string query = !column.Contains(",") ? ("DROP INDEX IF EXISTS " + type.Name + "_" + column) : ("DROP INDEX IF EXISTS " + type.Name + "_" + string.Join("_", column.Split(',', StringSplitOptions.None)));
       GetConnectionByTableType(type).Execute(query);
     }
 
@@ -421,7 +421,7 @@ namespace BaseMasterData.Shared.Util
     {
       List<CsUser> list = DataCaptureConn.Table<CsUser>().ToList();
       foreach (CsUser csUser in list)
-        csUser.UserRole = GetAll<CsUserRole>($"id = {csUser.RoleId}").First();
+        csUser.UserRole = csUser.RoleId.HasValue ? GetAll<CsUserRole>($"id = {csUser.RoleId}").FirstOrDefault() : null;
       return list;
     }
 
