@@ -450,7 +450,7 @@ namespace BaseMasterData.Shared.Util
                         query += mappingTable.Gtin + " = '" + input + "'";
                         break;
                     case EUniqueProducts.ArticleNumbersAndEans:
-                        query += mappingTable.ArticleNo + " = '" + input + "' OR " + mappingTable.Gtin + " = '" + input + "'";
+                        query += "(" + mappingTable.ArticleNo + " = '" + input + "' OR " + mappingTable.Gtin + " = '" + input + "')";
                         break;
                 }
             }
