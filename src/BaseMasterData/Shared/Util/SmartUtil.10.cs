@@ -238,11 +238,11 @@ namespace BaseMasterData.Shared.Util {
                         }
                     }
 
-                    // A value already parsed by a numeric control is used as it is. Only text that
-                    // has to be parsed gets multiplied by the trading unit factor, for example 3
+                    // A value already parsed by a numeric control is used directly, other text is
+                    // parsed first. Both get multiplied by the trading unit factor, for example 3
                     // times 12 gives 36.
                     if (sc is SControlNumeric scNumeric && scNumeric.CurrentValue != null) {
-                        dataObject.Set(sc.ColumnName, (double)scNumeric.CurrentValue);
+                        dataObject.Set(sc.ColumnName, (double)scNumeric.CurrentValue * factor);
                     } else if (double.TryParse(sc.CurrentInput, NumberStyles.Number, CurrentCulture, out double number)) {
                         dataObject.Set(sc.ColumnName, number * factor);
                     } else if (double.TryParse(sc.CurrentInput, NumberStyles.Currency, CurrentCulture, out var number2)) {
@@ -568,9 +568,9 @@ namespace BaseMasterData.Shared.Util {
                     }
                     break;
                 case EValidationOrder.FirstOnlineThenOffline:
-                    // Online and offline are joined with AND here, so this order needs both checks
-                    // to pass. The offline check is skipped when the online one fails.
-                    if (await SmartUtilWs.WsValidate(scIO, false) && await ValidateOffline(scIO)) {
+                    // The offline check runs only if the online check fails. The two are joined
+                    // with OR.
+                    if (await SmartUtilWs.WsValidate(scIO, false) || await ValidateOffline(scIO)) {
                         return true;
                     }
                     break;
