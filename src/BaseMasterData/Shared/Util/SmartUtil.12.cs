@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
 using BaseMasterData.Shared.SmartClasses;
@@ -276,6 +277,7 @@ namespace BaseMasterData.Shared.Util
             adapter?.InvokeStatusChangedEvent("Status: Daten werden exportiert");
 
             var props = tableType.GetProperties();
+            var excludedProps = new HashSet<string>();
             foreach (var prop in props)
             {
                 // Exclude properties marked with DoNotWriteExport attribute
@@ -284,9 +286,10 @@ namespace BaseMasterData.Shared.Util
                     || (exportColumns != null && exportColumns.Count > 0
                         && !exportColumns.Exists((x) => prop.Name.Equals(x, StringComparison.OrdinalIgnoreCase))))
                 {
-                    // Nulling excluded properties on the loaded rows makes the serializer drop
-                    // them, since NullValueHandling.Ignore is set. This changes the in-memory
+                    // Excluded properties are nulled on the loaded rows and also skipped by the
+                    // contract resolver, so value type properties are dropped as well. This changes the in-memory
                     // objects, so the rows must not be reused for anything else afterwards.
+                    excludedProps.Add(prop.Name);
                     foreach (SDataClass dataSet in data)
                     {
                         prop.SetValue(dataSet, null);
@@ -302,7 +305,8 @@ namespace BaseMasterData.Shared.Util
                 {
                     string json = JsonConvert.SerializeObject(data, new JsonSerializerSettings
                     {
-                        NullValueHandling = NullValueHandling.Ignore
+                        NullValueHandling = NullValueHandling.Ignore,
+                        ContractResolver = new ExcludedPropertiesResolver(tableType, excludedProps)
                     });
 
                     streamWriter.Write(json);
@@ -667,6 +671,26 @@ namespace BaseMasterData.Shared.Util
             }
 
             return exportFile;
+        }
+
+        private class ExcludedPropertiesResolver : DefaultContractResolver
+        {
+            private readonly Type _tableType;
+            private readonly HashSet<string> _excluded;
+
+            public ExcludedPropertiesResolver(Type tableType, HashSet<string> excluded)
+            {
+                _tableType = tableType;
+                _excluded = excluded;
+            }
+
+            protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+            {
+                var property = base.CreateProperty(member, memberSerialization);
+                if (_excluded.Contains(member.Name) && member.DeclaringType != null && member.DeclaringType.IsAssignableFrom(_tableType))
+                    property.ShouldSerialize = _ => false;
+                return property;
+            }
         }
     }
 }
