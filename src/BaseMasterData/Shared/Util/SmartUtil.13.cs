@@ -214,6 +214,7 @@ namespace BaseMasterData.Shared.Util
 
                         else
                         {
+                            var columnIndex = 0;
                             foreach (var exportColumn in exportColumns)
                             {
                                 string value;
@@ -260,10 +261,9 @@ namespace BaseMasterData.Shared.Util
                                     }
                                 }
 
-                                // The separator is added before every value except the first; an
-                                // empty first value leaves line empty, so the next value then gets
-                                // no separator in front of it.
-                                if (!line.Equals(""))
+                                // The separator is added before every value except the first,
+                                // including values that are empty.
+                                if (columnIndex++ > 0)
                                     line += pluginConfig.ExportCsvSeparator;
 
                                 // Only values that are strings are quoted; quotes inside the value
