@@ -167,6 +167,7 @@ namespace BaseMasterData.Shared.Util
 			//Static Filters (auto generated out of sControl attributes, for example with SmartPlugin GenerateStaticFilters)
 			foreach (var staticFilter in CurrentScm.StaticFilters)
 			{
+				var whereParamsBefore = whereParams;
 				if (!whereParams.Equals(string.Empty))
 					whereParams += " AND ";
 				if (!string.IsNullOrEmpty(staticFilter.CustomWhere))
@@ -240,12 +241,13 @@ namespace BaseMasterData.Shared.Util
 						switch (value)
 						{
 							case null:
+								whereParams = whereParamsBefore;
 								continue; //way - important
 							case double v:
 								valueRight = v.ToString(CultureInfo.InvariantCulture);
 								break;
 							case DateTime v:
-								valueRight = v.ToString(CultureInfo.InvariantCulture);
+								valueRight = "'" + v.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
 								break;
 							default:
 								valueRight = value.ToString();
@@ -477,11 +479,7 @@ namespace BaseMasterData.Shared.Util
 
 			void CloseWithoutDeleted()
 			{
-				var markPositionAsDeleted = CurrentSmartForm.GetPrefValueForCurrentPage("markPositionAsDeleted", false);
-				if (markPositionAsDeleted)
-					DataAccess.SendSqlWithoutResult(CurrentScm.PageTableType, "UPDATE " + CurrentScm.PageTableType.Name + " SET " + "deleted = 1, processed = 1" + " WHERE " + v.storageWhereWithoutDeleted);
-				else
-					DataAccess.SendSqlWithoutResult(CurrentScm.PageTableType, "DELETE FROM " + CurrentScm.PageTableType.Name + " WHERE " + v.storageWhereWithoutDeleted);
+				DataAccess.SendSqlWithoutResult(CurrentScm.PageTableType, "UPDATE " + CurrentScm.PageTableType.Name + " SET " + "processed = 1" + " WHERE " + v.storageWhereWithoutDeleted);
 			}
 
 			void ProcessItemsWithDeleted()
