@@ -47,6 +47,7 @@ namespace BaseMasterData.Shared.Util
             {
                 foreach (SControlIO sControl in CurrentScm.SControls.OfType<SControlIO>().Where(x => x.IsStorageMethodHeadData))
                 {
+                    CurrentSmartForm.SetPrefValue(GenerateSControlPreferenceKey(sControl, "StorageMethodReadOnly", GetCurrentProductManagement()), false);
                     ToggleSControlEditability(sControl);
                 }
 
