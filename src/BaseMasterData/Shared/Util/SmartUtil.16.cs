@@ -159,8 +159,8 @@ namespace BaseMasterData.Shared.Util
                     sdc.Set("quantity", sdc.Get<double>("quantity") + oldQuantity);
                 DataAccess.Update(sdc);
                 // After a merge, the updated position received max+1 like a new row would.
-                // Renumbering closes the gap so positions stay consecutive within the module.
-                DataAccess.ReenumeratePositions(orderItemTableType, CurrentScm.ModuleId > 0 ? $"moduleId = {CurrentScm.ModuleId}" : null);
+                // Renumbering closes the gap so positions stay consecutive within the module and order.
+                DataAccess.ReenumeratePositions(orderItemTableType, where);
             }
 
             return sdc;
@@ -518,6 +518,8 @@ namespace BaseMasterData.Shared.Util
             if (mbResult == EMessageBoxResult.No)
                 return false;
             int selectedPosition = CurrentSmartForm.GetSelectedDataGridPosition();
+            if (selectedPosition == -1)
+                throw new ZalraRixException("Nichts ausgewählt!");
             CsAttachment sdc = CurrentScm.ListItems[selectedPosition] as CsAttachment;
             if (sdc == null)
                 throw new ZalraRixException("Kein CsAttachment!");
@@ -539,6 +541,8 @@ namespace BaseMasterData.Shared.Util
             if (mbResult == EMessageBoxResult.No)
                 return false;
             int selectedPosition = CurrentSmartForm.GetSelectedDataGridPosition();
+            if (selectedPosition == -1)
+                throw new ZalraRixException("Nichts ausgewählt!");
             SDataClassImage sdc = CurrentScm.ListItems[selectedPosition] as SDataClassImage;
             if (sdc == null)
                 throw new ZalraRixException("Kein SDataClassImage!");
