@@ -191,11 +191,15 @@ namespace BaseMasterData.Shared.Util
                         var val = item.Get(col);
                         if (i != 0)
                             where += " AND ";
-                        where += col + " = ";
-                        if (colType == typeof(string))
-                            where += "'" + val?.ToString().Replace("'", "''") + "'";
+                        where += col;
+                        if (val == null)
+                            where += " IS NULL";
+                        else if (colType == typeof(string))
+                            where += " = '" + val.ToString().Replace("'", "''") + "'";
+                        else if (val is DateTime dateVal)
+                            where += " = '" + dateVal.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
                         else
-                            where += val;
+                            where += " = " + Convert.ToString(val, CultureInfo.InvariantCulture);
                     }
 
                     var mappingTable = new MappingTable(item.GetType());
@@ -322,7 +326,7 @@ namespace BaseMasterData.Shared.Util
                     throw new ZalraRixException("lang:infoNoUpdateAvailable");
                 return true;
             }
-            if (action.AskUserBeforeUpdate && CurrentSmartForm.ShowQuestionDialog(Translate("lang:questionUpdateAvailableNowUpdate", false), "Update", EBeep.NeutralBeep).Result == EMessageBoxResult.No)
+            if (action.AskUserBeforeUpdate && await CurrentSmartForm.ShowQuestionDialog(Translate("lang:questionUpdateAvailableNowUpdate", false), "Update", EBeep.NeutralBeep) == EMessageBoxResult.No)
                 return false;
             if (!string.IsNullOrEmpty(CurrentSmartForm.GetPrefValue<string>("activationCode", "")))
             {
