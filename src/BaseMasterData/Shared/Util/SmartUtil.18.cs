@@ -453,7 +453,7 @@ namespace BaseMasterData.Shared.Util
                     {
                         await CheckMasterdataMode(scm, CurrentPluginConfig.ItemTableType);
                     }
-                    else if (CurrentProduct.Id != oldCurrentProduct.Id)
+                    else if (CurrentProduct?.Id != oldCurrentProduct?.Id)
                     {
                         // If the user cannot see or edit the barcode field, the rejected input is
                         // cleared here, since they could not correct it themselves.
