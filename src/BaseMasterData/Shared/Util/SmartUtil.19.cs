@@ -27,6 +27,7 @@ namespace BaseMasterData.Shared.Util {
       // Cleared before matching so a failed or aborted run never leaves the previous splitter
       // attached to the field.
       scIO.MatchedBarcodeSplitter = null;
+      scIO.BarcodeSplitterValidated = false;
       if (scIO.BeforeSplittingWriteBarcodeToCurrentInput) {
         scIO.CurrentInput = barcode;
         scIO.CurrentBarcodeType = barcodeType;
@@ -60,7 +61,7 @@ namespace BaseMasterData.Shared.Util {
 
       if ((matchedSplitter.BeforeSplittingActionListId ?? 0) > 0) {
         // A false result from the before-splitting action list stops processing before any part is
-        // written, leaving BarcodeSplitterValidated unchanged.
+        // written, leaving BarcodeSplitterValidated false.
         bool beforeSplittingResult = await CurrentSmartForm.PerformActionList((int)matchedSplitter.BeforeSplittingActionListId, "BeforeBarcodeSplitter", SActionList.CurrentActionList?.IsProjectActionList ?? false);
         if (!beforeSplittingResult) return false;
       }
