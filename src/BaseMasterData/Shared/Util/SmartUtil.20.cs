@@ -77,7 +77,7 @@ namespace BaseMasterData.Shared.Util
                             if (item is SDataClassItem sItem && string.IsNullOrEmpty(sItem.OrderItemWsId) == false)
                             {
                                 quantity = (decimal?)orderItems.Cast<SDataClassItem>()
-                                    .Where(x => x.OrderItemWsId.Equals(sItem.OrderItemWsId))
+                                    .Where(x => x.OrderItemWsId?.Equals(sItem.OrderItemWsId) == true)
                                     .Sum(x => x.GetMapped<double?>(EMappingColumns.Quantity));
                             }
                             else
@@ -106,7 +106,7 @@ namespace BaseMasterData.Shared.Util
                             if (item is SDataClassItem sItem && string.IsNullOrEmpty(sItem.OrderItemWsId) == false)
                             {
                                 quantity = (decimal?)orderItems.Cast<SDataClassItem>()
-                                    .Where(x => x.OrderItemWsId.Equals(sItem.OrderItemWsId))
+                                    .Where(x => x.OrderItemWsId?.Equals(sItem.OrderItemWsId) == true)
                                     .Sum(x => x.GetMapped<double?>(EMappingColumns.Quantity));
                             }
                             else
@@ -137,10 +137,10 @@ namespace BaseMasterData.Shared.Util
                             if (item is SDataClassItem sItem)
                             {
                                 quantity = (decimal?)orderItems.Cast<SDataClassItem>()
-                                    .Where(x => x.OrderItemWsId.Equals(sItem.OrderItemWsId))
+                                    .Where(x => x.OrderItemWsId?.Equals(sItem.OrderItemWsId) == true)
                                     .Sum(x => x.GetMapped<double?>(EMappingColumns.Quantity));
                                 targetQuantity = (decimal?)orderItems.Cast<SDataClassItem>()
-                                    .Where(x => x.OrderItemWsId.Equals(sItem.OrderItemWsId))
+                                    .Where(x => x.OrderItemWsId?.Equals(sItem.OrderItemWsId) == true)
                                     .Sum(x => x.GetMapped<double?>(EMappingColumns.TargetQuantity));
                             }
                             else
