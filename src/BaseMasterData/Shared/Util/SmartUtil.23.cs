@@ -540,13 +540,35 @@ namespace BaseMasterData.Shared.Util
                 || ((ConvertFromUpcEToEan13 || CurrentSmartForm.GetPrefValue("decoderParameterConvertFromUpcEToEan13", false)) && barcodeType == BarcodeType.UPCE)
                 || ((ConvertFromEan8ToEan13 || CurrentSmartForm.GetPrefValue("decoderParameterConvertFromEan8ToEan13", false)) && barcodeType == BarcodeType.EAN8))
             {
+                // An 8-digit UPC-E is first expanded to its 12-digit UPC-A form.
                 // Left-pads with zeros to 13 characters and relabels the barcode as EAN-13, e.g.
                 // UPC-A "036000291452" (12 digits) becomes "0036000291452"; the check digit is
                 // kept as is. A barcode already 13 or more characters long stays unchanged in text
                 // but still gets the EAN-13 type.
+                if (barcodeType == BarcodeType.UPCE)
+                {
+                    barcode = ExpandUpcEToUpcA(barcode);
+                }
                 barcode = barcode.PadLeft(13, '0');
                 barcodeType = BarcodeType.EAN13;
             }
+        }
+
+        private static string ExpandUpcEToUpcA(string upcE)
+        {
+            if (upcE.Length != 8 || !upcE.All(char.IsDigit))
+            {
+                return upcE;
+            }
+            var d = upcE.Substring(1, 6);
+            string body = d[5] switch
+            {
+                '0' or '1' or '2' => d.Substring(0, 2) + d[5] + "0000" + d.Substring(2, 3),
+                '3' => d.Substring(0, 3) + "00000" + d.Substring(3, 2),
+                '4' => d.Substring(0, 4) + "00000" + d[4],
+                _ => d.Substring(0, 5) + "0000" + d[5]
+            };
+            return upcE[0] + body + upcE[7];
         }
 
         public static bool ExportToShare(CentralModulesSendDataEntry entry, EExportType exportType, bool askUserBeforeSending, string questionSaveBooking)
