@@ -163,7 +163,7 @@ namespace BaseMasterData.Shared.Util
                 var images = DataAccess.GetAll(entry.PluginConfig.ItemImageTableType, $"itemId IN (SELECT id FROM {entry.PluginConfig.ItemTable} WHERE {exportWhere})").Cast<SDataClassImage>().ToList();
                 foreach (var image in images)
                 {
-                    exportPaths.Add(CopyFileToPublicExportFolder(image.ImagePath));
+                    exportPaths.Add(CopyFileToPublicExportFolder(image.ImagePath) ?? image.ImagePath);
                 }
             }
             if (DataAccess.TableExists(typeof(CsAttachment)))
@@ -180,7 +180,7 @@ namespace BaseMasterData.Shared.Util
                     var attachments = DataAccess.GetAll<CsAttachment>($"targetType = '{entry.PluginConfig.ItemTable}' COLLATE NOCASE AND targetId IN (SELECT id FROM {entry.PluginConfig.ItemTable} WHERE {exportWhere})");
                     foreach (var attachment in attachments)
                     {
-                        exportPaths.Add(CopyFileToPublicExportFolder(attachment.FilePath));
+                        exportPaths.Add(CopyFileToPublicExportFolder(attachment.FilePath) ?? attachment.FilePath);
                     }
                 }
             }
@@ -189,7 +189,7 @@ namespace BaseMasterData.Shared.Util
             var emailSubject = customEmailSubject ?? "Export " + DateTime.Now.ToShortDateString();
             OpenEmailAppAndSend(new List<string> { mailAddress }, emailSubject, null, exportPaths);
 
-            if (CurrentSmartForm.GetPrefValueForCurrentPage("deleteAfterExport", false))
+            if (HasPreferenceEntry<SPreferenceEntryDeleteDataAfterExport>(false) ? ShouldDeleteDataAfterExport() : CurrentSmartForm.GetPrefValueForCurrentPage("deleteAfterExport", false))
             {
                 foreach (var entry in entries)
                 {
@@ -434,7 +434,7 @@ namespace BaseMasterData.Shared.Util
         /// Überprüft die Permission und fragt diese ab, falls noch nicht vergeben ist.
         /// </summary>
         /// <typeparam name="T"></typeparam>
-        /// <param name="errorNoPermission">Falls dieser Wert nicht null oder leer ist, wird false zurückgegeben, falls keine Permission vorhanden ist (sonst wird ein Permission -Dialog angezeigt).</param>
+        /// <param name="errorNoPermission">Falls dieser Wert null oder leer ist, wird false zurückgegeben, falls keine Permission vorhanden ist (sonst wird dieser Fehler angezeigt bzw. als Exception geworfen).</param>
         /// <param name="showMessageBox">Falls dieser Wert auf true ist, wird ein MessageBox statt einer Exception angezeigt, falls keine Permission vorhanden ist.</param>
         /// <returns></returns>
         /// <exception cref="ZalraRixException"></exception>
@@ -457,7 +457,7 @@ namespace BaseMasterData.Shared.Util
             if (status == PermissionStatus.Granted)
                 return true;
 
-            if (!string.IsNullOrEmpty(errorNoPermission))
+            if (string.IsNullOrEmpty(errorNoPermission))
                 return false;
             if (showMessageBox)
                 await CurrentSmartForm.ShowError(errorNoPermission);
