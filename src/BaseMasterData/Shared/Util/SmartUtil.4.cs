@@ -532,7 +532,7 @@ namespace BaseMasterData.Shared.Util
                         }
                         else if (curReplacingPart.StartsWith("{ConvertListSoldelio:", StringComparison.OrdinalIgnoreCase))
                         {
-                            string temp = curReplacingPart.Substring(22, curReplacingPart.Length - 23);
+                            string temp = curReplacingPart.Substring(21, curReplacingPart.Length - 22);
                             temp = string.Join(",", temp.Split(';').Select(x => "'" + x + "'"));
                             replacingString = replacingString.Replace(curReplacingPart, temp);
                         }
