@@ -410,11 +410,24 @@ namespace BaseMasterData.Shared.Util
                 using (System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader((Stream)input))
                 {
                     // Skips the XML declaration and any leading nodes, leaving the reader on the
-                    // root element, so the reader's current name becomes the end tag that
-                    // DeserializeElement stops at.
+                    // root element. Each child element of the root is read as one category.
                     reader.ReadToFollowing("PreferenceCategories");
-                    preferenceCategories = (List<SPreferenceCategory>)DeserializeElement((System.Xml.XmlReader)reader, ((System.Xml.XmlReader)reader).Name,
-                        "List<SPreferenceCategory>", (IReadOnlyDictionary<string, Type>)typeDictionary);
+                    preferenceCategories = (List<SPreferenceCategory>)SmartHelper.GetNewInstanceOfType(typeDictionary["List<SPreferenceCategory>"]);
+                    var rootName = ((System.Xml.XmlReader)reader).Name;
+                    if (!reader.IsEmptyElement)
+                    {
+                        while (reader.Read() && !(reader.NodeType == System.Xml.XmlNodeType.EndElement && reader.Name.Equals(rootName)))
+                        {
+                            if (reader.NodeType != System.Xml.XmlNodeType.Element)
+                                continue;
+                            var elementNameElem = reader.Name;
+                            var elem = reader.IsEmptyElement
+                                ? (typeDictionary.TryGetValue(elementNameElem, out Type tElement) ? SmartHelper.GetNewInstanceOfType(tElement) : null)
+                                : DeserializeElement((System.Xml.XmlReader)reader, elementNameElem, elementNameElem, (IReadOnlyDictionary<string, Type>)typeDictionary);
+                            if (elem is SPreferenceCategory category)
+                                preferenceCategories.Add(category);
+                        }
+                    }
                 }
 
             return preferenceCategories;
