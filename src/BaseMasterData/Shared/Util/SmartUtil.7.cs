@@ -406,10 +406,19 @@ namespace BaseMasterData.Shared.Util
                     }
                     else
                     {
-                        // Without a quantity reset, the update matches on wsId; if wsId is empty
-                        // it matches no rows.
-                        DataAccess.SendSqlWithoutResult(orderItemType,
-                            $"UPDATE {orderItemType.Name} SET inProgress = 0, processed = 0 WHERE wsId = '{EscapeSqlLiteral(orderItem.WsId)}'");
+                        // Without a quantity reset, only the progress flags are reset, on every row
+                        // sharing the wsId when requested, otherwise on this item alone.
+                        if (resetOrderItemsWithSameWsId && !string.IsNullOrEmpty(orderItem.WsId))
+                        {
+                            DataAccess.SendSqlWithoutResult(orderItemType,
+                                $"UPDATE {orderItemType.Name} SET inProgress = 0, processed = 0 WHERE wsId = '{EscapeSqlLiteral(orderItem.WsId)}'");
+                        }
+                        else
+                        {
+                            orderItem.InProgress = false;
+                            orderItem.Processed = false;
+                            DataAccess.Update(orderItem);
+                        }
                     }
                 }
 
