@@ -448,9 +448,9 @@ namespace BaseMasterData.Shared.Util
 				List<FileInfo> filesByCreationDateDescending = new DirectoryInfo(path).GetFiles().OrderByDescending(x => x.CreationTime).ToList();
 				for (int i = 0; i < filesByCreationDateDescending.Count; i++)
 				{
-					if (filesByCreationDateDescending.Count - i == ProjectConfig.MaxFilesInExportDirectory)
+					if (i < ProjectConfig.MaxFilesInExportDirectory)
 					{
-						break;
+						continue;
 					}
 					filesByCreationDateDescending.ElementAt(i).Delete();
 				}
