@@ -437,9 +437,8 @@ namespace BaseMasterData.Shared.Util
                     #region send signs
                     if (shipment.UserSign != null || !string.IsNullOrEmpty(shipment.UserSignText) || shipment.CustomerSign != null || !string.IsNullOrEmpty(shipment.CustomerSignText))
                     {
-                        // When CorrelationGroup is null, this also matches every other shipment
-                        // whose group is null.
-                        var otherShipments = shipments.Where(x => x.Id != shipment.Id && x.CorrelationGroup == shipment.CorrelationGroup)
+                        // When CorrelationGroup is null or empty, no other shipment is matched.
+                        var otherShipments = shipments.Where(x => x.Id != shipment.Id && !string.IsNullOrEmpty(shipment.CorrelationGroup) && x.CorrelationGroup == shipment.CorrelationGroup)
                                                       .ToList();
                         // The sign gets a shipment id only when no other shipment in the batch
                         // shares its group. Otherwise it is sent by group alone.
