@@ -172,7 +172,7 @@ namespace BaseMasterData.Shared.Util
             if (typeof(IArchiveable).IsAssignableFrom(orderItemType) && DataAccess.TableExists(archiveOrderItemType))
             {
                 var orderItemArchive = (IArchiveable)DataAccess.Get(orderItemType, "wsid = '" + wsId?.Replace("'", "''") + "'");
-                orderItemArchive.DeleteArchivedObjects();
+                orderItemArchive?.DeleteArchivedObjects();
             }
 
             DataAccess.DeleteAll(orderItemType, "wsId = '" + wsId?.Replace("'", "''") + "'");
@@ -803,8 +803,7 @@ namespace BaseMasterData.Shared.Util
                 return true;
             }
 
-            // No catch is present: on an error before the commit, a transaction opened here stays
-            // open.
+            // On an error before the commit, a transaction opened here is rolled back.
             bool inTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
 
             if (!inTransaction)
@@ -812,6 +811,8 @@ namespace BaseMasterData.Shared.Util
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
 
+            try
+            {
             if (orderTableType != null)
             {
                 foreach (var order in DataAccess.GetAll(orderTableType, orderWhere).Cast<SDataClassOrder>())
@@ -853,6 +854,16 @@ namespace BaseMasterData.Shared.Util
                         SmartUtil.CurrentOrderItem.Processed = true;
                     }
                 }
+            }
+            }
+            catch (Exception)
+            {
+                if (!inTransaction)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
+
+                throw;
             }
 
             if (!inTransaction)
@@ -904,6 +915,8 @@ namespace BaseMasterData.Shared.Util
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
 
+            try
+            {
             if (captureTableType != null)
             {
                 foreach (var capture in DataAccess.GetAll(captureTableType, captureWhere).Cast<SDataClassCapture>())
@@ -970,6 +983,16 @@ namespace BaseMasterData.Shared.Util
                 // With neither a capture nor an item table, captureWhere is used directly on the
                 // image table, so its columns must exist there.
                 DataAccess.SendSqlWithoutResult(itemImageTableType, "UPDATE " + itemImageTableType.Name + " SET processed = 1 WHERE " + captureWhere);
+            }
+            }
+            catch (Exception)
+            {
+                if (!inTransaction)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
+
+                throw;
             }
 
             if (!inTransaction)
@@ -1218,14 +1241,14 @@ namespace BaseMasterData.Shared.Util
             if (action.UseCheckedColumnInDataGrid && action.CheckedConditionColumns.Count > 0)
             {
                 var itemArray = SmartUtil.CurrentScm.ListItems;
-                // At least one row must be checked; every row in the list is then added to the
-                // filter, checked or not.
+                // At least one row must be checked; only the checked rows are then added to the
+                // filter.
                 if (!itemArray.ToList().Exists(x => x.IsChecked == true))
                 {
                     throw new ZalraRixException("Es wurde nichts ausgewählt!");
                 }
 
-                foreach (var item in itemArray)
+                foreach (var item in itemArray.Where(x => x.IsChecked == true))
                 {
                     string tempWhere = "";
                     foreach (var conditionColumn in action.CheckedConditionColumns)
@@ -2504,7 +2527,7 @@ namespace BaseMasterData.Shared.Util
             {
                 action = new WsSendLocalInventories();
             }
-            else if (captureType == typeof(CsInventoryRecountItem))
+            else if (captureType == typeof(CsInventoryRecount))
             {
                 action = new WsSendLocalInventoryRecounts();
             }
