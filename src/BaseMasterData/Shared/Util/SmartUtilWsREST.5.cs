@@ -39,7 +39,7 @@ namespace BaseMasterData.Shared.Util
             if (SmartUtil.ProjectConfig.UseClient && SmartUtil.HasProperty(orderDataType, clientColumn))
             {
                 var clientSql = $"{clientColumn} IS NULL OR {clientColumn} = {SmartUtil.CurrentUser.ClientId}";
-                customWhere = customWhere != null && !string.IsNullOrEmpty(customWhere) ? "(" + clientSql + ") AND " + customWhere : clientSql;
+                customWhere = customWhere != null && !string.IsNullOrEmpty(customWhere) ? "(" + clientSql + ") AND (" + customWhere + ")" : clientSql;
             }
 
             //verify if the local order exists
@@ -325,7 +325,7 @@ namespace BaseMasterData.Shared.Util
                         where += mappingTable.Deleted + " = 1";
 
                         //get all the orders deleted
-                        foreach (var deletedOrder in DataAccess.GetAll(orderDataType, where, null, "wsId").Where(x => x.UpdateTime < maxUpdateTime))
+                        foreach (var deletedOrder in DataAccess.GetAll(orderDataType, where, null, "wsId, UpdateTime").Where(x => x.UpdateTime < maxUpdateTime))
                         {
                             SmartUtilWs.DeleteOrResetOrderWithAllCapturesAndItems(orderDataType, orderItemDataType, captureDataType, itemDataType, itemImageDataType, "wsId = '" + deletedOrder.WsId?.Replace("'", "''") + "'");
                         }
