@@ -266,15 +266,16 @@ namespace BaseMasterData.Shared.Util {
                         break;
                     }
 
-                    // Once a page equals the limit, the requested maximum has been reached and no
-                    // further pages are fetched.
-                    if (tempList.Count == action.Limit) {
+                    // Once the rows received reach the limit, the requested maximum has been
+                    // reached and no further pages are fetched.
+                    if (action.Limit > 0 && list.Count >= action.Limit) {
                         break;
                     }
 
                     // The offset advances by the full page size, matching the page length
                     // requested when no smaller limit applies.
                     filter.Offset = filter.Offset + action.PartLength;
+                    filter.Limit  = action.Limit > 0 ? Math.Min(partLength, action.Limit.Value - list.Count) : partLength;
                 }
             }
 
