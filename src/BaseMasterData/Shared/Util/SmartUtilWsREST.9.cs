@@ -154,6 +154,7 @@ namespace BaseMasterData.Shared.Util
             Type captureGroupItemType = typeof(CsPicklistOrderItem);
             string csRootDir = SmartUtil.RootDataDir + "/de.seldanix.picking";
             int pickListId = capture.Id;
+            var itemLocalIds = capture.Items.Select(x => x.Id).ToList();
             // The request must carry the service id as the numeric Id when the pick list already
             // exists on the service; the local id is saved above to restore it later.
             if (!string.IsNullOrEmpty(capture.WsId) && int.TryParse(capture.WsId, out int combinedId))
@@ -179,8 +180,8 @@ namespace BaseMasterData.Shared.Util
             }
             foreach (var item in capture.Items)
             {
-                // Same id swap for items, but their local ids are not restored, so later lookups
-                // by item.Id use the service id whenever it was numeric.
+                // Same id swap for items; their local ids are restored after the request.
+                int localItemId = item.Id;
                 if (!string.IsNullOrEmpty(item.WsId) && int.TryParse(item.WsId, out combinedId))
                 {
                     item.Id = combinedId;
@@ -212,9 +213,9 @@ namespace BaseMasterData.Shared.Util
                 }
                 if (!action.DeleteCaptureAfterSending)
                 {
-                    // SyncId carries the item id so the returned items can be paired with local
+                    // SyncId carries the local item id so the returned items can be paired with local
                     // items afterwards; it is set only when the local records are kept.
-                    item.SyncId = item.Id.ToString();
+                    item.SyncId = localItemId.ToString();
                 }
             }
             var captureTypeForLog = capture.GetType();
@@ -228,6 +229,11 @@ namespace BaseMasterData.Shared.Util
             // The local id was overwritten with the parsed service id for the request, so it is
             // put back before local attachments and records are looked up.
             capture.Id = pickListId;
+            int itemIndex = 0;
+            foreach (var item in capture.Items)
+            {
+                item.Id = itemLocalIds[itemIndex++];
+            }
             if (DataAccess.TableExists(typeof(CsAttachment)))
             {
                 // Attachments belong to the local pick list id, not to the service id used in the
