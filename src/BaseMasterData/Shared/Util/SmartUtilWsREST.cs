@@ -131,7 +131,7 @@ namespace BaseMasterData.Shared.Util
                 if (autoReloginOnLoginError && (int)restResponse.StatusCode == 401)
                 {
                     SmartUtil.CurrentUser = WsLoginUser(SmartUtil.CurrentUser);
-                    return WsExecuteRestRequest<T>(resource, method, receive, dataObject, true, true, queryFilter);
+                    return WsExecuteRestRequest<T>(resource, method, receive, dataObject, true, false, queryFilter);
                 }
 
                 HandleError(restResponse);
@@ -176,7 +176,7 @@ namespace BaseMasterData.Shared.Util
             CurrentCsToken = csTokenParameter.Value.ToString();
             GetWsRestClient(true).Authenticator = new JwtAuthenticator(CurrentCsToken);
 
-            var base64Payload = CurrentCsToken.Split('.')[1];
+            var base64Payload = CurrentCsToken.Split('.')[1].Replace('-', '+').Replace('_', '/');
             var mod4 = base64Payload.Length % 4;
             if (base64Payload.Length % 4 > 0)
                 base64Payload += new string('=', 4 - mod4);
@@ -282,8 +282,8 @@ namespace BaseMasterData.Shared.Util
                     Filters = filterValue.TrimStart('(').TrimEnd(')').Split(',').Select(x => new CustomFilter
                     {
                         Property = restPropertyName,
-                        Operator = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",
-                        Value1 = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? null : x.Trim('\'').Trim()
+                        Operator = x.Trim().Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",
+                        Value1 = x.Trim().Equals("null", StringComparison.OrdinalIgnoreCase) ? null : x.Trim().Trim('\'').Trim()
                     }).ToList()
                 });
                 whereList?.Add($"({columnName} IN {filterValue} OR {columnName} IS NULL)");
@@ -306,7 +306,7 @@ namespace BaseMasterData.Shared.Util
 
             var wrapper = new AssignDeliveryNoteWrapper
             {
-                DeliveryNoteNos = valueDeliveryNoteNos.TrimStart('(').TrimEnd(')').Replace("'", "").Split(',').ToList()
+                DeliveryNoteNos = valueDeliveryNoteNos.TrimStart('(').TrimEnd(')').Replace("'", "").Split(',').Select(x => x.Trim()).ToList()
             };
             if (!string.IsNullOrEmpty(valueTourInstanceWsId))
                 wrapper.TourInstance = new CsTourInstance { WsId = valueTourInstanceWsId };

@@ -93,12 +93,12 @@ namespace BaseMasterData.Shared.Util
             {
                 // A value starting with "(" is read as a comma list and becomes an OR group with
                 // one status filter per entry, so "(1,'2',null)" gives =1, ='2' stripped to 2, and
-                // is null. Entries are not trimmed of spaces here, unlike the local SQL side.
+                // is null. Entries are trimmed of spaces, as on the local SQL side.
                 customFilters.Add(status.StartsWith("(")
                     ? new customFilter
                     {
                         filterListCondition = "OR",
-                        filters = status.TrimStart('(').TrimEnd(')').Split(',').Select(x => new customFilter
+                        filters = status.TrimStart('(').TrimEnd(')').Split(',').Select(x => x.Trim()).Select(x => new customFilter
                         {
                             property = "status",
                             @operator = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",
@@ -132,7 +132,7 @@ namespace BaseMasterData.Shared.Util
                     ? new customFilter
                     {
                         filterListCondition = "OR",
-                        filters = orderNo.TrimStart('(').TrimEnd(')').Split(',').Select(x => new customFilter
+                        filters = orderNo.TrimStart('(').TrimEnd(')').Split(',').Select(x => x.Trim()).Select(x => new customFilter
                         {
                             property = "no",
                             @operator = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",

@@ -39,7 +39,7 @@ namespace BaseMasterData.Shared.Util
 					ff = new wsGoodsReceipt.customFilter();
 					ff.filterListCondition = "OR";
 					// @formatter:off
-					ff.filters = orderNo.TrimStart('(').TrimEnd(')').Split(',').Select(x => new wsGoodsReceipt.customFilter()
+					ff.filters = orderNo.TrimStart('(').TrimEnd(')').Split(',').Select(x => x.Trim()).Select(x => new wsGoodsReceipt.customFilter()
 					{
 						property = nameof(BaseMasterData.Shared.wsGoodsReceipt.purchaseOrder.orderNo),
 						@operator = x.Equals("null", StringComparison.InvariantCultureIgnoreCase) ? "is null" : "=",
