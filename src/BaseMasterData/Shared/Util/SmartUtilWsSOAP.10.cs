@@ -53,7 +53,7 @@ namespace BaseMasterData.Shared.Util
                     csFilter = new wsTransportManagement.customFilter
                     {
                         filterListCondition = "OR",
-                        filters = shipmentStatus.TrimStart('(').TrimEnd(')').Split(',').Select(x => new wsTransportManagement.customFilter { property = "shipmentStatus", @operator = "=", value1 = x.Trim('\'') }).ToArray()
+                        filters = shipmentStatus.TrimStart('(').TrimEnd(')').Split(',').Select(x => new wsTransportManagement.customFilter { property = "shipmentStatus", @operator = "=", value1 = x.Trim().Trim('\'') }).ToArray()
                     };
 
                     // Each value is trimmed of blanks and quotes and then re-quoted, with embedded
@@ -464,10 +464,10 @@ namespace BaseMasterData.Shared.Util
 
             while (true)
             {
-                var result = GetWsStandardInfo(true).getStorageLocationProposalsByFilters(StockTransferLoginUser, queryFilter, customFilter, null);
+                var result = GetWsStandardInfo(true).getStorageLocationProposalsByFilters(StockTransferLoginUser, queryFilter, customFilter, null) ?? new wsStandardInfo.storageLocationProposal[0];
 
-                // The result is not null-checked here. Other loaders in this file first replace a
-                // null answer with an empty array.
+                // Like the other loaders in this file, a null answer is first replaced with an
+                // empty array.
                 importedList.AddRange(result);
 
                 if (result.Length < action.PartLength)
