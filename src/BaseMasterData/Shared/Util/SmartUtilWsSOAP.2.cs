@@ -366,8 +366,8 @@ namespace BaseMasterData.Shared.Util
 						case "customer":
 							CsCustomer tempCustomer = ConvertFromWsToDbSQLite<CsCustomer>(value, true);
 							
-							localObject.Set("CustomerId", tempCustomer.Id);
-							localObject.Set("CustomerWsId", tempCustomer.WsId);
+							localObject.Set("CustomerId", tempCustomer?.Id);
+							localObject.Set("CustomerWsId", tempCustomer?.WsId);
 							break;
 						case "customerId":
 							string customerWsId = value?.ToString();
@@ -453,7 +453,7 @@ namespace BaseMasterData.Shared.Util
 									// A double is written only to a double or decimal property. A
 									// double going to any other type is dropped instead of being
 									// converted.
-									case double doubleValue when prop.PropertyType == typeof(double):
+									case double doubleValue when prop.PropertyType == typeof(double) || prop.PropertyType == typeof(double?):
 										localObject.Set(prop.Name, doubleValue);
 										break;
 									case double doubleValue when prop.PropertyType == typeof(decimal):
@@ -570,9 +570,9 @@ namespace BaseMasterData.Shared.Util
 						}
 					}
 
-					if (localCaptureItems != null && wsCaptureItems != null)
+					if (localCaptureItems != null)
 					{
-						List<object> localWsCaptureItems = wsCaptureItems.ToList();
+						List<object> localWsCaptureItems = wsCaptureItems?.ToList() ?? new List<object>();
 						
 						foreach (SDataClassItem item in localCaptureItems)
 						{
@@ -581,7 +581,12 @@ namespace BaseMasterData.Shared.Util
 							// has a syncId property.
 							if (localWsCaptureItems.Count > 0 && SmartUtil.HasProperty(localWsCaptureItems[0].GetType(), "syncId"))
 							{
-								item.WsId = SmartUtil.GetPropertyValue(localWsCaptureItems.FirstOrDefault(x => SmartUtil.GetPropertyValue(x, "syncId")?.ToString() == item.Id.ToString()), "Id").ToString();
+								object wsCaptureItem = localWsCaptureItems.FirstOrDefault(x => SmartUtil.GetPropertyValue(x, "syncId")?.ToString() == item.Id.ToString());
+
+								if (wsCaptureItem != null)
+								{
+									item.WsId = SmartUtil.GetPropertyValue(wsCaptureItem, "id")?.ToString();
+								}
 							}
 
 							if (item is CsGoodsReceiptItem goodsReceiptItem && !string.IsNullOrEmpty(wsId))
