@@ -228,9 +228,9 @@ namespace BaseMasterData.Shared.Util
                     fileStream.Read(contents, 0, contents.Length);
                     captureLocal.customerSign = contents;
                 }
-                // Unlike the transport variant, the signature file is always queued for deletion
-                // here, even if another shiplist refers to the same file name.
-                imageFileNames.Add(sign);
+                // As in the transport variant, the signature file is only queued for deletion when
+                // no other shiplist refers to the same file name.
+                if (!DataAccess.Exists(captureType, "id != ? AND customerSign = ?", capture.Id, sign)) { imageFileNames.Add(sign); }
             }
 
             string cIdString = "Local ID = " + capture.Id;
