@@ -414,8 +414,7 @@ namespace BaseMasterData.Shared.Util
             // The tag only changes the log text, so async and sync runs can be told apart.
             var logAsyncTag = action.SendCapturesAsync ? " async" : "";
             LogUtil.WriteInfoToLog($"Starting setStockCorrection{logAsyncTag} (" + captureLog + ")");
-            if (!action.SendCapturesAsync)
-                GetWsStandardInfo().setStockCorrection(StockCorrectionLoginUser, wsCapture);
+            GetWsStandardInfo().setStockCorrection(StockCorrectionLoginUser, wsCapture);
 
             LogUtil.WriteInfoToLog($"Finished setStockCorrection{logAsyncTag} (WebService ID = {wsCapture.id})");
 

@@ -336,12 +336,7 @@ namespace BaseMasterData.Shared.Util
 
             LogUtil.WriteInfoToLog("Starting setPriceChange" + sendModeInfo + " (" + localIdInfo + ")");
 
-            // In async mode no call is made here, so wsCaptureForSending.id is only what the
-            // conversion produced, and that id is logged and stored below.
-            if (!action.SendCapturesAsync)
-            {
-                GetWsStandardInfo(false).setPriceChange(PriceChangeLoginUser, ref wsCaptureForSending, null);
-            }
+            GetWsStandardInfo(false).setPriceChange(PriceChangeLoginUser, ref wsCaptureForSending, null);
 
             LogUtil.WriteInfoToLog("Finished setPriceChange" + sendModeInfo + " (WebService ID = " + wsCaptureForSending.id + ")");
 
