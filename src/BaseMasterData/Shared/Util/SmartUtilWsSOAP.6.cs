@@ -284,6 +284,10 @@ namespace BaseMasterData.Shared.Util
                 if (File.Exists(item.ImagePath))
                 {
                     WsSendPicture(item.ImagePath, item.ItemWsId, item.CaptureWsId, i + 1, EDataTable.CsStockTransferItemImage, item);
+                    if (StockTransferImagesTaskCancellation != null && StockTransferImagesTaskCancellation.IsCancellationRequested)
+                    {
+                        return;
+                    }
                     File.Delete(item.ImagePath);
                 }
 
@@ -353,10 +357,16 @@ namespace BaseMasterData.Shared.Util
                 var array = new byte[100000];
 
                 int i;
-                // Each pass reads up to 100000 bytes into the same buffer and sends it as part i +
-                // 1. The loop ends when Read returns 0, so an empty file sends no parts at all.
-                for (i = 0; fs.Read(array, 0, 100000) > 0; i++)
+                // Each pass reads up to 100000 bytes into a fresh buffer, trimmed to the bytes read,
+                // and sends it as part i + 1. The loop ends when Read returns 0, so an empty file
+                // sends no parts at all.
+                int read;
+                for (i = 0; (read = fs.Read(array = new byte[100000], 0, 100000)) > 0; i++)
                 {
+                    if (read < 100000)
+                    {
+                        Array.Resize(ref array, read);
+                    }
                     // *** GetWsTransportManagement
                     if (imageTable == EDataTable.CsDeliveryShiplistItemImage || imageTable == EDataTable.CsDeliveryTransportItemImage)
                     {
