@@ -203,7 +203,7 @@ namespace BaseMasterData.Shared.Util
             // HideProgressBar is called even when no bar was shown.
             SmartUtil.CurrentSmartForm.HideProgressBar();
             // An empty incremental result is fine as long as customers already exist locally.
-            if (action.ThrowExceptionOnEmptyResult && customers.Count == 0 && !DataAccess.Exists(typeof(CsCustomer)))
+            if (action.ThrowExceptionOnEmptyResult && customers.Count == 0 && !DataAccess.Exists(typeof(CsCustomer), where))
                 throw new ZalraRixException("lang:errorNoCustomersFound");
             return true;
         }
