@@ -461,7 +461,7 @@ namespace BaseMasterData.Shared.Util
 
         /// <summary>
         /// Clears the cached proxies so the next getter rebuilds them with the current host, port
-        /// and cloud name. Survey and payment proxies are not cleared here.
+        /// and cloud name. Survey and payment proxies are cleared here as well.
         /// </summary>
         public static void ResetAllWebservices()
         {
@@ -473,6 +473,8 @@ namespace BaseMasterData.Shared.Util
             wsProductionManagement = null;
             wsInventory = null;
             wsTransportManagement = null;
+            wsSurvey = null;
+            wsPayment = null;
         }
 
         /// <summary>
