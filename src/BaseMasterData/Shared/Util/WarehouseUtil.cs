@@ -297,7 +297,7 @@ namespace BaseMasterData.Shared.Util
 
                 // Only suffix "100" counts as finished. The capture is updated only when the flag
                 // actually changes, which avoids re-sending an unchanged capture.
-                var isFinished = newOrderStatusSuffix == "100"; // = Nr. X definierteter Auftragsstatus 100
+                var isFinished = SmartUtil.ReplacePlaceholdersWithValues(newOrderStatusSuffix) == "100"; // = Nr. X definierteter Auftragsstatus 100
 
                 if (captureData.Get<bool?>("concurrentFinished") != isFinished)
                 {
