@@ -17,7 +17,7 @@ namespace BaseMasterData.Shared.Webservice.REST.Converter
             // The value is written as a raw number of seconds since 1970 UTC and may include a
             // fraction. The Kind of the value is ignored, so a local time is treated as if it were
             // UTC.
-            writer.WriteRawValue(((DateTime)value - _epoch).TotalSeconds.ToString());
+            writer.WriteRawValue(((DateTime)value - _epoch).TotalSeconds.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }
