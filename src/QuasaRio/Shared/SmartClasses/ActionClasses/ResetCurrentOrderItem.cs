@@ -45,6 +45,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
 			SDataClassOrderItem orderItem = SmartUtil.GetCurrentOrderItemObjectByEnum(this.CurrentOrderItemObject);
 
+			if (orderItem == null)
+			{
+				throw new ZalraRixException("lang:errorOrderItemNoItemToReset");
+			}
+
 			string whereClauseOfRelatedItems = $"orderItemId = {orderItem.Id}";
 
 			// Also includes items linked by WsId; an empty WsId adds no condition.
