@@ -225,6 +225,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 WaitForConnection.LastWaitForConnectionResult = null;
             }
 
+            var previousActionList = CurrentActionList;
             CurrentActionList = this;
 
             AbortActionList = false;
@@ -451,9 +452,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 }
             });
 
-            // Cleared after every run, nested or not, so a caller that continues afterwards has
-            // CurrentActionList set to null.
-            CurrentActionList = null;
+            // Restored after every run, nested or not, so a caller that continues afterwards has
+            // CurrentActionList set back to the list that was running before.
+            CurrentActionList = previousActionList;
 
             if (IsMainActionList)
             {
