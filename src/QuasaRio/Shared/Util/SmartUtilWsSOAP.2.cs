@@ -274,8 +274,8 @@
 			public static bool WsGetInventoryInstanceIsFinished(string inventoryInstanceId)
 			{
 				GetWsInventory(true).getInventoryInstanceIsFinished(InventoryLoginUser, inventoryInstanceId, out bool isFinished, out bool pdfCreating);
-				// Counts as finished only when both flags come back true.
-				return isFinished && pdfCreating;
+				// Counts as finished only when the instance is finished and no PDF is still being created.
+				return isFinished && !pdfCreating;
 			}
 
 			public static BaseMasterData.Shared.wsTransportManagement.shipment[] WsGetShipmentsByFilters(BaseMasterData.Shared.wsTransportManagement.queryFilter queryFilter, BaseMasterData.Shared.wsTransportManagement.customFilter customFilter)
