@@ -333,6 +333,7 @@ namespace BaseMasterData.Shared.Util
                     // The local scope is every picklist order of this user. This is wider than the
                     // single order fetched above.
                     orderWhere = "requestedPicklistOrderUser = '" + EscapeSqlLiteral(PickingLoginUser.id) + "'";
+                    listIsComplete = false;
                     wsOrderType = typeof(wsPicking.picklistOrder);
                     localOrderType = typeof(CsPicklistOrder);
                     localOrderItemType = typeof(CsPicklistOrderItem);
