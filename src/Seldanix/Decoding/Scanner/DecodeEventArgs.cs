@@ -193,8 +193,8 @@ namespace Seldanix.Decoding.Scanner
             {
                 // Cases that only break, and members not listed at all (None, Gs1Datamatrix,
                 // Gs1QRCode, DotCode), contribute no bit. An empty input, or one made only of such
-                // types, returns 0. UPCAAddOn2 and UPCAAddOn5 also set no bit, although 65536
-                // expands to include them.
+                // types, returns 0. UPCAAddOn2 and UPCAAddOn5 set 65536, the bit that expands to
+                // include them.
                 switch (codeType)
                 {
                     case BarcodeType.Aztec:
@@ -410,9 +410,11 @@ namespace Seldanix.Decoding.Scanner
                         break;
 
                     case BarcodeType.UPCAAddOn2:
+                        barcodeTypesFlag |= 0x00010000;
                         break;
 
                     case BarcodeType.UPCAAddOn5:
+                        barcodeTypesFlag |= 0x00010000;
                         break;
 
                     case BarcodeType.UPCD:
@@ -490,7 +492,7 @@ namespace Seldanix.Decoding.Scanner
                 char c3 = text[firstClosing + 2];
                 //test if c2 == ']'
                 if ((text[firstClosing + 1] == ParsePrefixChar)
-                    && "ABCDEFGHIJKLMNOPQRSTXZabcdefghijklmnopqrstuvwxyz".IndexOf(c3) > -1
+                    && "ABCDEFGHIJKLMNOPQRSTUXZabcdefghijklmnopqrstuvwxyz".IndexOf(c3) > -1
                     && "0123456789ABCDEF".IndexOf(Char.ToUpper(text[firstClosing + 3], currentCulture)) > -1)
                 {
                     //import AIM id
