@@ -368,5 +368,31 @@ namespace QuasaRio.Tests
             }
             Leave();
         }
+
+        // Job 31: Daten > "Daten importieren" without an import action list and with the import mode Both (set here in
+        // memory) downloads the master data database over HTTP behind a progress dialog that cannot be cancelled; when
+        // the download has ended (here it fails: the server stand-in has no such file) the dialog is closed again.
+        [Fact]
+        public void DataMenuImportOverHttpClosesItsProgressDialog()
+        {
+            var s = Tap(MainMenu(), "\"Daten\"");
+            var pc = SmartUtil.ProjectConfig;
+            var mode = pc.ImportMode;
+            pc.ImportMode = EImportMode.Both;
+            try
+            {
+                Tap(s, "\"Daten importieren\"");
+                for (int i = 0; i < 20 && HostConsole.OpenDialogs.Count > 0; i++)
+                    app.Do("wait 0.5");
+                Assert.Empty(HostConsole.OpenDialogs);
+                Assert.Contains("\"Daten importieren\"", app.Screen);
+            }
+            finally
+            {
+                pc.ImportMode = mode;
+            }
+            Leave();
+        }
+
     }
 }
