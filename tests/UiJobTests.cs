@@ -394,5 +394,26 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // Job 13: a menu node whose page cannot be opened (the Info submenu's "Startseite" pointed here, in memory, at a
+        // page the plugin does not have) shows the error instead of doing nothing.
+        [Fact]
+        public void MenuNodeThatCannotOpenItsPageShowsTheError()
+        {
+            var s = Tap(MainMenu(), "\"Info\"");
+            var node = SmartMainMenuActivity.CurrentMainMenuNodeParent.SubMenus.Find(x => x.Id == 100);
+            var pageId = node.ScmPageId;
+            node.ScmPageId = 999;
+            try
+            {
+                s = Tap(s, "\"Startseite\"");
+                Assert.Contains("Page mit ID 999 nicht gefunden!", s);
+                app.Do("answer OK");
+            }
+            finally
+            {
+                node.ScmPageId = pageId;
+            }
+            Leave();
+        }
     }
 }
