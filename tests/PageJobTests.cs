@@ -202,5 +202,42 @@ namespace QuasaRio.Tests
             Assert.Equal(new[] { "Yes", "Alles sauber" }, sent["items"].Select(x => (string)x["answerText"]).ToArray());
             OpenMainMenu();
         }
+
+        // Job 21, order position: a booking above the position's target with the overdelivery split fills the position to
+        // its target and books only the excess on the new position.
+        [Fact]
+        public void OverdeliverySplitBooksTheExcessOnTheNewPosition()
+        {
+            var order = new CsInventoryOrder { WsId = "jc-o1" };
+            DataAccess.Insert(order);
+            var orderItem = new CsInventoryOrderItem { OrderId = order.Id, WsId = "jc-o1-1", ProductWsId = "jc-1", TargetQuantity = 10 };
+            DataAccess.Insert(orderItem);
+            WithExtras(new List<SControl> { new SButton { Id = 295, Name = "Buchen", PanelIndex = 95, ButtonClickActionListId = 295 } },
+                new List<SActionList> { List(295, new InsertItemByCurrentOrderItem { SplitOrderItemIfActualQuantityBiggerTargetQuantity = true }) }, () =>
+                {
+                    var s = OpenPage();
+                    SmartUtil.CurrentOrder = order;
+                    SmartUtil.CurrentOrderItem = orderItem;
+                    app.Do("type " + AppHost.Number(s, "] edit", 1) + " 13");
+                    Tap(s, "\"Buchen\"");
+                    for (int i = 0; i < 100 && HostConsole.OpenDialogs.Count == 0; i++) System.Threading.Thread.Sleep(100);
+                    app.Do("answer Ja");
+                    Settled();
+                    var db = DataAccess.GetConnectionByTableType(typeof(CsInventoryItem));
+                    Assert.Equal(10, db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE orderItemId = ?", orderItem.Id).Single().Quantity);
+                    var newOrderItem = db.Query<CsInventoryOrderItem>("SELECT * FROM CsInventoryOrderItem WHERE orderId = ? AND id != ?", order.Id, orderItem.Id).Single();
+                    Assert.Equal(3, db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE orderItemId = ?", newOrderItem.Id).Single().Quantity);
+                }, () =>
+                {
+                    SmartUtil.CurrentOrder = null;
+                    SmartUtil.CurrentOrderItem = null;
+                    SmartUtil.CurrentCapture = null;
+                    var db = DataAccess.GetConnectionByTableType(typeof(CsInventoryItem));
+                    db.Execute("DELETE FROM CsInventoryItem WHERE captureId IN (SELECT id FROM CsInventory WHERE orderId = ?)", order.Id);
+                    db.Execute("DELETE FROM CsInventory WHERE orderId = ?", order.Id);
+                    DataAccess.GetConnectionByTableType(typeof(CsInventoryOrderItem)).Execute("DELETE FROM CsInventoryOrderItem WHERE orderId = ?", order.Id);
+                    DataAccess.Delete(order);
+                });
+        }
     }
 }
