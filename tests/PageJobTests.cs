@@ -239,5 +239,24 @@ namespace QuasaRio.Tests
                     DataAccess.Delete(order);
                 });
         }
+
+        // Job 15, condition "all capture tables empty or sent": an unsent capture fails it, and once every capture is sent it
+        // passes.
+        [Fact]
+        public void AllCapturesSentConditionFailsForUnsentCaptures()
+        {
+            List<int> unsent = null;
+            WithExtras(new List<SControl> { new SButton { Id = 298, Name = "Prüfen", PanelIndex = 98, ButtonClickActionListId = 298 } },
+                new List<SActionList> { List(298, new CheckCondition { ActionListCondition = EActionListCondition.AreAllCaptureTablesEmptyOrSended, PerformActionListOnSuccess = -1, PerformActionListOnFail = -1 }, new ShowToast { ToastText = "Alles gesendet" }) }, () =>
+                {
+                    OpenPage();
+                    var s = Capture("2");
+                    Assert.DoesNotContain("toast: Alles gesendet", Tap(s, "\"Prüfen\"") + Settled());
+                    var db = DataAccess.GetConnectionByTableType(typeof(CsInventory));
+                    unsent = db.QueryScalars<int>("SELECT id FROM CsInventory WHERE isSended = 0");
+                    db.Execute("UPDATE CsInventory SET isSended = 1");
+                    Assert.Contains("toast: Alles gesendet", Tap(s, "\"Prüfen\"") + Settled());
+                }, () => unsent?.ForEach(id => DataAccess.GetConnectionByTableType(typeof(CsInventory)).Execute("UPDATE CsInventory SET isSended = 0 WHERE id = ?", id)));
+        }
     }
 }
