@@ -258,5 +258,28 @@ namespace QuasaRio.Tests
                     Assert.Contains("toast: Alles gesendet", Tap(s, "\"Prüfen\"") + Settled());
                 }, () => unsent?.ForEach(id => DataAccess.GetConnectionByTableType(typeof(CsInventory)).Execute("UPDATE CsInventory SET isSended = 0 WHERE id = ?", id)));
         }
+
+        // Job 1 (master data import): without the import file the sales items already on the device are kept.
+        [Fact]
+        public void SalesItemImportWithoutItsFileKeepsTheItems()
+        {
+            bool added = !SmartUtil.ProjectConfig.AdditionalUsedTables.Contains(EDataTable.CsSalesItem);
+            if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsSalesItem);
+            SmartUtil.InitDatabaseTables();
+            var item = new CsSalesItem { ArticleNo = "JC-S1", ArticleText = "Sales test article" };
+            DataAccess.Insert(item);
+            WithExtras(new List<SControl> { new SButton { Id = 297, Name = "Import", PanelIndex = 97, ButtonClickActionListId = 297 } },
+                new List<SActionList> { List(297, new ImportSalesItems_Galvefen()) }, () =>
+                {
+                    var s = OpenPage();
+                    Assert.False(File.Exists(SmartUtil.MasterDataPluginDir + "/import/aufstellung.csv"));
+                    Assert.DoesNotContain("Es wurde keine Aufstellung gefunden!", Tap(s, "\"Import\"") + Settled());
+                    Assert.True(DataAccess.Exists(typeof(CsSalesItem), "id = ?", item.Id));
+                }, () =>
+                {
+                    DataAccess.Delete(item);
+                    if (added) SmartUtil.ProjectConfig.AdditionalUsedTables.Remove(EDataTable.CsSalesItem);
+                });
+        }
     }
 }
