@@ -1,6 +1,7 @@
 using System.Linq;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
@@ -309,6 +310,30 @@ namespace QuasaRio.Tests
             Assert.True(download.Perform());
             Assert.Single(DataAccess.GetConnectionByTableType(typeof(CsContainerTransferOrder))
                 .Query<CsContainerTransferOrder>("SELECT * FROM CsContainerTransferOrder WHERE tourInstanceWsId = ? AND wsId = ?", "8001", "9001"));
+        }
+
+        // Job 27: refreshing the status of one stock-take section that has no counts yet sets that section to first count
+        // and leaves the stage and requested user of every other section as they were.
+        [Fact]
+        public void RefreshingOneSectionLeavesTheOtherSections()
+        {
+            Prepare(EDataTable.CsInventorySection, EDataTable.CsInventory, EDataTable.CsInventoryItem, EDataTable.CsInventoryRecount, EDataTable.CsInventoryRecountItem, EDataTable.CsInventoryRecountOrder);
+            var finished = new CsInventorySection { SectionNo = "RS-1", CustomInt1 = 3, Custom1 = "lang:labelCountTypeTagFinished", RequestedUserid = "OtherUser" };
+            var fresh = new CsInventorySection { SectionNo = "RS-2", CustomInt1 = 1, Custom1 = "lang:labelCountTypeTagSecondCount", RequestedUserid = "" };
+            DataAccess.Insert(finished);
+            DataAccess.Insert(fresh);
+            try
+            {
+                Assert.True(new RefreshInventorySectionsStatus { RefreshSingleInventorySection = "RS-2" }.Perform());
+                var sections = DataAccess.GetConnectionByTableType(typeof(CsInventorySection))
+                    .Query<CsInventorySection>("SELECT * FROM CsInventorySection WHERE sectionNo IN (?, ?) ORDER BY sectionNo", "RS-1", "RS-2");
+                Assert.Equal(new[] { "RS-1 3 OtherUser", "RS-2 0 " }, sections.Select(x => x.SectionNo + " " + x.CustomInt1 + " " + x.RequestedUserid));
+            }
+            finally
+            {
+                DataAccess.Delete(finished);
+                DataAccess.Delete(fresh);
+            }
         }
     }
 }
