@@ -77,5 +77,43 @@ namespace QuasaRio.Tests
                 ((SmartActivity)SmartUtil.CurrentSmartForm).SetPrefValue("LastBluetoothDeviceAddress", "");
             }
         }
+
+        // Job 39: ElvoTra's parking receipt, sent to the paired Bluetooth printer, carries the car brand and colour typed
+        // into the page's fields under its "Marke" and "Farbe" headings.
+        [Fact]
+        public void ParkingReceiptCarriesTheTypedCarBrandAndColour()
+        {
+            try
+            {
+                var s = app.LoginAsDemo();
+                s = app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+                app.Do("type " + AppHost.Number(s, "] edit") + " OPEL");
+                app.Do("type " + AppHost.Number(s, "] edit", 1) + " 7");
+                var activity = (SmartActivity)SmartUtil.CurrentSmartForm;
+                var list = new SActionList { Id = 599 };
+                list.Actions.Add(new PrintReceipt_ElvoTra { BillNumberSControlId = 200, CarBrandSControlId = 200, CarColorSControlId = 201, CommentSControlId = 200, PriceSControlId = 201 });
+                System.Threading.Tasks.Task<bool> run = null;
+                activity.RunOnUiThread(() => run = activity.PerformMainActionList(list));
+                for (int i = 0; i < 50 && !(s = app.Screen).Contains("dialog: Bitte Drucker auswählen"); i++) System.Threading.Thread.Sleep(100);
+                var printer = s.Split('\n').Last(l => l.Contains("] list ("));
+                app.Do("row " + printer.Substring(1, printer.IndexOf(']') - 1) + " 0");
+                s = Settled();
+                Assert.True(run.Result);
+
+                var file = Directory.GetFiles(Path.Combine(app.DataRoot, "bluetooth-printer")).OrderBy(f => f).Last();
+                using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                {
+                    var lines = r.ReadToEnd().Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+                    var heading = lines.FindIndex(l => l.EndsWith(" Farbe"));
+                    Assert.EndsWith(" OPEL", lines[heading + 1]);
+                    Assert.EndsWith(" 7", lines[heading + 2]);
+                }
+                app.Do("tap " + AppHost.Number(s, "\"Zurück\""));
+            }
+            finally
+            {
+                ((SmartActivity)SmartUtil.CurrentSmartForm).SetPrefValue("LastBluetoothDeviceAddress", "");
+            }
+        }
     }
 }
