@@ -335,5 +335,35 @@ namespace QuasaRio.Tests
                 DataAccess.Delete(fresh);
             }
         }
+
+        // Job 26: preparing the lines of purchase order B-3001 as StartWarehouseOrder2 starts it (the capture page switched to
+        // the purchase order tables by ChangePluginTables) leaves the line of another order that is being worked on unprocessed.
+        [Fact]
+        public void StartingAnOrderLeavesTheLinesOfOtherOrders()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+            Assert.True(new WsUpdateLocalPurchaseOrderById { OrderId = "3001" }.Perform());
+            var other = new CsPurchaseOrder { WsId = "SW-1", OrderNo = "SW-1" };
+            DataAccess.Insert(other);
+            var otherItem = new CsPurchaseOrderItem { OrderId = other.Id, OrderWsId = "SW-1", WsId = "SW-11", InProgress = true, Processed = false };
+            DataAccess.Insert(otherItem);
+            var s = app.LoginAsDemo();
+            app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+            var plugin = SmartUtil.CurrentPluginConfig;
+            var tables = new ChangePluginTables { OrderTable = plugin.OrderTable, OrderItemTable = plugin.OrderItemTable, CaptureTable = plugin.CaptureTable, ItemTable = plugin.ItemTable, ItemImageTable = plugin.ItemImageTable };
+            try
+            {
+                new ChangePluginTables { OrderTable = EDataTable.CsPurchaseOrder, OrderItemTable = EDataTable.CsPurchaseOrderItem, CaptureTable = EDataTable.CsGoodsReceipt, ItemTable = EDataTable.CsGoodsReceiptItem, ItemImageTable = EDataTable.CsGoodsReceiptItemImage }.Perform();
+                new StartWarehouseOrder2().PrepareOrderItems(WarehouseUtil.GetOrdersFromDbByOrderWsIds("3001"));
+                Assert.False(DataAccess.GetConnectionByTableType(typeof(CsPurchaseOrderItem)).Query<CsPurchaseOrderItem>("SELECT * FROM CsPurchaseOrderItem WHERE id = ?", otherItem.Id).Single().Processed);
+            }
+            finally
+            {
+                tables.Perform();
+                app.LoginAsDemo();
+                DataAccess.Delete(otherItem);
+                DataAccess.Delete(other);
+            }
+        }
     }
 }
