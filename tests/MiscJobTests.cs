@@ -211,5 +211,34 @@ namespace QuasaRio.Tests
                 app.ToLoginPage();
             }
         }
+
+        // Job 35, export columns: a row whose first export column is empty keeps its separator, so the e-mail export's
+        // CSV row has as many values as the header.
+        [Fact]
+        public void CsvExportKeepsTheColumnsOfARowWithAnEmptyFirstValue()
+        {
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-2207", Quantity = 3, Processed = true });
+            var menu = app.LoginAsDemo();
+            var plugins = SmartUtil.ProjectConfig.PluginConfigs.Where(x => x.ItemTableType == typeof(CsInventoryItem)).ToList();
+            var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType, plugins.Select(x => x.ExportColumnsItems).ToList());
+            (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = (EExportMode.Email, EExportType.CSV);
+            plugins.ForEach(x => x.ExportColumnsItems = new List<string> { "Custom1", "Articleno", "Quantity" });
+            try
+            {
+                Tap(Tap(Tap(menu, "Daten"), "exportieren"), "] item \"Senden");
+                app.Do("answer Ja");
+                var file = System.Text.RegularExpressions.Regex.Match(Settled(), "extra.STREAM: file://(/\\S+\\.csv)").Groups[1].Value;
+                var row = File.ReadAllLines(file).Single(x => x.Contains("A-2207"));
+                Assert.Equal(new[] { "", "A-2207", "3" }, row.Trim('\r').Split(';').Select(x => x.Trim('"')));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = (before.Item1, before.Item2);
+                for (int i = 0; i < plugins.Count; i++) plugins[i].ExportColumnsItems = before.Item3[i];
+                app.ToLoginPage();
+            }
+        }
     }
 }
