@@ -240,5 +240,35 @@ namespace QuasaRio.Tests
                 app.ToLoginPage();
             }
         }
+
+        // Job 33, FTP: writing the export file keeps the earlier export files while the folder holds fewer than
+        // MaxFilesInExportDirectory.
+        [Fact]
+        public void FtpExportFileKeepsEarlierExportsBelowTheMaximum()
+        {
+            var capture = new CsInventory { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-3301", Quantity = 1, Processed = true });
+            var plugin = SmartUtil.ProjectConfig.PluginConfigs.First(x => x.ItemTableType == typeof(CsInventoryItem));
+            var before = (SmartUtil.ProjectConfig.ExportType, SmartUtil.ProjectConfig.MaxFilesInExportDirectory);
+            (SmartUtil.ProjectConfig.ExportType, SmartUtil.ProjectConfig.MaxFilesInExportDirectory) = (EExportType.CSV, 5);
+            var folder = Path.Combine(plugin.ModulePath, "export");
+            Directory.CreateDirectory(folder);
+            var earlier = Path.Combine(folder, "earlier-export.csv");
+            File.WriteAllText(earlier, "A-3300;1\n");
+            try
+            {
+                app.LoginAsDemo();
+                var file = SmartUtilFtp.FtpExportModulDataToFile(plugin, null, false);
+                Assert.Contains("A-3301", File.ReadAllText(file));
+                Assert.True(File.Exists(earlier));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportType, SmartUtil.ProjectConfig.MaxFilesInExportDirectory) = before;
+                File.Delete(earlier);
+                app.ToLoginPage();
+            }
+        }
     }
 }
