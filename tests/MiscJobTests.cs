@@ -270,5 +270,35 @@ namespace QuasaRio.Tests
                 app.ToLoginPage();
             }
         }
+
+        // Job 21, trading unit: on the capture page a quantity field set to multiply by the article's trading unit stores
+        // 3 boxes of 12 as 36.
+        [Fact]
+        public void CaptureMultipliesTheQuantityByTheTradingUnit()
+        {
+            const string ean = "4099999999989";
+            var quantity = (Quantity)SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 1).Scms.Find(x => x.PageId == 200).SControls.Find(x => x.Id == 201);
+            quantity.MultiplyWithCurrentProductTradingUnitQuantity = true;
+            try
+            {
+                var s = app.LoginAsDemo();
+                if (!DataAccess.Exists(typeof(CsProduct), "ean = ?", ean))
+                    DataAccess.Insert(new CsProduct { WsId = "tu-12", ArticleNo = "TU-12", Ean = ean, Text1 = "Box of 12", TradingUnitQuantity = 12 });
+                s = Tap(s, "\"Erfassung\"");
+                Tap(s, "] edit-auto");
+                app.Do("scan " + ean);
+                s = app.Do("answer Ja");
+                app.Do("type " + AppHost.Number(s, "] edit", 1) + " 3");
+                app.Do("key enter");
+                Settled();
+                var db = DataAccess.GetConnectionByTableType(typeof(CsInventoryItem));
+                Assert.Equal(36, db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE gtin = ?", ean).Last().Quantity);
+            }
+            finally
+            {
+                quantity.MultiplyWithCurrentProductTradingUnitQuantity = false;
+                app.ToLoginPage();
+            }
+        }
     }
 }
