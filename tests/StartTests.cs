@@ -153,5 +153,51 @@ namespace QuasaRio.Tests
                 app.Do("wait 0.2");
             }
         }
+
+        // Job 9: a start with "remember the username" on and a login mode whose login page builds no input fields
+        // (Token on the default page, Skip on the one generated for MaterialDesignV2) goes on to the main menu. The start
+        // runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
+        [Theory]
+        [InlineData("Token", "Legacy")]
+        [InlineData("Skip", "MaterialDesignV2")]
+        public void StartWithRememberedUsernameAndNoLoginFieldsReachesTheMainMenu(string mode, string design)
+        {
+            var dir = Path.Combine(app.DataRoot, "login-" + mode);
+            foreach (var file in Directory.GetFiles(HostConsole.AppDir, "*", SearchOption.AllDirectories).Where(f => f.Contains("/Assets/") || f.Contains("/Resources/")))
+            {
+                var copy = Path.Combine(dir, "app", file.Substring(HostConsole.AppDir.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            File.Copy(Path.Combine(HostConsole.AppDir, "AndroidManifest.xml"), Path.Combine(dir, "app", "AndroidManifest.xml"));
+            var configFile = Path.Combine(dir, "app", "Assets", "ProjectConfig.json");
+            var config = JObject.Parse(File.ReadAllText(configFile));
+            config["RememberLoginUsernameOnLoginPage"] = true;
+            config["AppDesign"] = design;
+            File.WriteAllText(configFile, config.ToString());
+            var prefs = Path.Combine(dir, "data", "shared_prefs", HostConsole.Manifest.PackageName + "_preferences.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(prefs));
+            var settings = new[] { ("wsIpAddress", "http://127.0.0.1"), ("wsPort", app.Port.ToString()), ("httpIpAddress", "http://127.0.0.1"), ("httpPort", app.Port.ToString()),
+                ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt"), ("authLoginMode", mode) };
+            new XDocument(new XElement("map", settings.Select(v => new XElement("string", new XAttribute("name", v.Item1), v.Item2)))).Save(prefs);
+            File.WriteAllText(Path.Combine(dir, "script"), "wait 5\n");
+
+            var launcher = Directory.GetFiles(Path.Combine(HostConsole.AppDir, "..", "stubs", "Launcher", "bin"), "QuasaRio.Launcher.exe", SearchOption.AllDirectories).First();
+            var psi = new ProcessStartInfo("mono", "\"" + launcher + "\" \"" + Path.Combine(dir, "script") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            psi.EnvironmentVariables["QUASARIO_APP_DIR"] = Path.Combine(dir, "app");
+            psi.EnvironmentVariables["QUASARIO_DATA_ROOT"] = Path.Combine(dir, "data");
+            string screen;
+            using (var launched = Process.Start(psi))
+            {
+                launched.StandardError.ReadToEndAsync();
+                var output = launched.StandardOutput.ReadToEndAsync();
+                if (!launched.WaitForExit(90000)) launched.Kill();
+                screen = output.Result;
+                Assert.Equal(0, launched.ExitCode);
+            }
+
+            Assert.DoesNotContain("FATAL EXCEPTION", screen);
+            Assert.Contains("\"" + SmartUtil.Translate(SmartUtil.ProjectConfig.MainMenuNodes.First(x => x.IsCurrentlyVisible()).Label) + "\"", screen.Substring(screen.LastIndexOf("> wait 5")));
+        }
     }
 }
