@@ -236,5 +236,24 @@ namespace QuasaRio.Tests
             Assert.False(splitter.CheckMatch(body, BarcodeType.Code128));
             Assert.False(splitter.CheckMatch("[)>\u001E06\u001D9N110375286414\u001E\u0004", BarcodeType.Datamatrix));
         }
+
+        // HIBC and format 06: a scan lacking a required part is refused even when an optional part fills the count, and
+        // one lacking only an optional part is taken.
+        [Fact]
+        public void SplittersNeedTheRequiredPartsAndSkipMissingOptionalOnes()
+        {
+            var lic = new HIBCBarcodePart { HIBCIdentifier = EHIBCIdentifier.LIC };
+            var lot = new HIBCBarcodePart { HIBCIdentifier = EHIBCIdentifier.LOT, IsOptional = true };
+            var hibc = new HIBCBarcodeSplitter { BarcodeParts = { lic, lot } };
+            Assert.True(hibc.CheckMatch("+A999123450X", BarcodeType.Code128));
+            Assert.False(hibc.CheckMatch("+$$0925LOT1AB", BarcodeType.Code128));
+
+            var product = new ASC06BarcodePart { ASC06Identifier = EASC06Identifier.ProductCode_9N };
+            var batch = new ASC06BarcodePart { ASC06Identifier = EASC06Identifier.BatchNumber_1T, IsOptional = true };
+            var asc06 = new ASC06BarcodeSplitter { BarcodeParts = { product, batch } };
+            Assert.True(asc06.CheckMatch("[)>\u001E06\u001D9N110375286414\u001DS12345\u001E\u0004", BarcodeType.Datamatrix));
+            Assert.Equal("110375286414", product.MatchedValue);
+            Assert.False(asc06.CheckMatch("[)>\u001E06\u001D1TBATCH7\u001E\u0004", BarcodeType.Datamatrix));
+        }
     }
 }
