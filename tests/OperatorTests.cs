@@ -36,5 +36,18 @@ namespace QuasaRio.Tests
             Assert.Throws<ZalraRixException>(() => Validate("1.555"));
             Assert.Throws<ZalraRixException>(() => Validate("10000000000000", max: -1));
         }
+
+        // Prefix cutting without a prefix check: a field validated again (after a later stage failed) keeps the cut
+        // input, so an input that starts with the prefix twice loses it only once.
+        [Fact]
+        public void PrefixIsCutOnceWhenTheFieldIsValidatedAgain()
+        {
+            var field = new BaseMasterData.Shared.SmartClasses.LeafClasses.CustomAlphanumeric { PrefixList = { "L" }, CutPrefix = true };
+            field.CurrentInput = "LL12";
+            field.ValidateTopClass();
+            Assert.Equal("L12", field.CurrentInput);
+            field.ValidateTopClass();
+            Assert.Equal("L12", field.CurrentInput);
+        }
     }
 }
