@@ -345,5 +345,25 @@ namespace QuasaRio.Tests
             app.Do("key back");
             app.Do("key back");
         }
+    
+
+        // Job 33 for an inventory recount plugin: the send of a plugin's captures from the data menu (or the
+        // background sending), WsSendLocalCurrentCapture with the plugin's capture table, sends its recount capture
+        // by setInventoryRecount.
+        [Fact]
+        public void DataMenuSendOfARecountPluginSendsItsRecount()
+        {
+            app.LoginAsDemo();
+            SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsInventoryRecount, EDataTable.CsInventoryRecountItem });
+            SmartUtil.InitDatabaseTables();
+            var capture = new CsInventoryRecount { Processed = true };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsInventoryRecountItem { CaptureId = capture.Id, Quantity = 7, Processed = true });
+            var before = app.Server.Store.All("inventoryRecount").Count();
+
+            Assert.True(SmartUtilWs.WsSendLocalCurrentCapture(typeof(CsInventoryRecount), null, false, false, false).Result);
+            Assert.True(app.Server.Store.All("inventoryRecount").Count() > before);
+            Assert.False(DataAccess.Exists(typeof(CsInventoryRecount), "id = ? AND isSended = 0", capture.Id));
+        }
     }
 }
