@@ -22,18 +22,18 @@ namespace AndroidCommon.Activities
 {
     public partial class PrefFragment : Android.Preferences.PreferenceFragment
     {
-        private sealed partial class alv
+        private sealed partial class EditTextPreferenceHandlers
         {
             internal void OnEditTextPreferenceChange(object sender, Preference.PreferenceChangeEventArgs args)
             {
-                gpv.gpj.gpd.PreferenceEntryOnPreferenceChanged(gpv.gpj.prefEntry, editTextPreference, args);
+                scope.entryScope.fragment.PreferenceEntryOnPreferenceChanged(scope.entryScope.prefEntry, editTextPreference, args);
             }
         }
 
         private sealed class ListPreferenceHandlers
         {
             public ListPreference listPreference;
-            public alr scope;
+            public PreferenceHandlerScope scope;
 
             /// <summary>
             /// Data Selector changed
@@ -56,18 +56,18 @@ namespace AndroidCommon.Activities
                 args.Handled = false;
 
                 // Allow change?
-                if (scope.gpj.prefEntry.IsAvailableOnlyInMainMenu && SmartUtil.CurrentScm != null)
+                if (scope.entryScope.prefEntry.IsAvailableOnlyInMainMenu && SmartUtil.CurrentScm != null)
                 {
-                    await scope.gpj.gpd.preferenceActivity.ShowError("lang:prefAvailableOnlyInMainMenu");
+                    await scope.entryScope.fragment.preferenceActivity.ShowError("lang:prefAvailableOnlyInMainMenu");
                     return;
                 }
-                if (scope.gpj.prefEntry.IsAvailableOnlyInLogin && SmartUtil.CurrentScm == null)
+                if (scope.entryScope.prefEntry.IsAvailableOnlyInLogin && SmartUtil.CurrentScm == null)
                 {
-                    await scope.gpj.gpd.preferenceActivity.ShowError("lang:prefAvailableOnlyInLogin");
+                    await scope.entryScope.fragment.preferenceActivity.ShowError("lang:prefAvailableOnlyInLogin");
                     return;
                 }
 
-                scope.gpj.gpd.preferenceActivity.ShowWaitingCursor();
+                scope.entryScope.fragment.preferenceActivity.ShowWaitingCursor();
                 // The profile switch runs on a worker thread so the waiting cursor stays visible.
                 // An exception is shown and turned into false, so the cursor is still hidden and
                 // the value is left unchanged.
@@ -81,12 +81,12 @@ namespace AndroidCommon.Activities
                     }
                     catch (Exception e)
                     {
-                        await scope.gpj.gpd.preferenceActivity.ShowError(e);
+                        await scope.entryScope.fragment.preferenceActivity.ShowError(e);
                         return false;
                     }
                 });
 
-                scope.gpj.gpd.preferenceActivity.HideWaitingCursor();
+                scope.entryScope.fragment.preferenceActivity.HideWaitingCursor();
                 if (!apiSwitchOrDatabaseSelectionSwitchSuccessful)
                 {
                     return;
@@ -95,8 +95,8 @@ namespace AndroidCommon.Activities
                 // Writing Value directly bypasses the PreferenceChange event, so this handler does
                 // not run again for the new value.
                 listPreference.Value = value;
-                scope.gpj.gpd.preferenceActivity.PlayBeep(EBeep.GoodBeep, false);
-                scope.gpj.gpd.preferenceActivity.ShowToast("lang:infoChangeBackendSystemSuccessful", EToastLength.Long);
+                scope.entryScope.fragment.preferenceActivity.PlayBeep(EBeep.GoodBeep, false);
+                scope.entryScope.fragment.preferenceActivity.ShowToast("lang:infoChangeBackendSystemSuccessful", EToastLength.Long);
             }
 
             /// <summary>
@@ -108,14 +108,14 @@ namespace AndroidCommon.Activities
             {
                 // Find returns null for an unknown PluginId. Then there is no item table to check,
                 // and the change is treated as if no data exists.
-                var pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == scope.gpj.prefEntry.Category.PluginId);
+                var pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == scope.entryScope.prefEntry.Category.PluginId);
                 var dataExists = pluginConfig != null && DataAccess.Exists(pluginConfig.ItemTableType);
                 if (dataExists)
                 {
                     args.Handled = false;
-                    await scope.gpj.gpd.preferenceActivity.ShowError("Diese Einstellung kann nur geändert werden, wenn die Datenbank leer ist. Bitte senden oder löschen Sie die erfassten Daten!");
+                    await scope.entryScope.fragment.preferenceActivity.ShowError("Diese Einstellung kann nur geändert werden, wenn die Datenbank leer ist. Bitte senden oder löschen Sie die erfassten Daten!");
                 }
-                scope.gpj.gpd.PreferenceEntryOnPreferenceChanged(scope.gpj.prefEntry, listPreference, args);
+                scope.entryScope.fragment.PreferenceEntryOnPreferenceChanged(scope.entryScope.prefEntry, listPreference, args);
             }
 
             /// <summary>
@@ -130,8 +130,8 @@ namespace AndroidCommon.Activities
                 {
                     return;
                 }
-                await scope.gpj.gpd.preferenceActivity.ShowInfoDialog("Das Erscheinungsbild wurde erfolgreich geändert. Die App wird nun neugestartet.", "Info", EBeep.GoodBeep);
-                scope.gpj.gpd.preferenceActivity.RestartApp();
+                await scope.entryScope.fragment.preferenceActivity.ShowInfoDialog("Das Erscheinungsbild wurde erfolgreich geändert. Die App wird nun neugestartet.", "Info", EBeep.GoodBeep);
+                scope.entryScope.fragment.preferenceActivity.RestartApp();
             }
 
             /// <summary>
@@ -152,26 +152,26 @@ namespace AndroidCommon.Activities
                 args.Handled = false;
 
                 // Allow change?
-                if (scope.gpj.prefEntry.IsAvailableOnlyInMainMenu && SmartUtil.CurrentScm != null)
+                if (scope.entryScope.prefEntry.IsAvailableOnlyInMainMenu && SmartUtil.CurrentScm != null)
                 {
-                    await scope.gpj.gpd.preferenceActivity.ShowError("lang:prefAvailableOnlyInMainMenu");
+                    await scope.entryScope.fragment.preferenceActivity.ShowError("lang:prefAvailableOnlyInMainMenu");
                     return;
                 }
-                if (scope.gpj.prefEntry.IsAvailableOnlyInLogin && SmartUtil.CurrentScm == null)
+                if (scope.entryScope.prefEntry.IsAvailableOnlyInLogin && SmartUtil.CurrentScm == null)
                 {
-                    await scope.gpj.gpd.preferenceActivity.ShowError("lang:prefAvailableOnlyInLogin");
+                    await scope.entryScope.fragment.preferenceActivity.ShowError("lang:prefAvailableOnlyInLogin");
                     return;
                 }
 
                 // Ask
-                var messageBoxResult = await scope.gpj.gpd.preferenceActivity.ShowWarningQuestionDialog("lang:questionChangeBackendSystemReallyResetDatabases", "lang:questionChangeBackendSystemReallyResetDatabasesCaption", EBeep.BadBeep);
+                var messageBoxResult = await scope.entryScope.fragment.preferenceActivity.ShowWarningQuestionDialog("lang:questionChangeBackendSystemReallyResetDatabases", "lang:questionChangeBackendSystemReallyResetDatabasesCaption", EBeep.BadBeep);
                 if (messageBoxResult == EMessageBoxResult.No)
                 {
                     return;
                 }
 
                 // Switch
-                scope.gpj.gpd.preferenceActivity.ShowWaitingCursor();
+                scope.entryScope.fragment.preferenceActivity.ShowWaitingCursor();
                 var successful = await Task.Run(async () =>
                 {
                     try
@@ -186,12 +186,12 @@ namespace AndroidCommon.Activities
                     }
                     catch (Exception e)
                     {
-                        await scope.gpj.gpd.preferenceActivity.ShowError(e);
+                        await scope.entryScope.fragment.preferenceActivity.ShowError(e);
                         return false;
                     }
                 });
 
-                scope.gpj.gpd.preferenceActivity.HideWaitingCursor();
+                scope.entryScope.fragment.preferenceActivity.HideWaitingCursor();
                 if (!successful)
                 {
                     return;
@@ -201,24 +201,24 @@ namespace AndroidCommon.Activities
                 // exception.
                 listPreference.Value = value;
 
-                scope.gpj.gpd.preferenceActivity.PlayBeep(EBeep.GoodBeep, false);
-                scope.gpj.gpd.preferenceActivity.ShowToast("lang:infoChangeBackendSystemSuccessful", EToastLength.Long);
+                scope.entryScope.fragment.preferenceActivity.PlayBeep(EBeep.GoodBeep, false);
+                scope.entryScope.fragment.preferenceActivity.ShowToast("lang:infoChangeBackendSystemSuccessful", EToastLength.Long);
             }
 
             internal void OnListPreferenceChanged(object sender, Preference.PreferenceChangeEventArgs args)
             {
-                scope.gpj.gpd.PreferenceEntryOnPreferenceChanged(scope.gpj.prefEntry, listPreference, args);
+                scope.entryScope.fragment.PreferenceEntryOnPreferenceChanged(scope.entryScope.prefEntry, listPreference, args);
             }
         }
 
         private sealed class CheckBoxPreferenceHandlers
         {
             public SmartCheckBoxPreference checkBoxPreference;
-            public alr scope;
+            public PreferenceHandlerScope scope;
 
             internal void OnCheckBoxPreferenceChange(object sender, Preference.PreferenceChangeEventArgs args)
             {
-                scope.gpj.gpd.PreferenceEntryOnPreferenceChanged(scope.gpj.prefEntry, checkBoxPreference, args);
+                scope.entryScope.fragment.PreferenceEntryOnPreferenceChanged(scope.entryScope.prefEntry, checkBoxPreference, args);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace AndroidCommon.Activities
 
                 // With no plugin config for the category, there is no item table to check, and the
                 // change passes unchecked.
-                var pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == scope.gpj.prefCategory.PluginId);
+                var pluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == scope.entryScope.prefCategory.PluginId);
                 if (pluginConfig == null)
                 {
                     return;
@@ -246,8 +246,8 @@ namespace AndroidCommon.Activities
                 var hasData = !DataAccess.IsTableEmpty(pluginConfig.ItemTableType);
                 if (hasData)
                 {
-                    scope.gpj.gpd.SetPreferenceValue(checkBoxPreference, "false");
-                    scope.gpj.gpd.preferenceActivity.ShowError(SmartUtil.Translate("lang:errorCanNotChangeQuantityMethodWhileDataExist", false));
+                    scope.entryScope.fragment.SetPreferenceValue(checkBoxPreference, "false");
+                    scope.entryScope.fragment.preferenceActivity.ShowError(SmartUtil.Translate("lang:errorCanNotChangeQuantityMethodWhileDataExist", false));
                     ea.Handled = false;
                 }
             }
@@ -637,7 +637,7 @@ namespace AndroidCommon.Activities
             }
         }
 
-        private sealed partial class ana
+        private sealed partial class StagingStorageLocationHandlers
         {
             public Preference prefStagingStorageLocations;
             public Preference prefStorageLocationTypeId;

@@ -13,17 +13,17 @@ namespace AndroidCommon.Activities
         {
             public SPreferenceEntry prefEntry;
             public SPreferenceCategory prefCategory;
-            public PrefFragment gpd;
+            public PrefFragment fragment;
         }
 
-        private sealed class alr
+        private sealed class PreferenceHandlerScope
         {
-            public PreferenceEntryScope gpj;
+            public PreferenceEntryScope entryScope;
         }
 
-        private sealed partial class alv
+        private sealed partial class EditTextPreferenceHandlers
         {
-            public alr gpv;
+            public PreferenceHandlerScope scope;
             public EditTextPreference editTextPreference;
         }
     }
