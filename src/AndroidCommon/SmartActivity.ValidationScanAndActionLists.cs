@@ -348,7 +348,6 @@ namespace AndroidCommon
                 // being awaited.
                 if (negativeValidatedActionListId > 0)
                 {
-                    //#WAWI-43
                     new ExecuteActionList
                     {
                         ActionList = SActionList.CurrentActionList,

@@ -44,7 +44,7 @@ namespace BaseMasterData.Shared.Util
 
             // First, get all items which were added BEFORE the single-item.
             // In that case, don't merge them into the single-item, but update the other items quantity and delete the single-item
-            // This is the desired behaviour in BB-57.
+            // This is the desired behaviour.
 
             var firstItemWithQuantity = DataAccess.Get(orderItemType,
                 $"wsId = '{EscapeSqlLiteral(wsId)}' AND processed = 0 " +
@@ -142,7 +142,7 @@ namespace BaseMasterData.Shared.Util
 
             // Properties whose names differ only by case collapse to one entry; without the
             // DistinctBy, ToDictionary would throw on a duplicate key.
-            retVal = DistinctBy(type.GetProperties(), x => x.Name.ToLower()) // SEE BB-3414: For Db inheritance apparently sometimes duplicates are added...
+            retVal = DistinctBy(type.GetProperties(), x => x.Name.ToLower()) // For Db inheritance apparently sometimes duplicates are added...
                 .ToDictionary(x => x.Name.ToLower());
 
             // TryAdd keeps whichever entry was stored first if two threads build the same entry,
@@ -192,7 +192,7 @@ namespace BaseMasterData.Shared.Util
                 {
                     value = value.ToString();
                 }
-                // SEE BB-3022: ASP sometimes send doubles as string...
+                // ASP sometimes send doubles as string...
                 else if (propertyInfo.PropertyType == typeof(double) ||
                          Nullable.GetUnderlyingType(propertyInfo.PropertyType) == typeof(double))
                 {
@@ -257,7 +257,7 @@ namespace BaseMasterData.Shared.Util
                 return retVal;
             }
 
-            retVal = DistinctBy(type.GetFields(), x => x.Name.ToLower()) // SEE BB-3414: For Db inheritance apparently sometimes duplicates are added...
+            retVal = DistinctBy(type.GetFields(), x => x.Name.ToLower()) // For Db inheritance apparently sometimes duplicates are added...
                 .ToDictionary(prop => prop.Name.ToLower());
 
             fieldDictionaries.TryAdd(type.FullName, retVal);
@@ -621,7 +621,7 @@ namespace BaseMasterData.Shared.Util
             tablesToCreate.Add(typeof(CsUserRight));
             tablesToCreate.Add(typeof(CsUserRoleItems));
 
-            // SEE BB-3105: Temporary solution
+            // Temporary solution
             if (tablesToCreate.Contains(typeof(CsStore)))
             {
                 tablesToCreate.Add(typeof(CsUserStore));
