@@ -62,7 +62,7 @@ namespace QuasaRio.Tests
 
         private string Leave() => Tap(Settled(), "\"Zurück\"");
 
-        // Job 18: the scanner app's broadcast reaches GeneralReceiver, which fills the focused Barcode field; the
+        // The scanner app's broadcast reaches GeneralReceiver, which fills the focused Barcode field; the
         // article search runs the ArticleWasFound list and the field's Enter list asks for the extra position; its nested
         // ExecuteActionList (its action classes loaded by name from the config) sets the current item and moves on.
         [Fact]
@@ -79,7 +79,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 18, refusal: a scan into a field that takes no scans (the quantity) is refused with an error.
+        // Refusal: a scan into a field that takes no scans (the quantity) is refused with an error.
         [Fact]
         public void ScanIntoTheQuantityFieldIsRefused()
         {
@@ -91,7 +91,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 18/21, unknown article: the article search fails, so the Enter list stops (no extra-position question)
+        // Unknown article: the article search fails, so the Enter list stops (no extra-position question)
         // and the Barcode field keeps the focus; nothing is stored.
         [Fact]
         public void ScanOfAnUnknownArticleStopsTheEnterList()
@@ -105,7 +105,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 15: a button runs its action list (PerformMainActionList -> SActionList.Perform -> Back.Perform).
+        // A button runs its action list (PerformMainActionList -> SActionList.Perform -> Back.Perform).
         [Fact]
         public void ButtonRunsItsActionList()
         {
@@ -114,7 +114,7 @@ namespace QuasaRio.Tests
             Assert.Contains("\"Erfassung\"", s);
         }
 
-        // Job 21: scan, confirm and enter the quantity: capture and item rows are stored and the grid shows the item.
+        // Scan, confirm and enter the quantity: capture and item rows are stored and the grid shows the item.
         // The stock page adds its items to one capture; the Delete button removes the selected item, and the capture
         // stays while it has items and goes with its last one.
         [Fact]
@@ -141,7 +141,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 19: the camera button opens the (ZXing) camera screen; the scan it returns fills the field and runs its Enter list.
+        // The camera button opens the (ZXing) camera screen; the scan it returns fills the field and runs its Enter list.
         [Fact]
         public void CameraScanFillsTheField()
         {
@@ -154,7 +154,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 38: the Print button sends the captured items to the server's printer (printInventoryItems), which records the job.
+        // The Print button sends the captured items to the server's printer (printInventoryItems), which records the job.
         [Fact]
         public void PrintSendsTheItemsToTheServer()
         {
@@ -171,7 +171,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 23: a survey order (as downloaded) opens in SurveyActivity from the base plugin's survey list; the answer is
+        // A survey order (as downloaded) opens in SurveyActivity from the base plugin's survey list; the answer is
         // saved as a survey capture and, on finishing, sent to the server (WsSendLocalSurveys -> setSurvey); the sent capture and
         // the done order are removed and the survey list (page 1, which SurveyActivity returns to) shows again.
         [Fact]

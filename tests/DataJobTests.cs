@@ -67,7 +67,7 @@ namespace QuasaRio.Tests
             return app.Screen;
         }
 
-        // Job 31: the masterdata archive of the HTTP host (/databases/masterdata/masterdata.tar.gz) replaces the
+        // The masterdata archive of the HTTP host (/databases/masterdata/masterdata.tar.gz) replaces the
         // local masterdata database; its products (and only they) are then found locally and the archive's date is
         // remembered.
         [Fact]
@@ -81,7 +81,7 @@ namespace QuasaRio.Tests
             Assert.NotEqual(default, SmartUtil.CurrentSmartForm.GetDateTimePref("HttpMasterdataLastModified"));
         }
 
-        // Job 33: captured inventory rows are listed on the data menu's send page and sent by WS (setInventory);
+        // Captured inventory rows are listed on the data menu's send page and sent by WS (setInventory);
         // the server then holds them and the page's count drops.
         [Fact]
         public void DataMenuSendsCapturedDataToTheServer()
@@ -107,7 +107,7 @@ namespace QuasaRio.Tests
             app.Do("key back");
         }
 
-        // Job 35: with the export mode Local the same send page writes the captured rows to a CSV file in the public
+        // With the export mode Local the same send page writes the captured rows to a CSV file in the public
         // export folder and names it in an info dialog.
         [Fact]
         public void DataMenuExportsCapturedDataToACsvFile()
@@ -137,7 +137,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 32: with the import mode Local a CSV file in the base plugin's import folder replaces the products
+        // With the import mode Local a CSV file in the base plugin's import folder replaces the products
         // (ImportColumns name the product columns, ImportIgnoreRows skips the header).
         [Fact]
         public void CsvFileInTheImportFolderReplacesTheProducts()
@@ -161,7 +161,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 41: the options menu's Update reads versions.txt of the update host, finds 1.0.1 for the app's 1.0.0,
+        // The options menu's Update reads versions.txt of the update host, finds 1.0.1 for the app's 1.0.0,
         // asks, downloads and unpacks the package and hands the APK to the system's package installer (its prompt shows).
         [Fact]
         public void UpdateDownloadsTheNewerVersion()
@@ -176,7 +176,7 @@ namespace QuasaRio.Tests
             app.Do("tap " + AppHost.Number(installer, "Abbrechen"));
         }
 
-        // Job 34: with SendDataToWsInBackgroundThread the main menu starts BackgroundWsSending when it resumes; after
+        // With SendDataToWsInBackgroundThread the main menu starts BackgroundWsSending when it resumes; after
         // its interval the checked captures go to the server and a toast tells the user.
         [Fact]
         public void MainMenuSendsCapturesInTheBackground()
@@ -206,7 +206,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 32 over FTP: with the import mode FTP the file masterdata.csv is fetched from the FTP server's import
+        // Over FTP: with the import mode FTP the file masterdata.csv is fetched from the FTP server's import
         // path (Debian's python3-pyftpdlib, anonymous, on 127.0.0.1) into the import folder and imported.
         [Fact]
         public void FtpImportFetchesTheCsvFileAndReplacesTheProducts()
@@ -235,7 +235,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 31: the stock config shows Daten > "Daten importieren" enabled; it imports the masterdata archive of
+        // The stock config shows Daten > "Daten importieren" enabled; it imports the masterdata archive of
         // the HTTP host (ImportMode WS) and says so.
         [Fact]
         public void DataMenuImportLoadsTheMasterdataOverHttp()
@@ -249,7 +249,7 @@ namespace QuasaRio.Tests
             app.Do("key back");
         }
 
-        // Job 32: with the import mode FTP, Daten > "Daten importieren" fetches masterdata.csv from the FTP server
+        // With the import mode FTP, Daten > "Daten importieren" fetches masterdata.csv from the FTP server
         // (Debian's python3-pyftpdlib) and imports it.
         [Fact]
         public void DataMenuImportFetchesTheMasterdataOverFtp()
@@ -279,7 +279,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 35: with the export mode Local and the type XLSX the send page writes a workbook that reads back with
+        // With the export mode Local and the type XLSX the send page writes a workbook that reads back with
         // the captured article.
         [Fact]
         public void DataMenuExportsCapturedDataToAnXlsxWorkbook()
@@ -300,7 +300,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 35: with the export mode Share the send page hands the exported file to the device's share sheet.
+        // With the export mode Share the send page hands the exported file to the device's share sheet.
         [Fact]
         public void DataMenuSharesTheExportedFile()
         {
@@ -321,7 +321,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 33: an article captured on the stock page "Erfassung" finishes its capture, so Daten > exportieren
+        // An article captured on the stock page "Erfassung" finishes its capture, so Daten > exportieren
         // sends it to the server.
         [Fact]
         public void CaptureOnTheStockPageIsSentFromTheDataMenu()
@@ -347,7 +347,7 @@ namespace QuasaRio.Tests
         }
     
 
-        // Job 33 for an inventory recount plugin: the send of a plugin's captures from the data menu (or the
+        // For an inventory recount plugin, the send of a plugin's captures from the data menu (or the
         // background sending), WsSendLocalCurrentCapture with the plugin's capture table, sends its recount capture
         // by setInventoryRecount.
         [Fact]

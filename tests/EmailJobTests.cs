@@ -40,7 +40,7 @@ namespace QuasaRio.Tests
             return condition();
         }
 
-        // Job 36: EmailSendLocalInventories (as a page's action list runs it) asks, mails the inventory capture's items as a
+        // EmailSendLocalInventories (as a page's action list runs it) asks, mails the inventory capture's items as a
         // CSV attachment to the recipient over the SMTP server of the emailSender* settings and marks the capture sent.
         [Fact]
         public void InventoryCapturesAreMailedAndMarkedSent()

@@ -54,7 +54,7 @@ namespace QuasaRio.Tests
             return app.Do("wait 0.2");
         }
 
-        // Job 11: the REST login of the server's user with an expired password (error 109100102) shows the error and
+        // The REST login of the server's user with an expired password (error 109100102) shows the error and
         // opens ChangePasswordActivity; a repeat that differs is refused, then the new password is set through
         // /StandardOperations/changePassword, and a login with it reaches the main menu.
         [Fact]
@@ -98,7 +98,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 6, refusal: config/licenses.tar.gz holding a licenses.xml for another device is read as InitApp reads it
+        // Refusal: config/licenses.tar.gz holding a licenses.xml for another device is read as InitApp reads it
         // at start, but no entry is licensed and no licence is written.
         [Fact]
         public void OfflineLicenceFileForAnotherDeviceIsNotApplied()
@@ -123,7 +123,7 @@ namespace QuasaRio.Tests
             Assert.True(app.LoginAsDemo().Contains("\"Abmelden\""));
         }
 
-        // Job 20: on a Honeywell device OpenHoneywellScannerAndSetConfiguration opens the reader and sets its prefix,
+        // On a Honeywell device OpenHoneywellScannerAndSetConfiguration opens the reader and sets its prefix,
         // AIM id and suffix and the symbologies; a console scan then reaches the focused field of the capture page
         // through the reader's BarcodeDataReady (not the scanner broadcast), while a symbology switched off on the
         // reader is not read by it: that scan reaches the field through the app's scanner broadcast receiver.
@@ -155,7 +155,7 @@ namespace QuasaRio.Tests
             Assert.Contains("\"Abmelden\"", app.LoginAsDemo());
         }
 
-        // Jobs 21 and 27, capture on a recount page: on a page of the recount lines (CsInventoryRecountItem, without EAN and
+        // Capture on a recount page: on a page of the recount lines (CsInventoryRecountItem, without EAN and
         // article number columns) an unknown barcode gets the page's own ArticleWasNotFound answer and is refused; the check
         // whether it was already accepted skips that table (it queried a Gtin column the table lacks).
         [Fact]
@@ -188,7 +188,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Jobs 33 and 35, export mode Email: Daten > exportieren (ExportToEmail) hands the mail app the CSV of the captured
+        // Export mode Email: Daten > exportieren (ExportToEmail) hands the mail app the CSV of the captured
         // rows (plugins without an item image table add no pictures).
         [Fact]
         public void DataMenuHandsTheMailAppTheCsvExport()
@@ -212,7 +212,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 35, export columns: a row whose first export column is empty keeps its separator, so the e-mail export's
+        // Export columns: a row whose first export column is empty keeps its separator, so the e-mail export's
         // CSV row has as many values as the header.
         [Fact]
         public void CsvExportKeepsTheColumnsOfARowWithAnEmptyFirstValue()
@@ -241,7 +241,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 33, FTP: writing the export file keeps the earlier export files while the folder holds fewer than
+        // FTP: writing the export file keeps the earlier export files while the folder holds fewer than
         // MaxFilesInExportDirectory.
         [Fact]
         public void FtpExportFileKeepsEarlierExportsBelowTheMaximum()
@@ -271,7 +271,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 21, trading unit: on the capture page a quantity field set to multiply by the article's trading unit stores
+        // Trading unit: on the capture page a quantity field set to multiply by the article's trading unit stores
         // 3 boxes of 12 as 36.
         [Fact]
         public void CaptureMultipliesTheQuantityByTheTradingUnit()

@@ -12,7 +12,7 @@ using Xunit;
 namespace QuasaRio.Tests
 {
     /// <summary>
-    /// Jobs 24, 26-30: the warehouse, transport and sales work orders of the other modules, downloaded and sent through
+    /// The warehouse, transport and sales work orders of the other modules, downloaded and sent through
     /// the app's own WS actions over SOAP (the config's backend) against the server stand-in, as a page runs them
     /// behind the licence gate; the modules' tables are added as InitApp makes them for a config that uses them.
     /// </summary>
@@ -26,7 +26,7 @@ namespace QuasaRio.Tests
             this.app = app;
         }
 
-        // Job 24: getPurchaseOrdersByFilters, getStockTransferOrderById and getTourInstancesByFilters fill the order and order item tables.
+        // getPurchaseOrdersByFilters, getStockTransferOrderById and getTourInstancesByFilters fill the order and order item tables.
         [Fact]
         public void DownloadsPurchaseStockTransferAndTourOrders()
         {
@@ -42,7 +42,7 @@ namespace QuasaRio.Tests
             Assert.True(DataAccess.Exists(typeof(CsTourInstance), "wsId = '8001'"));
         }
 
-        // Job 26: a goods receipt of B-3001 goes out by setGoodsReceipt (which clears the order on the device); on the next
+        // A goods receipt of B-3001 goes out by setGoodsReceipt (which clears the order on the device); on the next
         // start of the order, getGoodsReceiptByPurchaseOrderId brings the receipt back to it and marks the order in progress.
         [Fact]
         public void ReceivesGoodsAgainstAPurchaseOrder()
@@ -68,7 +68,7 @@ namespace QuasaRio.Tests
             Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001' AND inProgress = 1"));
         }
 
-        // Job 26, no receipt on the server for the order: an error unless the action ignores an empty result.
+        // No receipt on the server for the order: an error unless the action ignores an empty result.
         [Fact]
         public void AMissingGoodsReceiptIsAnErrorUnlessIgnored()
         {
@@ -78,7 +78,7 @@ namespace QuasaRio.Tests
             Assert.Equal("GoodsReceipt not found!", error.Message);
         }
 
-        // Job 27: the inventory instance comes by REST (the action is REST-only), the count goes out by setInventory.
+        // The inventory instance comes by REST (the action is REST-only), the count goes out by setInventory.
         [Fact]
         public void CountsInventory()
         {
@@ -105,7 +105,7 @@ namespace QuasaRio.Tests
             Assert.Equal(3m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
-        // Job 28: a stock transfer of T-4001 goes out by setStockTransfer, a stock correction by setStockCorrection.
+        // A stock transfer of T-4001 goes out by setStockTransfer, a stock correction by setStockCorrection.
         [Fact]
         public void SendsStockTransferAndStockCorrection()
         {
@@ -126,7 +126,7 @@ namespace QuasaRio.Tests
             Assert.Equal(38m, EntityStore.ToDecimal(EntityStore.Get(sentCorrection, "items.quantity")));
         }
 
-        // Job 29: the driver begins tour T1; setTourInstance carries the new status to the server.
+        // The driver begins tour T1; setTourInstance carries the new status to the server.
         [Fact]
         public void SetsTheTourStatus()
         {
@@ -138,7 +138,7 @@ namespace QuasaRio.Tests
             Assert.Equal("10_10", EntityStore.Str(EntityStore.Get(sent, "tourStatus")));
         }
 
-        // Job 30: a field sale to customer C-100 goes out by setSales.
+        // A field sale to customer C-100 goes out by setSales.
         [Fact]
         public void SendsASale()
         {
@@ -152,7 +152,7 @@ namespace QuasaRio.Tests
             Assert.Equal(100m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
-        // Job 24: a REST download of purchase orders, whose order spec GetMd5 reads, with the config listing the order
+        // A REST download of purchase orders, whose order spec GetMd5 reads, with the config listing the order
         // tables only: InitApp makes the order-spec table for them.
         [Fact]
         public void DownloadsOrdersByRestWithoutListingTheOrderSpecTable()
@@ -176,7 +176,7 @@ namespace QuasaRio.Tests
             Assert.True(DataAccess.Exists(typeof(CsPurchaseOrder), "wsId = '3001'"));
         }
 
-        // Jobs 26 and 27: a goods return goes out by setGoodsReturn with its product and quantity, a recount by setInventoryRecount with its quantity.
+        // A goods return goes out by setGoodsReturn with its product and quantity, a recount by setInventoryRecount with its quantity.
         [Fact]
         public void SendsGoodsReturnAndRecountWithTheirQuantities()
         {
@@ -198,7 +198,7 @@ namespace QuasaRio.Tests
             Assert.Equal(5m, EntityStore.ToDecimal(EntityStore.Get(sentRecount, "items.quantity")));
         }
 
-        // Jobs 24 and 28: T-4001 comes with its number and its item's article, target quantity, bin and product; a transfer of the
+        // T-4001 comes with its number and its item's article, target quantity, bin and product; a transfer of the
         // item goes out by setStockTransfer with that product and the quantity.
         [Fact]
         public void DownloadsAStockTransferOrderWithItsColumnsAndSendsItsProduct()
@@ -217,7 +217,7 @@ namespace QuasaRio.Tests
             Assert.Equal(2m, EntityStore.ToDecimal(EntityStore.Get(sent, "items.quantity")));
         }
 
-        // Jobs 24 and 29: the delivery ship list and delivery transport orders of tour T1 come by getAllDelivery*OrderByTourNo.
+        // The delivery ship list and delivery transport orders of tour T1 come by getAllDelivery*OrderByTourNo.
         [Fact]
         public void DownloadsDeliveryOrdersOfATour()
         {
@@ -261,7 +261,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 28 over REST: T-4001 comes by POST /StockTransferOrder/byFilters with its item's product; a transfer of the
+        // Over REST: T-4001 comes by POST /StockTransferOrder/byFilters with its item's product; a transfer of the
         // item goes out by POST /StockTransfer with that product.
         [Fact]
         public void DownloadsAStockTransferOrderByRestAndSendsItsProduct()
@@ -288,7 +288,7 @@ namespace QuasaRio.Tests
             Assert.Equal("1002", EntityStore.Str(EntityStore.Get(sent, "items.product.id")));
         }
 
-        // Job 24, inventory orders: I-5101 comes by getInventoryOrdersByFilters with its two items.
+        // Inventory orders: I-5101 comes by getInventoryOrdersByFilters with its two items.
         [Fact]
         public void DownloadsAnInventoryOrderWithItsItems()
         {
@@ -299,7 +299,7 @@ namespace QuasaRio.Tests
             Assert.Equal(new[] { "A-1001 1001 250", "A-1002 1002 4" }, items.Select(x => x.ArticleNo + " " + x.ProductWsId + " " + x.TargetQuantity));
         }
 
-        // Job 24, container transfers of a tour: CT-9001 comes by getContainerTransferOrdersByFilters on tour 8001 and is
+        // Container transfers of a tour: CT-9001 comes by getContainerTransferOrdersByFilters on tour 8001 and is
         // kept under that tour, so a second download updates it instead of storing it again.
         [Fact]
         public void DownloadsTheContainerTransferOfATourOnce()
@@ -312,7 +312,7 @@ namespace QuasaRio.Tests
                 .Query<CsContainerTransferOrder>("SELECT * FROM CsContainerTransferOrder WHERE tourInstanceWsId = ? AND wsId = ?", "8001", "9001"));
         }
 
-        // Job 27: refreshing the status of one stock-take section that has no counts yet sets that section to first count
+        // Refreshing the status of one stock-take section that has no counts yet sets that section to first count
         // and leaves the stage and requested user of every other section as they were.
         [Fact]
         public void RefreshingOneSectionLeavesTheOtherSections()
@@ -336,7 +336,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 26: preparing the lines of purchase order B-3001 as StartWarehouseOrder2 starts it (the capture page switched to
+        // Preparing the lines of purchase order B-3001 as StartWarehouseOrder2 starts it (the capture page switched to
         // the purchase order tables by ChangePluginTables) leaves the line of another order that is being worked on unprocessed.
         [Fact]
         public void StartingAnOrderLeavesTheLinesOfOtherOrders()

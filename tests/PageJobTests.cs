@@ -40,7 +40,7 @@ namespace QuasaRio.Tests
 
         private static SActionList List(int id, params IBaseSAction[] actions) => new SActionList { Id = id, Actions = actions.ToList() };
 
-        // Job 15: typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
+        // Typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
         [Fact]
         public void TextChangedAndCheckBoxClickedListsRun()
         {
@@ -55,7 +55,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Job 18: a GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
+        // A GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
         [Fact]
         public void Gs1QuantityOfAi30IsStored()
         {
@@ -82,7 +82,7 @@ namespace QuasaRio.Tests
             }, () => barcode.BarcodeSplitters.Remove(gs1));
         }
 
-        // Job 21: an unknown article on the stock page (no ArticleWasNotFound list, base module without master-data check)
+        // An unknown article on the stock page (no ArticleWasNotFound list, base module without master-data check)
         // is saved by the Save list with the quantity entered, with no error.
         [Fact]
         public void UnknownArticleIsSavedWithItsQuantity()
@@ -96,7 +96,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 21: "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
+        // "Löschen" of a selected row asks with its text; the grid then shows the remaining rows.
         [Fact]
         public void DeleteOfASelectedRowKeepsTheOtherRows()
         {
@@ -112,7 +112,7 @@ namespace QuasaRio.Tests
             Tap(app.Screen, "\"Zurück\"");
         }
 
-        // Job 22: the photo button opens the device's camera; its picture is stored as a file in the module's images
+        // The photo button opens the device's camera; its picture is stored as a file in the module's images
         // folder and as an image row of the current capture.
         [Fact]
         public void PhotoIsStored()
@@ -130,7 +130,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Jobs 22 and 1, photos and the start: a photo in the base plugin's item image table (CsGoodsReceiptItemImage, its
+        // Photos and the start: a photo in the base plugin's item image table (CsGoodsReceiptItemImage, its
         // file in the master data plugin's images folder) keeps its file through the start's clean-up of unassigned images,
         // as each plugin deletes only its own unassigned files.
         [Fact]
@@ -158,7 +158,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Job 22: a stroke on the signature pad is saved as a file and stored on the current capture.
+        // A stroke on the signature pad is saved as a file and stored on the current capture.
         [Fact]
         public void SignatureIsStoredOnTheCapture()
         {
@@ -179,7 +179,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Jobs 23 and 24: the stock survey page downloads the server's survey orders (WsUpdateLocalSurveyOrders); the downloaded
+        // The stock survey page downloads the server's survey orders (WsUpdateLocalSurveyOrders); the downloaded
         // survey is started, answered and sent, and its answers reach the server.
         [Fact]
         public void DownloadedSurveyIsAnsweredAndSent()
@@ -203,7 +203,7 @@ namespace QuasaRio.Tests
             OpenMainMenu();
         }
 
-        // Job 21, order position: a booking above the position's target with the overdelivery split fills the position to
+        // Order position: a booking above the position's target with the overdelivery split fills the position to
         // its target and books only the excess on the new position.
         [Fact]
         public void OverdeliverySplitBooksTheExcessOnTheNewPosition()
@@ -240,7 +240,7 @@ namespace QuasaRio.Tests
                 });
         }
 
-        // Job 15, condition "all capture tables empty or sent": an unsent capture fails it, and once every capture is sent it
+        // Condition "all capture tables empty or sent": an unsent capture fails it, and once every capture is sent it
         // passes.
         [Fact]
         public void AllCapturesSentConditionFailsForUnsentCaptures()
@@ -259,7 +259,7 @@ namespace QuasaRio.Tests
                 }, () => unsent?.ForEach(id => DataAccess.GetConnectionByTableType(typeof(CsInventory)).Execute("UPDATE CsInventory SET isSended = 0 WHERE id = ?", id)));
         }
 
-        // Job 1 (master data import): without the import file the sales items already on the device are kept.
+        // Master data import: without the import file the sales items already on the device are kept.
         [Fact]
         public void SalesItemImportWithoutItsFileKeepsTheItems()
         {

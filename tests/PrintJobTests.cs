@@ -28,7 +28,7 @@ namespace QuasaRio.Tests
             return app.Do("wait 0.2");
         }
 
-        // Job 38: under SOAP (the stock config) the action that loads the printers, which the stock print list
+        // Under SOAP (the stock config) the action that loads the printers, which the stock print list
         // runs before it prints, fills CsPrinter from the server's getPrinter.
         [Fact]
         public void PrintersAreLoadedOverSoap()
@@ -45,7 +45,7 @@ namespace QuasaRio.Tests
             Assert.Equal("Label printer hall 1", DataAccess.Get<CsPrinter>("wsId = '821'").Name);
         }
 
-        // Job 39: the stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
+        // The stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
         // paired Bluetooth printer and sends it the receipt of the captured shipments; the printer writes what it got to a file.
         [Fact]
         public void ReceiptReachesTheBluetoothPrinter()
@@ -78,7 +78,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 39: ElvoTra's parking receipt, sent to the paired Bluetooth printer, carries the car brand and colour typed
+        // ElvoTra's parking receipt, sent to the paired Bluetooth printer, carries the car brand and colour typed
         // into the page's fields under its "Marke" and "Farbe" headings.
         [Fact]
         public void ParkingReceiptCarriesTheTypedCarBrandAndColour()

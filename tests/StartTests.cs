@@ -56,7 +56,7 @@ namespace QuasaRio.Tests
             Assert.False(SmartUtilLicense.IsLicensed(licensed.PluginConfig.GetLicenseId()));
         }
 
-        // Job 8: Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
+        // Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
         // (the user the login stored) and restarts the app. The restart ends the process (the launcher starts it again), so
         // the job runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
         [Fact]
@@ -104,7 +104,7 @@ namespace QuasaRio.Tests
                 Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from CsUser"));
         }
 
-        // Job 6: an offline licence file for this device in the layout the app writes (deviceSerial + deviceId,
+        // An offline licence file for this device in the layout the app writes (deviceSerial + deviceId,
         // pluginId + productId) is read as InitApp reads it at start, without an error; its wrong unlock key licenses nothing.
         [Fact]
         public void OfflineLicenceFileInTheAppsLayoutWithAWrongUnlockKeyLicensesNothing()
@@ -125,7 +125,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 9: with login mode None the login page (the default one, and the one generated for MaterialDesignV2) shows
+        // With login mode None the login page (the default one, and the one generated for MaterialDesignV2) shows
         // only its button, and the button goes on to the main menu with no user (the page is opened anew, as after a start,
         // once the mode is set; then the default page again with the mode restored).
         [Theory]
@@ -154,7 +154,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 9: a start with "remember the username" on and a login mode whose login page builds no input fields
+        // A start with "remember the username" on and a login mode whose login page builds no input fields
         // (Token on the default page, Skip on the one generated for MaterialDesignV2) goes on to the main menu. The start
         // runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
         [Theory]

@@ -69,7 +69,7 @@ namespace QuasaRio.Tests
             Assert.Same(first, HostConsole.FrontActivity);
         }
 
-        // Job 4: Licence online, then with a pool number: the licence server stand-in refuses, the app shows it and
+        // Licence online, then with a pool number: the licence server stand-in refuses, the app shows it and
         // licenses nothing.
         [Fact]
         public void LicenceOnlineWithPoolNumberIsRefused()
@@ -88,7 +88,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 5: Licence manually with a key of the registered product and a wrong unlock code: refused with a
+        // Licence manually with a key of the registered product and a wrong unlock code: refused with a
         // message, the unlock field turns red, nothing licensed.
         [Fact]
         public void LicenceManuallyRefusesAWrongUnlockCode()
@@ -107,7 +107,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 8: the ResetDatabases action (page "Startseite" of the base plugin) asks, then empties the databases.
+        // The ResetDatabases action (page "Startseite" of the base plugin) asks, then empties the databases.
         [Fact]
         public void ResetDatabasesEmptiesCapturesAndMasterdata()
         {
@@ -122,7 +122,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 10: a config with client and store selection on the login page (its flags and tables set here as InitApp
+        // A config with client and store selection on the login page (its flags and tables set here as InitApp
         // would, on a login page opened anew): the page syncs the clients from the server into its combobox, the store
         // sync fills the store list, and logging in with a picked store stores it in pref Storage.
         [Fact]
@@ -161,7 +161,7 @@ namespace QuasaRio.Tests
             Assert.DoesNotContain("Mandant", app.Screen);
         }
 
-        // Job 12: Logout asks first; No keeps the main menu, Yes shows the login page.
+        // Logout asks first; No keeps the main menu, Yes shows the login page.
         [Fact]
         public void LogoutAsksAndReturnsToTheLoginPage()
         {
@@ -176,7 +176,7 @@ namespace QuasaRio.Tests
             Assert.Contains("\"Anmelden\"", s);
         }
 
-        // Job 12: with LogoutActionListId (a project action list, set here in memory) the main menu, which has no page of
+        // With LogoutActionListId (a project action list, set here in memory) the main menu, which has no page of
         // its own, runs that list on logout before the login page shows: the list fills the printers from the server.
         [Fact]
         public void LogoutRunsTheProjectsLogoutList()
@@ -201,7 +201,7 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Job 12: automatic login (config UseAutoLogin9000User, set here in memory): the login page, opened anew, logs
+        // Automatic login (config UseAutoLogin9000User, set here in memory): the login page, opened anew, logs
         // the app's own user in through the web service and shows the main menu without any input.
         [Fact]
         public void AutoLoginOpensTheMainMenuWithoutInput()
@@ -224,7 +224,7 @@ namespace QuasaRio.Tests
             CloseLoginPage(first);
         }
 
-        // Job 13: the Info node opens its submenu, whose Back returns to the top menu.
+        // The Info node opens its submenu, whose Back returns to the top menu.
         [Fact]
         public void InfoSubmenuOpensAndGoesBack()
         {
@@ -238,7 +238,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 16: SetAutoMenuPath on a base-plugin page stores "1.100"; after the next login that page opens directly;
+        // SetAutoMenuPath on a base-plugin page stores "1.100"; after the next login that page opens directly;
         // ResetAutoMenuPath clears it.
         [Fact]
         public void AutoMenuPathReopensThePageAfterLogin()
@@ -254,7 +254,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 17: menu nodes with ActivityTypeName open their activity: the imprint (web view) and the settings.
+        // Menu nodes with ActivityTypeName open their activity: the imprint (web view) and the settings.
         [Fact]
         public void MenuNodesOpenTheirActivities()
         {
@@ -267,7 +267,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 37: Data > Delete opens the central delete page (UseCentralDataDeleteMenu, its default); deleting the
+        // Data > Delete opens the central delete page (UseCentralDataDeleteMenu, its default); deleting the
         // checked module's captures asks, then empties the table.
         [Fact]
         public void DeleteLocalDataEmptiesTheCaptures()
@@ -285,7 +285,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 40: Settings > Webservice: a changed timeout is stored, and "test connection" reaches the server stand-in.
+        // Settings > Webservice: a changed timeout is stored, and "test connection" reaches the server stand-in.
         [Fact]
         public void SettingsStoreAValueAndTestTheConnection()
         {
@@ -301,7 +301,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 42: the options menu's Info dialog shows the device state and version; the bug report screen opens
+        // The options menu's Info dialog shows the device state and version; the bug report screen opens
         // from the Info submenu with its description and data check boxes.
         [Fact]
         public void InfoDialogAndBugReportScreenOpen()
@@ -317,7 +317,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 31: Daten > "Daten importieren" with DataImportActionListId (a project action list, set here in memory) runs
+        // Daten > "Daten importieren" with DataImportActionListId (a project action list, set here in memory) runs
         // that list on the data menu, which has no page of its own: the list fills the printers from the server.
         [Fact]
         public void DataMenuImportRunsTheImportActionList()
@@ -342,7 +342,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 40: with a settings password (authPrefsMode Password, stored as the settings store it), the main menu's
+        // With a settings password (authPrefsMode Password, stored as the settings store it), the main menu's
         // "Einstellungen" node asks for it as the options menu does: a wrong one is refused, the right one opens the settings.
         [Fact]
         public void SettingsNodeAsksForTheSettingsPassword()
@@ -369,7 +369,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 31: Daten > "Daten importieren" without an import action list and with the import mode Both (set here in
+        // Daten > "Daten importieren" without an import action list and with the import mode Both (set here in
         // memory) downloads the master data database over HTTP behind a progress dialog that cannot be cancelled; when
         // the download has ended (here it fails: the server stand-in has no such file) the dialog is closed again.
         [Fact]
@@ -394,7 +394,7 @@ namespace QuasaRio.Tests
             Leave();
         }
 
-        // Job 13: a menu node whose page cannot be opened (the Info submenu's "Startseite" pointed here, in memory, at a
+        // A menu node whose page cannot be opened (the Info submenu's "Startseite" pointed here, in memory, at a
         // page the plugin does not have) shows the error instead of doing nothing.
         [Fact]
         public void MenuNodeThatCannotOpenItsPageShowsTheError()

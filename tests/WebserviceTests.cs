@@ -25,7 +25,7 @@ namespace QuasaRio.Tests
             this.app = app;
         }
 
-        // Jobs 9, 24, 25 over SOAP: StandardInfo.login refuses a wrong password with a SOAP fault and accepts demo/demo,
+        // Over SOAP: StandardInfo.login refuses a wrong password with a SOAP fault and accepts demo/demo,
         // getPicklistOrdersByFiltersOrderedByPriority fills the order tables, setPicklist sends a capture of P-2001.
         [Fact]
         public void SoapLogsInDownloadsPicklistOrdersAndSendsAPicklist()
@@ -35,7 +35,7 @@ namespace QuasaRio.Tests
             RoundTrip(EWebservice.SOAP, new WsUpdateLocalPicklistOrdersByFiltersOrderedByPriority(), 7);
         }
 
-        // Jobs 9, 24, 25 over REST: login answers a wrong password with the error envelope's code, POST
+        // Over REST: login answers a wrong password with the error envelope's code, POST
         // /PicklistOrder/byFilters fills the order tables, POST /Picklist sends a capture of P-2001.
         [Fact]
         public void RestLogsInDownloadsPicklistOrdersAndSendsAPicklist()
