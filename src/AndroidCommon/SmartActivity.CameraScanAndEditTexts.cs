@@ -165,7 +165,7 @@ namespace AndroidCommon
 
             // Give control to Google app to ask for speech and get back
             // the speech in text format.
-            StartActivityForResult(intent, 2);
+            StartActivityForResult(intent, SPEECH_RECOGNITION_DIALOG_REQUEST_CODE);
         }
 
         public void InitAutoComplete(SControlIO scIO, AutoCompleteTextView control)

@@ -614,10 +614,10 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm, IDialogInter
     {
         switch (requestCode)
         {
-            case 1:
+            case (int)RequestCodes.EnableBtRequest:
                 EnableBtRequested = true;
                 break;
-            case 2:
+            case SPEECH_RECOGNITION_DIALOG_REQUEST_CODE:
                 // Request code 2 is speech recognition. Spaces are removed from the best match
                 // before it is used as input.
                 if (resultCode == Result.Ok)
