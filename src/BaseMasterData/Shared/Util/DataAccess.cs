@@ -436,22 +436,22 @@ namespace BaseMasterData.Shared.Util
     {
       // With allowLanguageCodeNull, rows with no language code act as a fallback. Because of LIMIT
       // 1 without ORDER BY, which of the matching rows wins is not fixed.
-      string str1 = allowLanguageCodeNull ? "(languageCode = ? OR languageCode IS NULL)" : "languageCode = ?";
-      string query = "SELECT langValue FROM cslanguage WHERE langKey = ? AND " + str1 + " LIMIT 1";
+      string languageCondition = allowLanguageCodeNull ? "(languageCode = ? OR languageCode IS NULL)" : "languageCode = ?";
+      string query = "SELECT langValue FROM cslanguage WHERE langKey = ? AND " + languageCondition + " LIMIT 1";
       SQLiteConnection connectionByDatabase = GetConnectionByDatabase(!useCoreLanguageDb ? EDatabase.LanguageProject : EDatabase.LanguageCore);
       CsLanguage csLanguage = connectionByDatabase?.Query<CsLanguage>(query, langKey, languageCode).FirstOrDefault();
-      string str2;
+      string overwriteValue;
       // An overwrite value, when present, takes precedence over langValue. If no row matches, or
       // the language connection is not open, the result is null.
       if (csLanguage != null)
       {
-        str2 = csLanguage.LangOverwriteValue;
-        if (str2 == null)
+        overwriteValue = csLanguage.LangOverwriteValue;
+        if (overwriteValue == null)
           return csLanguage.LangValue;
       }
       else
-        str2 = null;
-      return str2;
+        overwriteValue = null;
+      return overwriteValue;
     }
 
     public static List<CsLanguage> GetAllLanguages(string where, string orderBy)
@@ -516,9 +516,8 @@ namespace BaseMasterData.Shared.Util
       if (userByWsIdAndPassword != null)
       {
         int? roleId = userByWsIdAndPassword.RoleId;
-        int num = 0;
         // The role is loaded only for a RoleId that has a value and is greater than 0.
-        if (roleId.GetValueOrDefault() > num & roleId.HasValue)
+        if (roleId.GetValueOrDefault() > 0 & roleId.HasValue)
         {
           userByWsIdAndPassword.UserRole = Get<CsUserRole>($"id = {userByWsIdAndPassword.RoleId}");
           if (userByWsIdAndPassword.UserRole != null)
@@ -548,7 +547,7 @@ namespace BaseMasterData.Shared.Util
       MappingTable mappingTable = SmartUtil.GetMappingTable(type);
       if (SmartUtil.GetProperty(type, mappingTable.Position) == null)
         return -1;
-      int num;
+      int maxPosition;
       try
       {
         if (UseExecuteScalarForSQLite)
@@ -556,20 +555,20 @@ namespace BaseMasterData.Shared.Util
           string query = "SELECT MAX (" + mappingTable.Position + ") FROM " + type.Name + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where);
           // Exists is checked first so that MAX over zero rows, which yields NULL, is not read as
           // an int.
-          num = !Exists(type, where) ? 0 : ExecuteScalar<int>(type, query);
+          maxPosition = !Exists(type, where) ? 0 : ExecuteScalar<int>(type, query);
         }
         else
         {
           string query = "SELECT " + mappingTable.Position + " FROM " + type.Name + " WHERE " + mappingTable.Position + " = (SELECT MAX(" + mappingTable.Position + ") FROM " + type.Name + (where != null ? " WHERE " + where : "") + ")";
           List<SDataClass> sdataClassList = SendSQL(type, query);
-          num = sdataClassList.Count == 0 ? 0 : sdataClassList[0].Get<int>(mappingTable.Position);
+          maxPosition = sdataClassList.Count == 0 ? 0 : sdataClassList[0].Get<int>(mappingTable.Position);
         }
       }
       catch
       {
-        num = 0;
+        maxPosition = 0;
       }
-      return num;
+      return maxPosition;
     }
 
     public static double Sum(Type type, string where, string sumColumn)
@@ -644,16 +643,14 @@ namespace BaseMasterData.Shared.Util
       MappingTable mappingTable = SmartUtil.GetMappingTable(type);
       if (!SmartUtil.HasProperty(type, mappingTable.AcquisitionTime) || !SmartUtil.HasProperty(type, mappingTable.Position))
         return;
-      int num = 1;
+      int nextPosition = 1;
       string query = "SELECT id, position FROM " + type.Name + (where != null ? " WHERE " + where : "") + " ORDER BY " + mappingTable.AcquisitionTime + " ASC";
       foreach (SDataClass sdataClass in SendSQL(type, query))
       {
-        int? nullable1 = sdataClass.Get<int?>(mappingTable.Position);
-        int num1 = num++;
-        int? nullable2 = nullable1;
-        int num2 = num1;
-        if (!(nullable2.GetValueOrDefault() == num2 & nullable2.HasValue))
-          SendSqlWithoutResult(type, $"UPDATE {type.Name} SET position = {num1} WHERE id = {sdataClass.Id}");
+        int? currentPosition = sdataClass.Get<int?>(mappingTable.Position);
+        int position = nextPosition++;
+        if (currentPosition != position)
+          SendSqlWithoutResult(type, $"UPDATE {type.Name} SET position = {position} WHERE id = {sdataClass.Id}");
       }
     }
 
@@ -664,22 +661,22 @@ namespace BaseMasterData.Shared.Util
     public static void Insert(SDataClass o, EDatabase? database = null)
     {
       SQLiteConnection sqLiteConnection = !database.HasValue ? GetConnectionByTableType(o.GetType()) : GetConnectionByDatabase(database.Value);
-      sqLiteConnection.Insert((object) o);
-      LogUtil.WriteDebugToLog(string.Format("SQL: Insert into table {0}, id = {1}", (object) o.GetType().Name, (object) o.Id));
+      sqLiteConnection.Insert(o);
+      LogUtil.WriteDebugToLog(string.Format("SQL: Insert into table {0}, id = {1}", o.GetType().Name, o.Id));
     }
 
     public static void Update(SDataClass o)
     {
       SQLiteConnection connectionByTableType = GetConnectionByTableType(o.GetType());
-      connectionByTableType.Update((object) o);
-      LogUtil.WriteDebugToLog(string.Format("SQL: Update table {0}, id = {1}", (object) o.GetType().Name, (object) o.Id));
+      connectionByTableType.Update(o);
+      LogUtil.WriteDebugToLog(string.Format("SQL: Update table {0}, id = {1}", o.GetType().Name, o.Id));
     }
 
     public static void Delete(SDataClass o)
     {
       SQLiteConnection connectionByTableType = GetConnectionByTableType(o.GetType());
-      connectionByTableType.Delete((object) o);
-      LogUtil.WriteDebugToLog(string.Format("SQL: Delete table {0}, id = {1}", (object) o.GetType().Name, (object) o.Id));
+      connectionByTableType.Delete(o);
+      LogUtil.WriteDebugToLog(string.Format("SQL: Delete table {0}, id = {1}", o.GetType().Name, o.Id));
     }
 
     /// <summary>
@@ -748,8 +745,8 @@ namespace BaseMasterData.Shared.Util
     {
       LogUtil.WriteDebugToLog("SendSQL: " + query);
       Stopwatch stopwatch = Stopwatch.StartNew();
-      int num = !database.HasValue ? GetConnectionByTableType(tableType).Execute(query) : GetConnectionByDatabase(database.Value).Execute(query);
-      LogUtil.WriteDebugToLog(string.Format("SQL executed in {0}ms, rows affected: {1}", (object) stopwatch.ElapsedMilliseconds, (object) num));
+      int rowsAffected = !database.HasValue ? GetConnectionByTableType(tableType).Execute(query) : GetConnectionByDatabase(database.Value).Execute(query);
+      LogUtil.WriteDebugToLog(string.Format("SQL executed in {0}ms, rows affected: {1}", stopwatch.ElapsedMilliseconds, rowsAffected));
     }
 
     public static void Vacuum(EDatabase? database = null)
@@ -767,24 +764,24 @@ namespace BaseMasterData.Shared.Util
     /// </summary>
     private static string ChangeOrderByToCaseInsensitive(Type tableType, string orderBy)
     {
-      string[] strArray = orderBy.Split(new char[1]{ ',' }, StringSplitOptions.RemoveEmptyEntries);
-      for (int index = 0; index < strArray.Length; ++index)
+      string[] terms = orderBy.Split(new char[1]{ ',' }, StringSplitOptions.RemoveEmptyEntries);
+      for (int index = 0; index < terms.Length; ++index)
       {
-        string str1 = strArray[index].Trim();
-        if (str1.IndexOf("COLLATE NOCASE", StringComparison.CurrentCultureIgnoreCase) == -1)
+        string term = terms[index].Trim();
+        if (term.IndexOf("COLLATE NOCASE", StringComparison.CurrentCultureIgnoreCase) == -1)
         {
           // The direction is read only from a trailing "DESC". Anything else, including an
           // explicit "ASC" or no direction at all, becomes ASC.
-          string str2 = str1.EndsWith("DESC") ? "DESC" : "ASC";
+          string direction = term.EndsWith("DESC") ? "DESC" : "ASC";
           // The column name is the text before the first space. For example, "name DESC" gives
           // "name". A term with no space is used whole.
-          string str3 = str1.IndexOf(' ') > 0 ? str1.Remove(str1.IndexOf(' ')) : str1;
-          PropertyInfo property = SmartUtil.GetProperty(tableType, str3);
+          string columnName = term.IndexOf(' ') > 0 ? term.Remove(term.IndexOf(' ')) : term;
+          PropertyInfo property = SmartUtil.GetProperty(tableType, columnName);
           if (!(property == null) && !(property.PropertyType != typeof (string)))
-            strArray[index] = str3 + " COLLATE NOCASE " + str2;
+            terms[index] = columnName + " COLLATE NOCASE " + direction;
         }
       }
-      return string.Join(",", strArray);
+      return string.Join(",", terms);
     }
 
     public static bool HasUserRight(string wsId, string userRight)
