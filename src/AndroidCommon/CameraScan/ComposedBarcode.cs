@@ -65,7 +65,7 @@ namespace AndroidCommon.CameraScan
 
             foreach (var part in this.ComposedBarcodeParts)
             {
-                var flag = false;
+                var partMatched = false;
 
                 // Takes the first unconsumed barcode that matches, in part order; an earlier part
                 // may claim a barcode a later part needed, causing a failed match.
@@ -85,12 +85,12 @@ namespace AndroidCommon.CameraScan
                         // its symbology.
                         barcodeDataList.RemoveAt(i);
                         symbologyTypeList.RemoveAt(i);
-                        flag = true;
+                        partMatched = true;
                         break;
                     }
                 }
 
-                if (!flag)
+                if (!partMatched)
                 {
                     resultBarcode = "";
                     return false;

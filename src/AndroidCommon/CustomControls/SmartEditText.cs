@@ -221,12 +221,12 @@ namespace AndroidCommon.CustomControls
 
 		public void Update()
 		{
-			var array = GetCompoundDrawables();
+			var drawables = GetCompoundDrawables();
 
 			if (isEditable)
 			{
 				// A right-hand drawable already set (e.g. from XML) is reused as the clear icon.
-				xD = array[2];
+				xD = drawables[2];
 
 				if ((int)Android.OS.Build.VERSION.SdkInt >= 21)
 				{
@@ -253,7 +253,7 @@ namespace AndroidCommon.CustomControls
 				xD = null;
 			}
 
-			SetCompoundDrawables(array[0], array[1], xD, array[3]);
+			SetCompoundDrawables(drawables[0], drawables[1], xD, drawables[3]);
 
 			if (!isEditable)
 			{
@@ -315,8 +315,8 @@ namespace AndroidCommon.CustomControls
 			GetGlobalVisibleRect(rect);
 			// A touch counts as a hit on the clear icon when its x offset from the view's left
 			// edge lies inside the icon width next to the right padding. Only ACTION_DOWN clears.
-			var flag = e.RawX - rect.Left > Width - PaddingRight - xD.IntrinsicWidth;
-			if (!flag || e.Action != MotionEventActions.Down)
+			var touchesClearIcon = e.RawX - rect.Left > Width - PaddingRight - xD.IntrinsicWidth;
+			if (!touchesClearIcon || e.Action != MotionEventActions.Down)
 			{
 				return base.OnTouchEvent(e);
 			}

@@ -189,10 +189,10 @@ namespace BaseMasterData.Shared.SmartClasses {
 		/// plugin's item table.
 		/// </summary>
 		public string GetLabelWithDataIndicator() {
-			bool flag = false;
+			bool hasData = false;
 			if (!string.IsNullOrEmpty(CustomDataIndicatorReplacingString)) {
 				string condition = SmartUtil.ReplacePlaceholdersWithValues(CustomDataIndicatorReplacingString);
-				flag = SmartUtil.EvaluateConditionString(condition);
+				hasData = SmartUtil.EvaluateConditionString(condition);
 			} else {
 				if (PluginId > 0) {
 					SmartPluginConfig smartPluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find((SmartPluginConfig x) => x.Id == PluginId);
@@ -202,15 +202,15 @@ namespace BaseMasterData.Shared.SmartClasses {
 					if (ModuleId > 0) {
 						condition2 += $" AND moduleId = {ModuleId}";
 					}
-					flag = DataAccess.Exists(smartPluginConfig.ItemTableType, condition2);
+					hasData = DataAccess.Exists(smartPluginConfig.ItemTableType, condition2);
 				}
 			}
 			string text = SmartUtil.Translate(Label);
 			// Indicator and label are joined by one space, e.g. "* Orders" or "Orders *".
-			if (flag && !PutDataIndicatorToRightSide) {
+			if (hasData && !PutDataIndicatorToRightSide) {
 				return DataIndicator + " " + text;
 			}
-			if (flag && PutDataIndicatorToRightSide) {
+			if (hasData && PutDataIndicatorToRightSide) {
 				return text + " " + DataIndicator;
 			}
 			return text;

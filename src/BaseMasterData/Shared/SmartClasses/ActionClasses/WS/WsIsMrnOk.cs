@@ -18,8 +18,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
             var mrn = SmartUtil.ReplacePlaceholdersWithValues(Mrn);
             // The two out flags come from the service call. The result is true only when both are
             // true.
-            SmartUtilWsSOAP.GetWsTransportManagement(false).isMrnOk(SmartUtilWsSOAP.TransportLoginUser, mrn, out var b1, out var b2);
-            return b1 && b2;
+            SmartUtilWsSOAP.GetWsTransportManagement(false).isMrnOk(SmartUtilWsSOAP.TransportLoginUser, mrn, out var isOk, out var isOkSpecified);
+            return isOk && isOkSpecified;
         }
 	}
 }
