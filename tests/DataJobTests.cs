@@ -345,7 +345,6 @@ namespace QuasaRio.Tests
             app.Do("key back");
             app.Do("key back");
         }
-    
 
         // For an inventory recount plugin, the send of a plugin's captures from the data menu (or the
         // background sending), WsSendLocalCurrentCapture with the plugin's capture table, sends its recount capture
