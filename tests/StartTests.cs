@@ -56,13 +56,10 @@ namespace QuasaRio.Tests
             Assert.False(SmartUtilLicense.IsLicensed(licensed.PluginConfig.GetLicenseId()));
         }
 
-        // Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
-        // (the user the login stored) and restarts the app. The restart ends the process (the launcher starts it again), so
-        // the job runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
-        [Fact]
-        public void ResetDatabasesEntryAsksResetsAndRestarts()
+        /// <summary>Runs the script in a launcher of its own, on a copy of the app's folder with the changed config and a
+        /// fresh data root (in dir) whose settings point at this server stand-in; gives the console's output.</summary>
+        private string LaunchCopy(string dir, Action<JObject> changeConfig, string script, params (string, string)[] extraSettings)
         {
-            var dir = Path.Combine(app.DataRoot, "reset-job");
             foreach (var file in Directory.GetFiles(HostConsole.AppDir, "*", SearchOption.AllDirectories).Where(f => f.Contains("/Assets/") || f.Contains("/Resources/")))
             {
                 var copy = Path.Combine(dir, "app", file.Substring(HostConsole.AppDir.Length + 1));
@@ -72,29 +69,39 @@ namespace QuasaRio.Tests
             File.Copy(Path.Combine(HostConsole.AppDir, "AndroidManifest.xml"), Path.Combine(dir, "app", "AndroidManifest.xml"));
             var configFile = Path.Combine(dir, "app", "Assets", "ProjectConfig.json");
             var config = JObject.Parse(File.ReadAllText(configFile));
-            ((JArray)config["PreferenceCategories"][0]["Entries"]).Insert(0, new JObject { ["$type"] = "SPreferenceEntryResetDatabases", ["Position"] = 0 });
+            changeConfig(config);
             File.WriteAllText(configFile, config.ToString());
             var prefs = Path.Combine(dir, "data", "shared_prefs", HostConsole.Manifest.PackageName + "_preferences.xml");
             Directory.CreateDirectory(Path.GetDirectoryName(prefs));
             var settings = new[] { ("wsIpAddress", "http://127.0.0.1"), ("wsPort", app.Port.ToString()), ("httpIpAddress", "http://127.0.0.1"), ("httpPort", app.Port.ToString()),
-                ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt") };
+                ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt") }.Concat(extraSettings);
             new XDocument(new XElement("map", settings.Select(v => new XElement("string", new XAttribute("name", v.Item1), v.Item2)))).Save(prefs);
-            // login, logout, the login page's menu -> Einstellungen, the entry (row 1), "Ja"; the app restarts on its login page
-            File.WriteAllText(Path.Combine(dir, "script"), "type 4 demo\ntype 6 demo\ntap 7\nkey back\nanswer Ja\nmenu\ntap 10\nrow 2 1\nanswer Ja\nwait 10\n");
+            File.WriteAllText(Path.Combine(dir, "script"), script);
 
             var launcher = Directory.GetFiles(Path.Combine(HostConsole.AppDir, "..", "stubs", "Launcher", "bin"), "QuasaRio.Launcher.exe", SearchOption.AllDirectories).First();
             var psi = new ProcessStartInfo("mono", "\"" + launcher + "\" \"" + Path.Combine(dir, "script") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["QUASARIO_APP_DIR"] = Path.Combine(dir, "app");
             psi.EnvironmentVariables["QUASARIO_DATA_ROOT"] = Path.Combine(dir, "data");
-            string screen;
             using (var launched = Process.Start(psi))
             {
                 launched.StandardError.ReadToEndAsync();
                 var output = launched.StandardOutput.ReadToEndAsync();
                 if (!launched.WaitForExit(90000)) launched.Kill();
-                screen = output.Result;
                 Assert.Equal(0, launched.ExitCode);
+                return output.Result;
             }
+        }
+
+        // Settings -> "Datenbanken zurücksetzen" (in a config that adds the entry) asks, empties the databases
+        // (the user the login stored) and restarts the app. The restart ends the process (the launcher starts it again), so
+        // the job runs in a launcher of its own, on a copy of the app's folder and a fresh data root, against this server stand-in.
+        [Fact]
+        public void ResetDatabasesEntryAsksResetsAndRestarts()
+        {
+            var dir = Path.Combine(app.DataRoot, "reset-job");
+            // login, logout, the login page's menu -> Einstellungen, the entry (row 1), "Ja"; the app restarts on its login page
+            var screen = LaunchCopy(dir, config => ((JArray)config["PreferenceCategories"][0]["Entries"]).Insert(0, new JObject { ["$type"] = "SPreferenceEntryResetDatabases", ["Position"] = 0 }),
+                "type 4 demo\ntype 6 demo\ntap 7\nkey back\nanswer Ja\nmenu\ntap 10\nrow 2 1\nanswer Ja\nwait 10\n");
 
             Assert.Contains("\"Abmelden\"", screen);
             Assert.Contains(SmartUtil.Translate("lang:questionReallyResetDatabases"), screen);
@@ -162,39 +169,11 @@ namespace QuasaRio.Tests
         [InlineData("Skip", "MaterialDesignV2")]
         public void StartWithRememberedUsernameAndNoLoginFieldsReachesTheMainMenu(string mode, string design)
         {
-            var dir = Path.Combine(app.DataRoot, "login-" + mode);
-            foreach (var file in Directory.GetFiles(HostConsole.AppDir, "*", SearchOption.AllDirectories).Where(f => f.Contains("/Assets/") || f.Contains("/Resources/")))
+            var screen = LaunchCopy(Path.Combine(app.DataRoot, "login-" + mode), config =>
             {
-                var copy = Path.Combine(dir, "app", file.Substring(HostConsole.AppDir.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                File.Copy(file, copy);
-            }
-            File.Copy(Path.Combine(HostConsole.AppDir, "AndroidManifest.xml"), Path.Combine(dir, "app", "AndroidManifest.xml"));
-            var configFile = Path.Combine(dir, "app", "Assets", "ProjectConfig.json");
-            var config = JObject.Parse(File.ReadAllText(configFile));
-            config["RememberLoginUsernameOnLoginPage"] = true;
-            config["AppDesign"] = design;
-            File.WriteAllText(configFile, config.ToString());
-            var prefs = Path.Combine(dir, "data", "shared_prefs", HostConsole.Manifest.PackageName + "_preferences.xml");
-            Directory.CreateDirectory(Path.GetDirectoryName(prefs));
-            var settings = new[] { ("wsIpAddress", "http://127.0.0.1"), ("wsPort", app.Port.ToString()), ("httpIpAddress", "http://127.0.0.1"), ("httpPort", app.Port.ToString()),
-                ("appLicencePath", app.Server.BaseUrl + "/licence/activation"), ("appUpdatePath", app.Server.BaseUrl + "/update/versions.txt"), ("authLoginMode", mode) };
-            new XDocument(new XElement("map", settings.Select(v => new XElement("string", new XAttribute("name", v.Item1), v.Item2)))).Save(prefs);
-            File.WriteAllText(Path.Combine(dir, "script"), "wait 5\n");
-
-            var launcher = Directory.GetFiles(Path.Combine(HostConsole.AppDir, "..", "stubs", "Launcher", "bin"), "QuasaRio.Launcher.exe", SearchOption.AllDirectories).First();
-            var psi = new ProcessStartInfo("mono", "\"" + launcher + "\" \"" + Path.Combine(dir, "script") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            psi.EnvironmentVariables["QUASARIO_APP_DIR"] = Path.Combine(dir, "app");
-            psi.EnvironmentVariables["QUASARIO_DATA_ROOT"] = Path.Combine(dir, "data");
-            string screen;
-            using (var launched = Process.Start(psi))
-            {
-                launched.StandardError.ReadToEndAsync();
-                var output = launched.StandardOutput.ReadToEndAsync();
-                if (!launched.WaitForExit(90000)) launched.Kill();
-                screen = output.Result;
-                Assert.Equal(0, launched.ExitCode);
-            }
+                config["RememberLoginUsernameOnLoginPage"] = true;
+                config["AppDesign"] = design;
+            }, "wait 5\n", ("authLoginMode", mode));
 
             Assert.DoesNotContain("FATAL EXCEPTION", screen);
             Assert.Contains("\"" + SmartUtil.Translate(SmartUtil.ProjectConfig.MainMenuNodes.First(x => x.IsCurrentlyVisible()).Label) + "\"", screen.Substring(screen.LastIndexOf("> wait 5")));
