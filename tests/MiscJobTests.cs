@@ -189,37 +189,14 @@ namespace QuasaRio.Tests
         }
 
         // Export mode Email: Daten > exportieren (ExportToEmail) hands the mail app the CSV of the captured
-        // rows (plugins without an item image table add no pictures).
+        // rows (plugins without an item image table add no pictures); a row whose first export column is empty keeps
+        // its separator, so it has as many values as the header.
         [Fact]
         public void DataMenuHandsTheMailAppTheCsvExport()
         {
             var capture = new CsInventory { Processed = true };
             DataAccess.Insert(capture);
             DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-2206", Quantity = 6, Processed = true });
-            var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType);
-            (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = (EExportMode.Email, EExportType.CSV);
-            try
-            {
-                Tap(Tap(Tap(app.LoginAsDemo(), "Daten"), "exportieren"), "] item \"Senden");
-                app.Do("answer Ja");
-                var file = System.Text.RegularExpressions.Regex.Match(Settled(), "extra.STREAM: file://(/\\S+\\.csv)").Groups[1].Value;
-                Assert.Contains("A-2206", File.ReadAllText(file));
-            }
-            finally
-            {
-                (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType) = before;
-                app.ToLoginPage();
-            }
-        }
-
-        // Export columns: a row whose first export column is empty keeps its separator, so the e-mail export's
-        // CSV row has as many values as the header.
-        [Fact]
-        public void CsvExportKeepsTheColumnsOfARowWithAnEmptyFirstValue()
-        {
-            var capture = new CsInventory { Processed = true };
-            DataAccess.Insert(capture);
-            DataAccess.Insert(new CsInventoryItem { CaptureId = capture.Id, Articleno = "A-2207", Quantity = 3, Processed = true });
             var menu = app.LoginAsDemo();
             var plugins = SmartUtil.ProjectConfig.PluginConfigs.Where(x => x.ItemTableType == typeof(CsInventoryItem)).ToList();
             var before = (SmartUtil.ProjectConfig.ExportMode, SmartUtil.ProjectConfig.ExportType, plugins.Select(x => x.ExportColumnsItems).ToList());
@@ -230,8 +207,8 @@ namespace QuasaRio.Tests
                 Tap(Tap(Tap(menu, "Daten"), "exportieren"), "] item \"Senden");
                 app.Do("answer Ja");
                 var file = System.Text.RegularExpressions.Regex.Match(Settled(), "extra.STREAM: file://(/\\S+\\.csv)").Groups[1].Value;
-                var row = File.ReadAllLines(file).Single(x => x.Contains("A-2207"));
-                Assert.Equal(new[] { "", "A-2207", "3" }, row.Trim('\r').Split(';').Select(x => x.Trim('"')));
+                var row = File.ReadAllLines(file).Single(x => x.Contains("A-2206"));
+                Assert.Equal(new[] { "", "A-2206", "6" }, row.Trim('\r').Split(';').Select(x => x.Trim('"')));
             }
             finally
             {
