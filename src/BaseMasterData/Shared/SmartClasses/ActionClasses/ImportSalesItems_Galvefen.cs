@@ -10,8 +10,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
     public class ImportSalesItems_Galvefen : IBaseSAction
     {
         /// <summary>
-        /// Syncs the sales items to the CSV file. Known article numbers are kept unchanged, new
-        /// ones are inserted, and those missing from the file are deleted.
+        /// Syncs the sales items to the CSV file when it exists. Known article numbers are kept
+        /// unchanged, new ones are inserted, and those missing from the file are deleted.
         /// </summary>
         public override bool Perform()
         {

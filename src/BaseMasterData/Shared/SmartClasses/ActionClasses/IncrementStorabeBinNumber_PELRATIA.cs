@@ -9,8 +9,8 @@ using System.Linq;
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
-    /// Takes the scanned storage bin input, raises its second part by one and writes hall plus
-    /// counter back as the new input.
+    /// Takes the scanned storage bin input, moves its second part one step away from zero and
+    /// writes hall plus counter back as the new input.
     /// </summary>
     [Serializable]
     public class IncrementStorabeBinNumber_PELRATIA : IBaseSAction

@@ -132,9 +132,9 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 //results in default, determined by current item
                 else
                 {
-                    // With capture off and no proposals, the bin comes from the order item's
-                    // location id or from the configured default id, and either missing one
-                    // throws.
+                    // With capture off and no proposals or proposal control, the bin comes from
+                    // the order item's location id or from the configured default id, and either
+                    // missing one throws.
                     bool useOrderItemsStorageLocationId = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("useOrderItemsStorageLocationId", false);
                     if (useOrderItemsStorageLocationId)
                     {
