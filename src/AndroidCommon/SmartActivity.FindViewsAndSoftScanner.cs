@@ -121,7 +121,7 @@ namespace AndroidCommon
 
                             // IsLeaving lets the wait end early when the screen is closing.
                             // Without it the loop would keep polling a view that is going away.
-                            if (IsLeaving) // exit endless loop
+                            if (IsLeaving) // exit the wait early
                             {
                                 break;
                             }
@@ -167,7 +167,7 @@ namespace AndroidCommon
                         {
                             Thread.Sleep(10);
 
-                            if (IsLeaving) // exit endless loop
+                            if (IsLeaving) // exit the wait early
                             {
                                 break;
                             }

@@ -30,7 +30,7 @@ namespace AndroidCommon.Activities
 
 		/// <summary>
 		/// The job fields are static, so all menu screens share one instance of each job; null
-		/// means the job has not been started, or was given up on after a stop timeout.
+		/// means the job has not been started, or was stopped or given up on after a timeout.
 		/// </summary>
 		public static BackgroundWsSending BackgroundWsSending;
 		public static BackgroundImport BackgroundImport;

@@ -63,7 +63,7 @@ namespace AndroidCommon.CameraScan {
                 scanSettings.MaxNumberOfCodesPerFrame = 10;
                 // Combined with matrix scan and up to 10 codes per frame, -1 makes the picker
                 // report a code once per session instead of after a timeout. That is why the
-                // handler only looks at NewlyRecognizedCodes.
+                // handler keeps NewlyRecognizedCodes until their batch is handled.
                 scanSettings.CodeDuplicateFilter = -1;
             }
 

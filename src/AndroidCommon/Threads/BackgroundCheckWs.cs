@@ -86,8 +86,8 @@ namespace AndroidCommon.Threads
         }
         
         /// <summary>
-        /// async void: the thread delegate returns at the first await, and the rest of the loop
-        /// goes on as a continuation, so Join in Stop may return before the loop has ended.
+        /// async void: the thread delegate returns at the first await, so Join in Stop may return
+        /// before the loop has ended; the loop ends once Stop or Start replaces its thread.
         /// </summary>
         private async void CheckWsConnected()
         {

@@ -10,8 +10,8 @@ using BaseMasterData.Shared;
 namespace AndroidCommon.Threads
 {
     /// <summary>
-    /// Imports master data in the background, either at a scheduled time of day or at a fixed
-    /// interval, and raises ImportSuccessful after each import.
+    /// Imports master data in the background, at a scheduled time of day or at a fixed
+    /// interval, and raises ImportSuccessful after each successful import.
     /// </summary>
     public class BackgroundImport
     {

@@ -275,9 +275,8 @@ namespace BaseMasterData.Shared.Preferences
                 GetSPreferenceEntryAllowNewStorageLocationProposalViaButton(),
             };
 
-            // Two entries, enabled and mode, are added per product management type in
-            // WarehouseUtil.ProductManagement. The check passes the loop variable on every
-            // iteration. So each type gets its pair only when that type is enabled.
+            // Two entries, enabled and mode, are added for each product management type in
+            // WarehouseUtil.ProductManagement that is enabled for this plugin and module.
             WarehouseUtil.ProductManagement.ForEach( productManagement =>
             {
                 if( WarehouseUtil.IsProductManagementEnabled(
