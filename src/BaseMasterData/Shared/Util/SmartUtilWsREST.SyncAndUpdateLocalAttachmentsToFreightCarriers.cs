@@ -261,7 +261,7 @@ namespace BaseMasterData.Shared.Util {
                         adapter.InvokeProgressChangedEvent(list.Count, 1);
                     }
 
-                    // A short page means the server has no more rows.
+                    // A short page means no more rows or the limit is reached.
                     if (tempList.Count < action.PartLength) {
                         break;
                     }

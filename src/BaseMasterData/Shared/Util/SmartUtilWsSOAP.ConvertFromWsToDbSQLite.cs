@@ -450,9 +450,8 @@ namespace BaseMasterData.Shared.Util
 									case bool boolValue:
 										localObject.Set(prop.Name, boolValue);
 										break;
-									// A double is written only to a double or decimal property. A
-									// double going to any other type is dropped instead of being
-									// converted.
+									// A double is written only to a double, double? or decimal
+									// property; for any other type it is dropped, not converted.
 									case double doubleValue when prop.PropertyType == typeof(double) || prop.PropertyType == typeof(double?):
 										localObject.Set(prop.Name, doubleValue);
 										break;

@@ -202,7 +202,7 @@ namespace BaseMasterData.Shared.Util
             SyncWsListWithLocalDB(action, typeof(CsCustomer), where, new List<object>(customers), !useAfterImportTime, false, progressBarBindingAdapter);
             // HideProgressBar is called even when no bar was shown.
             SmartUtil.CurrentSmartForm.HideProgressBar();
-            // An empty incremental result is fine as long as customers already exist locally.
+            // An empty incremental result is fine if matching customers exist locally.
             if (action.ThrowExceptionOnEmptyResult && customers.Count == 0 && !DataAccess.Exists(typeof(CsCustomer), where))
                 throw new ZalraRixException("lang:errorNoCustomersFound");
             return true;
