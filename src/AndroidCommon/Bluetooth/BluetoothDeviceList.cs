@@ -45,13 +45,7 @@ namespace AndroidCommon.Bluetooth {
 			devicesArrayAdapter = new ArrayAdapter<string>(activity, Resource.Layout.BluetoothDeviceName_MaterialDesign);
 
 			receiver = new Receiver(this);
-			var filter = new IntentFilter(BluetoothDevice.ActionFound);
-			// Both actions use the same receiver instance, which CancelDiscovery unregisters
-			// again.
-			activity.RegisterReceiver(receiver, filter);
-			filter = new IntentFilter(BluetoothAdapter.ActionDiscoveryFinished);
-			activity.RegisterReceiver(receiver, filter);
-			receiverRegistered = true;
+			RegisterDiscoveryReceiver();
 
 			btAdapter = BluetoothAdapter.DefaultAdapter;
 
@@ -109,10 +103,7 @@ namespace AndroidCommon.Bluetooth {
 
 			activity.RunOnUiThread(() => {
 				if (!receiverRegistered) {
-					var showFilter = new IntentFilter(BluetoothDevice.ActionFound);
-					showFilter.AddAction(BluetoothAdapter.ActionDiscoveryFinished);
-					activity.RegisterReceiver(receiver, showFilter);
-					receiverRegistered = true;
+					RegisterDiscoveryReceiver();
 				}
 				alertDialog = alertBuilder.Show();
 				// The listeners are registered in the constructor and again here when needed, and
@@ -125,6 +116,16 @@ namespace AndroidCommon.Bluetooth {
 			});
 
 			return tcs.Task;
+		}
+
+		private void RegisterDiscoveryReceiver() {
+			var filter = new IntentFilter(BluetoothDevice.ActionFound);
+			// Both actions use the same receiver instance, which CancelDiscovery unregisters
+			// again.
+			activity.RegisterReceiver(receiver, filter);
+			filter = new IntentFilter(BluetoothAdapter.ActionDiscoveryFinished);
+			activity.RegisterReceiver(receiver, filter);
+			receiverRegistered = true;
 		}
 
 		private void CancelDiscovery() {
