@@ -25,7 +25,6 @@ namespace AndroidCommon.Threads
         private readonly SActionList isNotWsConnectedActionList;
         private readonly SmartActivity activity;
         private readonly bool runAtFirstTime;
-        private WaitForConnection waitForConnection;
         private readonly ConcurrentDictionary<WaitForConnection, byte> pendingConnectionChecks = new ConcurrentDictionary<WaitForConnection, byte>();
         private Thread checkWsConnectedThread;
         private bool abortCheckThread;
@@ -154,7 +153,6 @@ namespace AndroidCommon.Threads
         private bool CheckConnection()
         {
             var check = new WaitForConnection(true, EConnectionType.WsConnection);
-            this.waitForConnection = check;
             // Blocks this thread on the task result; each pending check is kept so Stop can
             // abort it while it is still waiting.
             this.pendingConnectionChecks[check] = 0;
