@@ -410,9 +410,6 @@ namespace Seldanix.Decoding.Scanner
                         break;
 
                     case BarcodeType.UPCAAddOn2:
-                        barcodeTypesFlag |= 0x00010000;
-                        break;
-
                     case BarcodeType.UPCAAddOn5:
                         barcodeTypesFlag |= 0x00010000;
                         break;
