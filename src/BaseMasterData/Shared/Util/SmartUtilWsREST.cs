@@ -279,11 +279,11 @@ namespace BaseMasterData.Shared.Util
                 customFilters?.Add(new CustomFilter
                 {
                     FilterListCondition = "OR",
-                    Filters = filterValue.TrimStart('(').TrimEnd(')').Split(',').Select(x => new CustomFilter
+                    Filters = filterValue.TrimStart('(').TrimEnd(')').Split(',').Select(x => x.Trim()).Select(x => new CustomFilter
                     {
                         Property = restPropertyName,
-                        Operator = x.Trim().Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",
-                        Value1 = x.Trim().Equals("null", StringComparison.OrdinalIgnoreCase) ? null : x.Trim().Trim('\'').Trim()
+                        Operator = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? "is null" : "=",
+                        Value1 = x.Equals("null", StringComparison.OrdinalIgnoreCase) ? null : x.Trim('\'').Trim()
                     }).ToList()
                 });
                 whereList?.Add($"({columnName} IN {filterValue} OR {columnName} IS NULL)");
