@@ -62,13 +62,14 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
                 // Pickup and remind dates come from the first parcel only, and only when the
                 // service marked them as specified. Otherwise any value from the mapping step is
                 // kept.
-                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].pickupDateSpecified)
+                var firstParcel = shipment.parcels?.FirstOrDefault();
+                if (firstParcel != null && firstParcel.pickupDateSpecified)
                 {
-                    SmartUtil.CurrentShipment.PickupDate = shipment.parcels[0].pickupDate;
+                    SmartUtil.CurrentShipment.PickupDate = firstParcel.pickupDate;
                 }
-                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].remindDateSpecified)
+                if (firstParcel != null && firstParcel.remindDateSpecified)
                 {
-                    SmartUtil.CurrentShipment.RemindDate = shipment.parcels[0].remindDate;
+                    SmartUtil.CurrentShipment.RemindDate = firstParcel.remindDate;
                 }
             }
             else

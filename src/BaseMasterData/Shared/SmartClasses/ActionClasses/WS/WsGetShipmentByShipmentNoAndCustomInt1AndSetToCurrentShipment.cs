@@ -62,13 +62,14 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS
                 }
                 // Dates are read only from the first parcel and only when the specified flag is
                 // set.
-                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].pickupDateSpecified)
+                var firstParcel = shipment.parcels?.FirstOrDefault();
+                if (firstParcel != null && firstParcel.pickupDateSpecified)
                 {
-                    SmartUtil.CurrentShipment.PickupDate = shipment.parcels[0].pickupDate;
+                    SmartUtil.CurrentShipment.PickupDate = firstParcel.pickupDate;
                 }
-                if (shipment.parcels?.FirstOrDefault() != null && shipment.parcels[0].remindDateSpecified)
+                if (firstParcel != null && firstParcel.remindDateSpecified)
                 {
-                    SmartUtil.CurrentShipment.RemindDate = shipment.parcels[0].remindDate;
+                    SmartUtil.CurrentShipment.RemindDate = firstParcel.remindDate;
                 }
             }
             else
