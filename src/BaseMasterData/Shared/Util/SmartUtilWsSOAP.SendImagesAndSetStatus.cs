@@ -354,7 +354,7 @@ namespace BaseMasterData.Shared.Util
                     lCount++;
                 }
 
-                var array = new byte[100000];
+                byte[] array;
 
                 int i;
                 // Each pass reads up to 100000 bytes into a fresh buffer, trimmed to the bytes read,
