@@ -63,10 +63,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             {
                 if (inventorySections.All(x => !x.Processed))
                 {
+                    var resetToFirstCount = "UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = ''";
                     if (string.IsNullOrEmpty(inventorySectionNo))
-                        DataAccess.SendSqlWithoutResult(typeof(CsInventorySection), "UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = ''");
+                        DataAccess.SendSqlWithoutResult(typeof(CsInventorySection), resetToFirstCount);
                     else
-                        DataAccess.GetConnectionByTableType(typeof(CsInventorySection)).Execute("UPDATE csinventorysection SET customInt1 = 0, custom1 = 'lang:labelCountTypeTagFirstCount', RequestedUserid = '' WHERE sectionNo = ?", inventorySectionNo);
+                        DataAccess.GetConnectionByTableType(typeof(CsInventorySection)).Execute(resetToFirstCount + " WHERE sectionNo = ?", inventorySectionNo);
                     // This early return skips the commit at the end, so its commit happens here.
                     if (!isInTransaction) DataAccess.CommitTransaction(EDatabase.DataCapture);
                     LogUtil.WriteDebugToLog("RefreshInventorySectionsStatus ended (in " + stopwatch.ElapsedMilliseconds + "ms)");
