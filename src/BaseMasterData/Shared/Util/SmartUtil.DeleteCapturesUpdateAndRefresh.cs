@@ -197,7 +197,7 @@ namespace BaseMasterData.Shared.Util
                         else if (colType == typeof(string))
                             where += " = '" + val.ToString().Replace("'", "''") + "'";
                         else if (val is DateTime dateVal)
-                            where += " = '" + dateVal.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
+                            where += " = '" + dateVal.ToString(DataAccess.GetConnectionByTableType(item.GetType()).DateTimeStringFormat, CultureInfo.InvariantCulture) + "'";
                         else
                             where += " = " + Convert.ToString(val, CultureInfo.InvariantCulture);
                     }

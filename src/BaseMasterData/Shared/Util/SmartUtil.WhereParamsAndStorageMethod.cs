@@ -247,7 +247,7 @@ namespace BaseMasterData.Shared.Util
 								valueRight = v.ToString(CultureInfo.InvariantCulture);
 								break;
 							case DateTime v:
-								valueRight = "'" + v.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
+								valueRight = "'" + v.ToString(DataAccess.GetConnectionByTableType(CurrentScm.PageTableType).DateTimeStringFormat, CultureInfo.InvariantCulture) + "'";
 								break;
 							default:
 								valueRight = value.ToString();
