@@ -45,6 +45,20 @@ namespace QuasaRio.Tests
             Assert.Equal("Label printer hall 1", DataAccess.Get<CsPrinter>("wsId = '821'").Name);
         }
 
+        /// <summary>Picks the paired Bluetooth printer in the app's printer dialog; gives what the printer wrote to its file.</summary>
+        private string PickThePrinterAndReadWhatItPrinted()
+        {
+            string s = null;
+            for (int i = 0; i < 50 && !(s = app.Screen).Contains("dialog: Bitte Drucker auswählen"); i++) System.Threading.Thread.Sleep(100);
+            var printer = s.Split('\n').Last(l => l.Contains("] list ("));
+            app.Do("row " + printer.Substring(1, printer.IndexOf(']') - 1) + " 0");
+            Settled();
+
+            var file = Directory.GetFiles(Path.Combine(app.DataRoot, "bluetooth-printer")).OrderBy(f => f).Last();
+            using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return r.ReadToEnd();
+        }
+
         // The stock "Beleg" (PrintDeliveryShiplistReceipt) on the capture page lets the user pick the
         // paired Bluetooth printer and sends it the receipt of the captured shipments; the printer writes what it got to a file.
         [Fact]
@@ -57,19 +71,10 @@ namespace QuasaRio.Tests
                 var s = app.LoginAsDemo();
                 s = app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
                 app.Do("tap " + AppHost.Number(s, "\"Beleg\""));
-                for (int i = 0; i < 50 && !(s = app.Screen).Contains("dialog: Bitte Drucker auswählen"); i++) System.Threading.Thread.Sleep(100);
-                var printer = s.Split('\n').Last(l => l.Contains("] list ("));
-                app.Do("row " + printer.Substring(1, printer.IndexOf(']') - 1) + " 0");
-                s = Settled();
-
-                var file = Directory.GetFiles(Path.Combine(app.DataRoot, "bluetooth-printer")).OrderBy(f => f).Last();
-                using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                {
-                    var printed = r.ReadToEnd();
-                    Assert.Contains(" PJ-4711 ", printed);
-                    Assert.Contains("Anz. Talons: 3", printed);
-                }
-                app.Do("tap " + AppHost.Number(s, "\"Zurück\""));
+                var printed = PickThePrinterAndReadWhatItPrinted();
+                Assert.Contains(" PJ-4711 ", printed);
+                Assert.Contains("Anz. Talons: 3", printed);
+                app.Do("tap " + AppHost.Number(app.Screen, "\"Zurück\""));
             }
             finally
             {
@@ -94,21 +99,12 @@ namespace QuasaRio.Tests
                 list.Actions.Add(new PrintReceipt_ElvoTra { BillNumberSControlId = 200, CarBrandSControlId = 200, CarColorSControlId = 201, CommentSControlId = 200, PriceSControlId = 201 });
                 System.Threading.Tasks.Task<bool> run = null;
                 activity.RunOnUiThread(() => run = activity.PerformMainActionList(list));
-                for (int i = 0; i < 50 && !(s = app.Screen).Contains("dialog: Bitte Drucker auswählen"); i++) System.Threading.Thread.Sleep(100);
-                var printer = s.Split('\n').Last(l => l.Contains("] list ("));
-                app.Do("row " + printer.Substring(1, printer.IndexOf(']') - 1) + " 0");
-                s = Settled();
+                var lines = PickThePrinterAndReadWhatItPrinted().Split('\n').Select(l => l.TrimEnd('\r')).ToList();
                 Assert.True(run.Result);
-
-                var file = Directory.GetFiles(Path.Combine(app.DataRoot, "bluetooth-printer")).OrderBy(f => f).Last();
-                using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                {
-                    var lines = r.ReadToEnd().Split('\n').Select(l => l.TrimEnd('\r')).ToList();
-                    var heading = lines.FindIndex(l => l.EndsWith(" Farbe"));
-                    Assert.EndsWith(" OPEL", lines[heading + 1]);
-                    Assert.EndsWith(" 7", lines[heading + 2]);
-                }
-                app.Do("tap " + AppHost.Number(s, "\"Zurück\""));
+                var heading = lines.FindIndex(l => l.EndsWith(" Farbe"));
+                Assert.EndsWith(" OPEL", lines[heading + 1]);
+                Assert.EndsWith(" 7", lines[heading + 2]);
+                app.Do("tap " + AppHost.Number(app.Screen, "\"Zurück\""));
             }
             finally
             {
