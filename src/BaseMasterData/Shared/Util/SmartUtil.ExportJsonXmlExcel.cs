@@ -286,14 +286,9 @@ namespace BaseMasterData.Shared.Util
                     || (exportColumns != null && exportColumns.Count > 0
                         && !exportColumns.Exists((x) => prop.Name.Equals(x, StringComparison.OrdinalIgnoreCase))))
                 {
-                    // Excluded properties are nulled on the loaded rows and also skipped by the
-                    // contract resolver, so value type properties are dropped as well. This changes the in-memory
-                    // objects, so the rows must not be reused for anything else afterwards.
+                    // Excluded properties are skipped by the contract resolver, value type
+                    // properties as well; the loaded rows stay as they are.
                     excludedProps.Add(prop.Name);
-                    foreach (SDataClass dataSet in data)
-                    {
-                        prop.SetValue(dataSet, null);
-                    }
                 }
             }
 
