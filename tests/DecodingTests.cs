@@ -203,6 +203,13 @@ namespace QuasaRio.Tests
             Assert.Equal("2025-05-31", exp.MatchedValue);
             Assert.Equal("LOT1", lot.MatchedValue);
 
+            // Flag 5 (also the plain "+" code) is the year and the day of that year; flag 6 adds the hour.
+            Assert.True(secondary.CheckMatch("+25032LOT1AB", BarcodeType.Code128));
+            Assert.Equal("2025-02-01", exp.MatchedValue);
+            exp.ExpDateFormat = "yyyy-MM-dd HH";
+            Assert.True(secondary.CheckMatch("+$$62503214LOT1AB", BarcodeType.Code128));
+            Assert.Equal("2025-02-01 14", exp.MatchedValue);
+
             Assert.Equal(12, HIBCParser.Parse("+$$8123250531LOT1AB").Quantity);
             Assert.Equal("LOT1", HIBCParser.Parse("+$$8123250531LOT1AB").LOT);
         }

@@ -55,12 +55,13 @@ namespace BaseMasterData.Shared.Util
                     case '4':
                         return DateTime.ParseExact(this.EXP, "yyMMddHH", CultureInfo.InvariantCulture);
                     case '5':
-                        var calendarJulian = new System.Globalization.JulianCalendar();
-                        return calendarJulian.ToDateTime(0, 0, Convert.ToInt32(this.EXP), 0, 0, 0, 0);
+                        // YYJJJ: the year, then the day of that year (e.g. "25032" is 1 February 2025).
+                        return DateTime.ParseExact(this.EXP.Substring(0, 2), "yy", CultureInfo.InvariantCulture)
+                            .AddDays(Convert.ToInt32(this.EXP.Substring(2)) - 1);
                     case '6':
-                        var calendarJulian2 = new System.Globalization.JulianCalendar();
-                        return calendarJulian2.ToDateTime(0, 0, Convert.ToInt32(this.EXP.Substring(0, this.EXP.Length - 2)),
-                            Convert.ToInt32(this.EXP.Substring(this.EXP.Length - 2)), 0, 0, 0);
+                        // YYJJJHH: as flag '5', then the hour.
+                        return DateTime.ParseExact(this.EXP.Substring(0, 2), "yy", CultureInfo.InvariantCulture)
+                            .AddDays(Convert.ToInt32(this.EXP.Substring(2, 3)) - 1).AddHours(Convert.ToInt32(this.EXP.Substring(5)));
                     default:
                         throw new Exception();
                 }
