@@ -248,6 +248,28 @@ namespace QuasaRio.Tests
             }
         }
 
+        // Data delete with the capture table set to None while attachments are stored: the items and their
+        // attachments are deleted (the step that finds attachments skips the None table like the others).
+        [Fact]
+        public void DeleteWithoutCaptureTableRemovesItemsAndTheirAttachments()
+        {
+            var created = !DataAccess.TableExists(typeof(CsAttachment));
+            if (created) DataAccess.CreateTable(typeof(CsAttachment));
+            var item = new CsInventoryItem { Articleno = "A-3302", Quantity = 1 };
+            DataAccess.Insert(item);
+            DataAccess.Insert(new CsAttachment { Title = "photo", TargetType = "csinventoryitem", TargetId = item.Id });
+            try
+            {
+                SmartUtil.DeleteAllCapturedData(new DeleteAllCapturedData { OtherItemTable = EDataTable.CsInventoryItem, CaptureWhere = "articleno = 'A-3302'" });
+                Assert.False(DataAccess.Exists(typeof(CsInventoryItem), "articleno = 'A-3302'"));
+                Assert.False(DataAccess.Exists(typeof(CsAttachment), "targetId = ?", item.Id));
+            }
+            finally
+            {
+                if (created) DataAccess.DropTable(typeof(CsAttachment));
+            }
+        }
+
         // Trading unit: on the capture page a quantity field set to multiply by the article's trading unit stores
         // 3 boxes of 12 as 36.
         [Fact]

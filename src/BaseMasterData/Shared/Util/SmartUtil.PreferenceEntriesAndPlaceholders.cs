@@ -137,13 +137,13 @@ namespace BaseMasterData.Shared.Util
                 // are found through each record's id and wsId.
                 if (DataAccess.TableExists(typeof(CsAttachment)) && DataAccess.Exists(typeof(CsAttachment)))
                 {
-                    var captures = DataAccess.GetAll(captureTableType, captureWhere, select: "id, wsId");
+                    var captures = captureTableType != null ? DataAccess.GetAll(captureTableType, captureWhere, select: "id, wsId") : new List<SDataClass>();
                     foreach (var x in captures)
                     {
                         DeleteAttachmentsForReference(x);
                     }
 
-                    var items = DataAccess.GetAll(itemTableType, captureWhere, select: "id, wsId");
+                    var items = itemTableType != null ? DataAccess.GetAll(itemTableType, captureWhere, select: "id, wsId") : new List<SDataClass>();
                     foreach (var x in items)
                     {
                         DeleteAttachmentsForReference(x);
