@@ -270,6 +270,31 @@ namespace QuasaRio.Tests
             }
         }
 
+        // FTP connection test (as the wait for an FTP connection runs it): a port that refuses the connection
+        // fails the test, a listening one passes it.
+        [Fact]
+        public void FtpConnectionTestFailsOnARefusedPort()
+        {
+            var form = SmartUtil.CurrentSmartForm;
+            var before = (form.GetPrefValue<string>("ftpIpAddress", ""), form.GetPrefValue<string>("ftpPort", "21"));
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                form.SetPrefValue("ftpIpAddress", "127.0.0.1");
+                form.SetPrefValue("ftpPort", ((System.Net.IPEndPoint)listener.LocalEndpoint).Port.ToString());
+                SmartUtilFtp.TestFtpConnection(2000);
+                form.SetPrefValue("ftpPort", AppHost.FreePort().ToString());
+                Assert.ThrowsAny<System.Net.Sockets.SocketException>(() => SmartUtilFtp.TestFtpConnection(2000));
+            }
+            finally
+            {
+                listener.Stop();
+                form.SetPrefValue("ftpIpAddress", before.Item1);
+                form.SetPrefValue("ftpPort", before.Item2);
+            }
+        }
+
         // Trading unit: on the capture page a quantity field set to multiply by the article's trading unit stores
         // 3 boxes of 12 as 36.
         [Fact]

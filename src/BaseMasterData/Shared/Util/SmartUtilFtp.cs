@@ -790,12 +790,14 @@ namespace BaseMasterData.Shared.Util
 				try
 				{
 					// The connect is awaited only up to the timeout; a SocketException is thrown
-					// when no connection is made in time.
+					// when no connection is made in time, and EndConnect throws the connect's own
+					// error when it failed (e.g. refused).
 					IAsyncResult result = tcpClient.BeginConnect(ipAddress, port, null, null);
 					bool connectionSuccessful = result.AsyncWaitHandle.WaitOne(timeout);
 
 					if (!connectionSuccessful)
 						throw new SocketException(500);
+					tcpClient.EndConnect(result);
 				}
 				finally
 				{
