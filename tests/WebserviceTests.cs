@@ -58,6 +58,38 @@ namespace QuasaRio.Tests
             Assert.NotEqual(token, SmartUtilWsREST.CurrentCsToken);
         }
 
+        // Over REST a shipment goes out by POST /Shipment and its signature by setShipmentSign; when the signature's
+        // connection fails, the shipment stays unsent and its next send carries the same transaction id as the first,
+        // so the server can tell the repeat.
+        [Fact]
+        public void ShipmentResentAfterAFailedSignatureKeepsItsTransactionId()
+        {
+            var before = SmartUtil.ProjectConfig.Webservice;
+            SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+            var transport = SmartUtilWsSOAP.GetWsTransportManagement();
+            var url = transport.Url;
+            try
+            {
+                SmartUtil.ProjectConfig.AdditionalUsedTables.Add(EDataTable.CsShipment);
+                SmartUtil.InitDatabaseTables();
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+                var shipment = new CsShipment { ShipmentNo = "S-2801", AcquisitionTime = DateTime.Now, UserSignText = "Demo", Processed = true };
+                DataAccess.Insert(shipment);
+                transport.Url = "http://127.0.0.1:" + AppHost.FreePort() + "/";
+                Assert.True(new WsSendLocalShipments { ShipmentWhere = "id = " + shipment.Id, AskUserBeforeSending = false, ConnectionMode = EConnectionMode.AutoSkipIfNoConnectionAllowNoData }.Perform());
+                transport.Url = url;
+                Assert.True(new WsSendLocalShipments { ShipmentWhere = "id = " + shipment.Id, AskUserBeforeSending = false }.Perform());
+                var sent = app.Server.Store.All("Shipment").Where(x => EntityStore.Str(EntityStore.Get(x, "shipmentNo")) == "S-2801").ToList();
+                Assert.Equal(2, sent.Count);
+                Assert.Equal(EntityStore.Str(EntityStore.Get(sent[0], "transactionId")), EntityStore.Str(EntityStore.Get(sent[1], "transactionId")));
+            }
+            finally
+            {
+                transport.Url = url;
+                SmartUtil.ProjectConfig.Webservice = before;
+            }
+        }
+
         private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
         {
             var before = (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture);

@@ -78,8 +78,12 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsSend
 					foreach (var oneShipment in shipments)
 					{
 						// Each shipment keeps its first transaction id across retries; only
-						// missing ids are created.
-						oneShipment.TransactionId ??= Guid.NewGuid().ToString();
+						// missing ids are created, and they are stored, as each retry reloads the rows.
+						if (oneShipment.TransactionId == null)
+						{
+							oneShipment.TransactionId = Guid.NewGuid().ToString();
+							DataAccess.Update(oneShipment);
+						}
 					}
 
 					if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
