@@ -90,6 +90,19 @@ namespace QuasaRio.Tests
             }
         }
 
+        // Offline, WsUpdateLocalStoragesBySerialNo finds the local stock line of its serial number; a serial number no
+        // local stock has is reported missing.
+        [Fact]
+        public void StoragesBySerialNoOfflineCheckTheLocalStockOfTheSerialNumber()
+        {
+            app.LoginAsDemo();
+            SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsStorage, EDataTable.CsStorageItem });
+            SmartUtil.InitDatabaseTables();
+            DataAccess.Insert(new CsStorageItem { SerialNo = "SN-2801" });
+            Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-2801", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+            Assert.Throws<ZalraRixException>(() => new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-2802", ConnectionMode = EConnectionMode.NoConnection }.Perform());
+        }
+
         private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
         {
             var before = (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture);

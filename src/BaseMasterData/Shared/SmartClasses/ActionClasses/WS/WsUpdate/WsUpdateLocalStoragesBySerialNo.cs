@@ -18,8 +18,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             // Resolved once here and passed to the request below.
             string replacedSerialNo = SmartUtil.ReplacePlaceholdersWithValues(SerialNo);
 
-            // Unlike the other storage updates, this passes a second delegate that always returns
-            // false instead of a record type and a filter string.
+            // Like the other storage updates, local data is checked by a record type and a filter:
+            // the stock lines of the serial number.
             return SmartUtilWs.WsUpdateLocal(this, () => 
             {
                 if (SmartUtil.ProjectConfig.Webservice == EWebserviceType.NONE && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
@@ -29,11 +29,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                 // the request.
                 return SmartUtilWsSOAP.WsUpdateLocalStoragesBySerialNo(this, replacedSerialNo);
 
-            }, () => 
-            {
-                return false;
-
-            }, "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!");
+            }, typeof(CsStorageItem), "serialNo = ?", "Keine Bestände!", "Die Übertragung der Bestände war nicht erfolgreich!", replacedSerialNo);
         }
     }
 }
