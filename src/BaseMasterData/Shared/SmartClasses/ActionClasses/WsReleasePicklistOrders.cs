@@ -45,7 +45,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 // the orders already released as they are.
                 if (!SmartUtilWs.WsBaseGet(this, () =>
                  {
-                     if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP)
+                     if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
                      {
                          if (SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                              throw new WebserviceNotImplementedException();
