@@ -240,6 +240,34 @@ namespace QuasaRio.Tests
                 });
         }
 
+        // Master data import over HTTP: an archive whose database holds no article is refused, and the import's progress
+        // bar closes with the error.
+        [Fact]
+        public void HttpImportWithoutArticlesClosesItsProgressBar()
+        {
+            OpenMainMenu();
+            var archive = Path.Combine(Path.GetDirectoryName(typeof(QuasaRio.Stubs.Server.StubServer).Assembly.Location), "www", "databases", "masterdata", "jc-empty.tar.gz");
+            using (var tar = new ICSharpCode.SharpZipLib.Tar.TarOutputStream(new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(File.Create(archive)), System.Text.Encoding.UTF8))
+            {
+                tar.PutNextEntry(ICSharpCode.SharpZipLib.Tar.TarEntry.CreateTarEntry("masterdata.db"));
+                tar.CloseEntry();
+            }
+            var backup = Directory.CreateDirectory(Path.Combine(app.DataRoot, "jc-masterdata")).FullName;
+            File.Copy(DataAccess.MasterdataDbFilePath, Path.Combine(backup, "masterdata.db"));
+            try
+            {
+                var ex = Assert.Throws<ZalraRixException>(() => new HttpUpdateLocalMasterdataDatabase { DownloadPath = "/databases/masterdata/jc-empty.tar.gz", CheckIfFileHasChanged = false }.Perform());
+                Assert.Equal(SmartUtil.Translate("lang:errorNoArticleMaster"), ex.Message);
+                app.Do("wait 0.2");
+                Assert.False(SmartUtil.CurrentSmartForm.IsProgressBarShowing());
+            }
+            finally
+            {
+                File.Delete(archive);
+                SmartUtil.MoveMasterdataFromTempAndReinit(Path.Combine(backup, "masterdata.db"), backup, true);
+            }
+        }
+
         // Condition "all capture tables empty or sent": an unsent capture fails it, and once every capture is sent it
         // passes.
         [Fact]

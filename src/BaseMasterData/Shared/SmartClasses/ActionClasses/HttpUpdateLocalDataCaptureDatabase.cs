@@ -167,7 +167,18 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             }
             LogUtil.WriteInfoToLog("Extracted. Now moving and initializing");
             progressBarBindingAdatper.InvokeProgressChangedEvent(50);
-            SmartUtil.MoveDatacaptureFromTempAndReinit(tempFile3, localTempPath, true);
+            try
+            {
+                SmartUtil.MoveDatacaptureFromTempAndReinit(tempFile3, localTempPath, true);
+            }
+            catch
+            {
+                if (ShowProgressBar)
+                {
+                    SmartUtil.CurrentSmartForm.HideProgressBar();
+                }
+                throw;
+            }
 
             progressBarBindingAdatper.InvokeProgressChangedEvent(100);
             System.Threading.Tasks.Task.Delay(300).Wait();

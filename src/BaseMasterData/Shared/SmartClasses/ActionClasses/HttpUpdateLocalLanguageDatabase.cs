@@ -165,7 +165,16 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             LogUtil.WriteInfoToLog("Extracted. Now moving and initializing");
             // move file from temp folder to final target
-            SmartUtil.MoveLanguageFromTempAndReinit(archiveDatabasePath, tempFolder, true);
+            try
+            {
+                SmartUtil.MoveLanguageFromTempAndReinit(archiveDatabasePath, tempFolder, true);
+            }
+            catch
+            {
+                if (ShowProgressBar)
+                    SmartUtil.CurrentSmartForm.HideProgressBar();
+                throw;
+            }
             progressBarAdapter.InvokeProgressChangedEvent(100);
             Task.Delay(300).Wait();
 

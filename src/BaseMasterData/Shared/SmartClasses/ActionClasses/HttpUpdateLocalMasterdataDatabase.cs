@@ -167,12 +167,27 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 throw new ZalraRixException("lang:errorFileCanNotBeUnzipped", ex);
             }
             LogUtil.WriteInfoToLog("Extracted. Now moving and initializing");
-            SmartUtil.MoveMasterdataFromTempAndReinit(tempFile3, localTempPath, true);
+            try
+            {
+                SmartUtil.MoveMasterdataFromTempAndReinit(tempFile3, localTempPath, true);
+            }
+            catch
+            {
+                if (ShowProgressBar)
+                {
+                    SmartUtil.CurrentSmartForm.HideProgressBar();
+                }
+                throw;
+            }
 
             progressBarBindingAdapter.InvokeProgressChangedEvent(100);
             System.Threading.Tasks.Task.Delay(300).Wait();
             if (ShowErrorIfEmpty && !DataAccess.Exists(DataAccess.CsProductType, null))
             {
+                if (ShowProgressBar)
+                {
+                    SmartUtil.CurrentSmartForm.HideProgressBar();
+                }
                 throw new ZalraRixException((string) "lang:errorNoArticleMaster");
             }
 
