@@ -240,6 +240,31 @@ namespace QuasaRio.Tests
                 });
         }
 
+        // Storage bin from the proposal with the bin's capture off: when no bin can be proposed (proposals by order item,
+        // none current) the set-up stops with the no-proposal label.
+        [Fact]
+        public void StorageBinWithoutProposalStopsWithTheNoProposalLabel()
+        {
+            var bin = new StorageBin { Id = 292, Name = "Lagerplatz", PanelIndex = 92, IsOptional = true, ColumnName = "storageBin", UseColumnNameToSaveInItem = true };
+            bin.AutoCompleteMirrors.Add(new SSelectedItemMirror { TargetSControlId = 293 });
+            WithExtras(new List<SControl> { bin, new CustomAlphanumeric { Id = 293, Name = "Lagerplatz-Id", PanelIndex = 93, IsOptional = true }, new StorageBin { Id = 294, Name = "Vorschlag", PanelIndex = 94, IsOptional = true } },
+                new List<SActionList>(), () =>
+                {
+                    OpenPage();
+                    DataAccess.CreateTable(typeof(CsStorageLocation));
+                    SmartUtil.CurrentOrderItem = null;
+                    SmartUtil.CurrentProduct = DataAccess.Get<CsProduct>("ean = '" + Ean + "'");
+                    SmartUtil.CurrentSmartForm.SetPrefValue("storageLocationProposalsEnabled", true);
+                    SmartUtil.CurrentSmartForm.SetPrefValue("storageLocationProposalsMode", EStorageLocationProposalsMode.OrderItem);
+                    var ex = Assert.Throws<ZalraRixException>(() => new SetupStorageBin_Warehouse().Perform());
+                    Assert.Equal(SmartUtil.Translate(WarehouseUtil.NoStorageLocationProposalLabel), ex.Message);
+                }, () =>
+                {
+                    SmartUtil.CurrentSmartForm.RemovePref("storageLocationProposalsEnabled");
+                    SmartUtil.CurrentSmartForm.RemovePref("storageLocationProposalsMode");
+                });
+        }
+
         // Master data import over HTTP: an archive whose database holds no article is refused, and the import's progress
         // bar closes with the error.
         [Fact]

@@ -123,9 +123,11 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     // Loads the proposal first so CurrentInput holds the proposed bin code before
                     // it is looked up.
                     new LoadDataSource { SControlId = proposalSCtrl.Id }.Perform();
-                    // Quotes are doubled because the value is spliced into the filter; the result
-                    // is used without a null check.
+                    // Quotes are doubled because the value is spliced into the filter; the
+                    // no-proposal label finds no location, and the action stops with that label.
                     var storageLocation = DataAccess.Get<CsStorageLocation>("storagebincode = '" + (proposalSCtrl.CurrentInput ?? "").Replace("'", "''") + "'");
+                    if (storageLocation == null)
+                        throw new ZalraRixException(WarehouseUtil.NoStorageLocationProposalLabel);
                     storageSCtrl.DefaultValue = storageLocation.StorageBinCode;
                     storageIdSCtrl.DefaultValue = storageLocation.WsId;
                 }
