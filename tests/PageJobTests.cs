@@ -240,6 +240,29 @@ namespace QuasaRio.Tests
                 });
         }
 
+        // Order start with order item splitting: a single capture above its position's target holds no capture of the
+        // whole target to split off, so the position is left as it is.
+        [Fact]
+        public void SplittingLeavesASingleCaptureAboveTheTarget()
+        {
+            OpenMainMenu();
+            var orderItem = new CsInventoryOrderItem { WsId = "jc-o2-1", TargetQuantity = 10, Quantity = 12, Processed = true };
+            DataAccess.Insert(orderItem);
+            var item = new CsInventoryItem { OrderItemId = orderItem.Id, OrderItemWsId = "jc-o2-1", Quantity = 12 };
+            DataAccess.Insert(item);
+            try
+            {
+                StartWarehouseOrder2.SplitOrderItem(orderItem, typeof(CsInventoryItem), new MappingTable(typeof(CsInventoryItem)));
+                Assert.Equal(orderItem.Id, DataAccess.Get<CsInventoryItem>("id = " + item.Id).OrderItemId);
+                Assert.Equal(12, DataAccess.Get<CsInventoryOrderItem>("id = " + orderItem.Id).Quantity);
+            }
+            finally
+            {
+                DataAccess.Delete(item);
+                DataAccess.Delete(orderItem);
+            }
+        }
+
         // Storage bin from the proposal with the bin's capture off: when no bin can be proposed (proposals by order item,
         // none current) the set-up stops with the no-proposal label.
         [Fact]

@@ -563,7 +563,12 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 double originalTargetQuantity = orderItem.GetMapped<double>(EMappingColumns.TargetQuantity);
                 
                 //First item with the entire Orderitem TargetQuantity removed
-                SDataClassItem originalItem = items.First(x => x.GetMapped<double>(EMappingColumns.Quantity) == orderItem.GetMapped<double>(EMappingColumns.TargetQuantity));
+                SDataClassItem originalItem = items.FirstOrDefault(x => x.GetMapped<double>(EMappingColumns.Quantity) == orderItem.GetMapped<double>(EMappingColumns.TargetQuantity));
+                // Without such an item (e.g. one capture above the target) nothing is split off.
+                if (originalItem == null)
+                {
+                    return;
+                }
                 SDataClassItem firstItemWithChangedQuantity = items.Where(x => x != originalItem).First();
 
                 //First item with changed quantity gets new OrderItem
