@@ -89,6 +89,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
 
+            try
+            {
             var existingCustomer = DataAccess.Get<CsCustomer>("name2 = '" + customer.Name2?.Replace("'", "''") + "' AND street = '" + customer.Street?.Replace("'", "''") + "' AND postcode = '" + customer.Postcode?.Replace("'", "''") + "' AND city = '" + customer.City?.Replace("'", "''") + "' AND contact = '" + customer.Contact?.Replace("'", "''") + "'");
             if (existingCustomer != null)
             {
@@ -139,6 +141,16 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             }
 
             DataAccess.Insert(shipment);
+            }
+            catch
+            {
+                if (!oldTransaction)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
+
+                throw;
+            }
 
             if (!oldTransaction)
             {
