@@ -26,6 +26,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             {
                 DataAccess.BeginTransaction();
             }
+            try
+            {
             foreach (var existingShipment in existingShipments)
             {
                 #region Create new copy
@@ -62,6 +64,15 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 }
                 
                 #endregion
+            }
+            }
+            catch
+            {
+                if (!inTransaction)
+                {
+                    DataAccess.RollbackTransaction();
+                }
+                throw;
             }
 
             if (!inTransaction)
