@@ -30,12 +30,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             var targetBoxes = DataAccess.GetAll<CsPicklistItem>($"captureId = {picklist.Id}", "custom1", "custom1")
                                         .Select(x => x.Custom1).ToList();
 
-            // This action has no rollback path. If it fails inside a transaction it opened itself,
-            // that transaction is left open.
+            // A transaction opened here is rolled back if the action fails, and committed at its end.
             var inTransaction = DataAccess.IsInTransaction();
 
             if (!inTransaction) DataAccess.BeginTransaction();
 
+            try
+            {
             CsShipment shipment;
 
             if (picklist.ShipmentId != null)
@@ -105,6 +106,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
                     DataAccess.Insert(parcelItem);
                 }
+            }
+            }
+            catch
+            {
+                if (!inTransaction) DataAccess.RollbackTransaction();
+
+                throw;
             }
 
             if (!inTransaction) DataAccess.CommitTransaction();
