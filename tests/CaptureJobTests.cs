@@ -2,6 +2,7 @@ using System.Linq;
 using Android.App;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.Data;
+using BaseMasterData.Shared.SmartClasses.ActionClasses;
 using BaseMasterData.Shared.Util;
 using Xunit;
 
@@ -168,6 +169,45 @@ namespace QuasaRio.Tests
             Assert.Equal("printInventoryItems", (string)job["operation"]);
             Assert.Contains(Ean, job.ToString());
             Assert.Contains("Label printer hall 1", job.ToString());
+            Leave();
+        }
+
+        // An action that opened the data-capture transaction rolls it back when it fails, so nothing half-written stays
+        // and later work is not held in an open transaction: stock-take sections when the insert of one fails (a
+        // database error), a shipment copy whose configured update names no column, and the parcels of a picklist
+        // whose shipment was deleted.
+        [Fact]
+        public void FailedActionsRollBackTheTransactionTheyOpened()
+        {
+            OpenPage();
+            foreach (var table in new[] { typeof(CsInventorySection), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsParcel), typeof(CsParcelItem) })
+                DataAccess.CreateTable(table);
+            var db = DataAccess.GetConnectionByTableType(typeof(CsInventorySection));
+            db.Execute("CREATE TEMP TRIGGER jc_section_fails BEFORE INSERT ON CsInventorySection WHEN NEW.sectionNoInt = 9003 BEGIN SELECT RAISE(ABORT, 'database error'); END");
+            var shipment = new CsShipment { ShipmentNo = "jc-t1" };
+            DataAccess.Insert(shipment);
+            var (capture, current) = (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment);
+            try
+            {
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => new GenerateInventorySectionsFromRange { SectionNoFrom = "9001", SectionNoTo = "9003" }.Perform());
+                Assert.False(DataAccess.IsInTransaction());
+                Assert.False(DataAccess.Exists(typeof(CsInventorySection), "sectionNoInt = 9001"));
+
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => new GenerateShipmentsFromExistingShipments { ShipmentWhere = "shipmentNo = 'jc-t1'", UpdateNewShipmentsBySControls = false, UpdateSetStatementAfterInsert = "noSuchColumn = 1" }.Perform());
+                Assert.False(DataAccess.IsInTransaction());
+                Assert.Equal(new[] { false }, DataAccess.GetAll<CsShipment>("shipmentNo = 'jc-t1'").Select(x => x.Processed));
+
+                SmartUtil.CurrentCapture = new CsPicklist { ShipmentId = shipment.Id + 1000 };
+                Assert.Throws<System.NullReferenceException>(() => new GenerateShipmentWithParcelsForCurrentPicklist_FENMERO().Perform());
+                Assert.False(DataAccess.IsInTransaction());
+            }
+            finally
+            {
+                if (DataAccess.IsInTransaction()) DataAccess.RollbackTransaction();
+                db.Execute("DROP TRIGGER jc_section_fails");
+                db.Execute("DELETE FROM CsShipment WHERE shipmentNo = 'jc-t1'");
+                (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment) = (capture, current);
+            }
             Leave();
         }
 

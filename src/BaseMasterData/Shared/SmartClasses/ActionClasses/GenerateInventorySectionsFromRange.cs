@@ -30,6 +30,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 DataAccess.BeginTransaction();
             }
             
+            try
+            {
             for (int i = sectionNoFrom; i <= sectionNoTo; ++i)
             {
                 #region Insert section if not already exists
@@ -43,6 +45,15 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     DataAccess.Insert(section);
                 }
                 #endregion
+            }
+            }
+            catch
+            {
+                if (!inTransaction)
+                {
+                    DataAccess.RollbackTransaction();
+                }
+                throw;
             }
             
             if (!inTransaction)
