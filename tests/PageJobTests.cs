@@ -275,16 +275,15 @@ namespace QuasaRio.Tests
                 {
                     OpenPage();
                     DataAccess.CreateTable(typeof(CsStorageLocation));
+                    DataAccess.CreateTable(typeof(CsStorageLocationProposal));
                     SmartUtil.CurrentOrderItem = null;
                     SmartUtil.CurrentProduct = DataAccess.Get<CsProduct>("ean = '" + Ean + "'");
                     SmartUtil.CurrentSmartForm.SetPrefValue("storageLocationProposalsEnabled", true);
-                    SmartUtil.CurrentSmartForm.SetPrefValue("storageLocationProposalsMode", EStorageLocationProposalsMode.OrderItem);
                     var ex = Assert.Throws<ZalraRixException>(() => new SetupStorageBin_Warehouse().Perform());
                     Assert.Equal(SmartUtil.Translate(WarehouseUtil.NoStorageLocationProposalLabel), ex.Message);
                 }, () =>
                 {
                     SmartUtil.CurrentSmartForm.RemovePref("storageLocationProposalsEnabled");
-                    SmartUtil.CurrentSmartForm.RemovePref("storageLocationProposalsMode");
                 });
         }
 

@@ -9,5 +9,6 @@ namespace BaseMasterData.Shared.Data
         public string StorageLocationWsId { get; set; }
         public double? InStock { get; set; }
         public bool Exhausted { get; set; }
+        public int Priority { get; set; }
     }
 }
