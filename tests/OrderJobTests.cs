@@ -230,6 +230,35 @@ namespace QuasaRio.Tests
             Assert.True(DataAccess.Exists(typeof(CsDeliveryTransportOrder), "wsId = '6101' AND orderNo = 'DT-6101'"));
         }
 
+        // Stocks of the ean of a local variant of product 1001, by ean and by barcode: the old stock rows of that product
+        // give way to the server's, the stock row of another product stays.
+        [Fact]
+        public void StocksOfAVariantEanLeaveTheStocksOfOtherProducts()
+        {
+            Prepare(EDataTable.CsStorage, EDataTable.CsProductVariant);
+            var variant = new CsProductVariant { Gtin = "4006381333931", ProductWsId = "1001" };
+            DataAccess.Insert(variant);
+            try
+            {
+                foreach (var update in new WsUpdateLocal[]
+                    { new WsUpdateLocalStoragesByEan { Ean = "4006381333931" }, new WsUpdateLocalStoragesByBarcode { Barcode = "4006381333931" } })
+                {
+                    var other = new CsStorage { ProductWsId = "1002", Ean = "4006381333948", StorageBinCode = "OTHER-1" };
+                    var old = new CsStorage { ProductWsId = "1001", StorageBinCode = "OLD-1" };
+                    DataAccess.Insert(other);
+                    DataAccess.Insert(old);
+                    Assert.True(update.Perform());
+                    Assert.True(DataAccess.Exists(typeof(CsStorage), "id = ?", other.Id));
+                    Assert.False(DataAccess.Exists(typeof(CsStorage), "id = ?", old.Id));
+                    DataAccess.Delete(other);
+                }
+            }
+            finally
+            {
+                DataAccess.Delete(variant);
+            }
+        }
+
         /// <summary>The module's tables (InitApp makes them for a config that uses the module) and a SOAP login as demo.</summary>
         private static void Prepare(params EDataTable[] tables)
         {

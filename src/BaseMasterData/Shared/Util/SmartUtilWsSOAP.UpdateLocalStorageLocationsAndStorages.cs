@@ -272,11 +272,10 @@ namespace BaseMasterData.Shared.Util
             // The variant table may not exist in every database, so the check guards the lookup.
             if (DataAccess.TableExists(typeof(CsProductVariant)))
             {
-                // The Gtin condition does not depend on the row, so when a variant with this ean
-                // exists every local storage row is deleted, one by one.
-                foreach (SDataClass cs in DataAccess.GetAll(typeof(CsStorage), null, null, nameof(CsStorage.Id) + ", " + nameof(CsStorage.ProductId)))
+                // A local storage row is deleted when a variant with this ean belongs to its product.
+                foreach (SDataClass cs in DataAccess.GetAll(typeof(CsStorage), null, null, nameof(CsStorage.Id) + ", " + nameof(CsStorage.ProductWsId)))
                 {
-                    if (DataAccess.Exists(typeof(CsProductVariant), $"{nameof(CsProductVariant.Gtin)} = '" + SqlEscape(ean) + "'"))
+                    if (DataAccess.Exists(typeof(CsProductVariant), $"{nameof(CsProductVariant.Gtin)} = '" + SqlEscape(ean) + $"' AND {nameof(CsProductVariant.ProductWsId)} = ?", ((CsStorage)cs).ProductWsId))
                         DataAccess.SendSqlWithoutResult(typeof(CsStorage), "DELETE FROM csstorage WHERE id = " + cs.Id);
                 }
             }
@@ -381,9 +380,9 @@ namespace BaseMasterData.Shared.Util
 
             if (DataAccess.TableExists(typeof(CsProductVariant)))
             {
-                foreach (SDataClass cs in DataAccess.GetAll(typeof(CsStorage), null, null, nameof(CsStorage.Id)))
+                foreach (SDataClass cs in DataAccess.GetAll(typeof(CsStorage), null, null, nameof(CsStorage.Id) + ", " + nameof(CsStorage.ProductWsId)))
                 {
-                    if (DataAccess.Exists(typeof(CsProductVariant), nameof(CsProductVariant.Gtin) + " = '" + SqlEscape(barcode) + "'"))
+                    if (DataAccess.Exists(typeof(CsProductVariant), nameof(CsProductVariant.Gtin) + " = '" + SqlEscape(barcode) + "' AND " + nameof(CsProductVariant.ProductWsId) + " = ?", ((CsStorage)cs).ProductWsId))
                         DataAccess.SendSqlWithoutResult(typeof(CsStorage), "DELETE FROM csstorage WHERE id = " + cs.Id);
                 }
             }
