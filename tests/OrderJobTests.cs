@@ -259,6 +259,31 @@ namespace QuasaRio.Tests
             }
         }
 
+        // Releasing purchase order RW-1, which is still open (status 110_0), is refused as not yet processed.
+        [Fact]
+        public void ReleasingAnOpenOrderIsRefused()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+            var order = new CsPurchaseOrder { WsId = "RW-1", OrderNo = "RW-1", Status = "110_0" };
+            DataAccess.Insert(order);
+            var s = app.LoginAsDemo();
+            app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
+            var plugin = SmartUtil.CurrentPluginConfig;
+            var tables = new ChangePluginTables { OrderTable = plugin.OrderTable, OrderItemTable = plugin.OrderItemTable, CaptureTable = plugin.CaptureTable, ItemTable = plugin.ItemTable, ItemImageTable = plugin.ItemImageTable };
+            try
+            {
+                new ChangePluginTables { OrderTable = EDataTable.CsPurchaseOrder, OrderItemTable = EDataTable.CsPurchaseOrderItem, CaptureTable = EDataTable.CsGoodsReceipt, ItemTable = EDataTable.CsGoodsReceiptItem, ItemImageTable = EDataTable.CsGoodsReceiptItemImage }.Perform();
+                var error = Assert.ThrowsAny<System.Exception>(() => new ReleaseWarehouseOrder { OrderId = "RW-1", AskUserBeforeReleaseSingleOrder = false, IgnoreStatus20Warning = true }.Perform());
+                Assert.Contains("RW-1 wurde noch nicht bearbeitet", error.Message);
+            }
+            finally
+            {
+                tables.Perform();
+                app.LoginAsDemo();
+                DataAccess.Delete(order);
+            }
+        }
+
         /// <summary>The module's tables (InitApp makes them for a config that uses the module) and a SOAP login as demo.</summary>
         private static void Prepare(params EDataTable[] tables)
         {

@@ -93,7 +93,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                     throw new Exception("Der Auftrag " + orderNosWithStatus100[0] + " wurde bereits abgeschlossen und kann nicht freigegeben werden.");
                 }
 
-                if (orders.Where(x => x.GetPropertyValue("status")?.ToString() == statusPrefix + "_100").Select(x => x.GetMapped("OrderNo").ToString()).ToList() is var orderNosNotProcessed &&
+                if (orders.Where(x => x.GetPropertyValue("status")?.ToString() == statusPrefix + "_0").Select(x => x.GetMapped("OrderNo").ToString()).ToList() is var orderNosNotProcessed &&
                     orderNosNotProcessed?.Count > 1)
                 {
                     throw new Exception(@"Folgende Aufträge wurden noch nicht bearbeitet und können nicht freigegeben werden: 
