@@ -259,6 +259,28 @@ namespace QuasaRio.Tests
             }
         }
 
+        // Delivery transport order DT-7101 of tour T7, whose item the server sends with shipment S-7701: the item is
+        // linked to the local row of that shipment.
+        [Fact]
+        public void LinksADeliveryTransportItemToItsShipment()
+        {
+            Prepare(EDataTable.CsDeliveryTransportOrder, EDataTable.CsDeliveryTransportOrderItem, EDataTable.CsDeliveryTransport, EDataTable.CsDeliveryTransportItem, EDataTable.CsDeliveryTransportItemImage, EDataTable.CsShipment);
+            app.Server.Store.Store("deliveryTransportOrder", Newtonsoft.Json.Linq.JObject.Parse(@"{ ""id"": ""7101"", ""orderNo"": ""DT-7101"", ""tourNo"": ""T7"", ""client"": 1,
+                ""items"": [ { ""id"": ""71011"", ""deliveryTransportOrderId"": ""7101"", ""shipment"": { ""id"": ""7701"", ""shipmentNo"": ""S-7701"" } } ] }"));
+            try
+            {
+                Assert.True(new WsUpdateLocalDeliveryTransportOrdersByTourNo { TourNo = "T7" }.Perform());
+                var shipment = DataAccess.Get<CsShipment>("wsId = '7701'");
+                Assert.Equal(shipment.Id, DataAccess.Get<CsDeliveryTransportOrderItem>("wsId = '71011'").ShipmentId);
+            }
+            finally
+            {
+                DataAccess.DeleteAll(typeof(CsShipment), "wsId = '7701'");
+                DataAccess.DeleteAll(typeof(CsDeliveryTransportOrderItem), "wsId = '71011'");
+                DataAccess.DeleteAll(typeof(CsDeliveryTransportOrder), "wsId = '7101'");
+            }
+        }
+
         // Releasing purchase order RW-1, which is still open (status 110_0), is refused as not yet processed.
         [Fact]
         public void ReleasingAnOpenOrderIsRefused()

@@ -125,9 +125,7 @@ namespace BaseMasterData.Shared.Util
 
                     if (transportItem.shipment != null)
                     {
-                        // The shipment id is set to the item's own local id, not to a separate
-                        // shipment row.
-                        transportOrderItem.ShipmentId = transportOrderItem.Id;
+                        transportOrderItem.ShipmentId = localShipmentFromServer.Id;
                         transportOrderItem.ShipmentWsId = transportItem.shipment.id;
                         transportOrderItem.ShipmentNo = transportItem.shipment.shipmentNo;
                         transportOrderItem.ShipmentNo2 = transportItem.shipment.shipmentNo2;
