@@ -259,6 +259,20 @@ namespace QuasaRio.Tests
             }
         }
 
+        // A price change sent with the async option goes out by setPriceChange all the same and keeps the server's id.
+        [Fact]
+        public void SendsAPriceChangeWithTheAsyncOption()
+        {
+            Prepare(EDataTable.CsPriceChange, EDataTable.CsPriceChangeItem);
+            var priceChange = new CsPriceChange { Processed = true };
+            DataAccess.Insert(priceChange);
+            DataAccess.Insert(new CsPriceChangeItem { CaptureId = priceChange.Id, ProductWsId = "1001", PriceNew = 0.15m, Processed = true });
+            var before = app.Server.Store.All("priceChange").Count;
+            Assert.True(Send(new WsSendLocalPriceChanges { SendCapturesAsync = true, DeleteCaptureAfterSending = false, SetCaptureIsSendedAfterSending = true }, priceChange));
+            var sent = app.Server.Store.All("priceChange").Skip(before).Single();
+            Assert.Equal(EntityStore.Str(sent["id"]), DataAccess.Get<CsPriceChange>("id = " + priceChange.Id).WsId);
+        }
+
         // Delivery transport order DT-7101 of tour T7, whose item the server sends with shipment S-7701: the item is
         // linked to the local row of that shipment.
         [Fact]
