@@ -7,6 +7,7 @@ using AndroidCommon;
 using AndroidCommon.Activities;
 using BaseMasterData.Shared.Data;
 using BaseMasterData.Shared.Enums;
+using BaseMasterData.Shared.Preferences;
 using BaseMasterData.Shared.Util;
 using Xunit;
 
@@ -67,6 +68,31 @@ namespace QuasaRio.Tests
             HostConsole.WaitIdle();
             LoginActivity.Instance = (LoginActivity)first;
             Assert.Same(first, HostConsole.FrontActivity);
+        }
+
+        /// <summary>Picks the row of list N whose text starts with the given text.</summary>
+        string Row(string screen, int list, string text)
+        {
+            var row = screen.Split('\n').First(l => l.TrimStart().Contains(": " + text)).Trim();
+            return app.Do("row " + list + " " + row.Substring(0, row.IndexOf(':')));
+        }
+
+        /// <summary>Opens the settings from the options menu with a category of the base plugin (added here in memory)
+        /// that holds the entry, runs the steps on that screen and removes the category again.</summary>
+        void WithWarehouseSetting(SPreferenceEntry entry, Action<string> steps)
+        {
+            var category = new SPreferenceCategory { Id = 90, Title = "Lager", Position = 90, PluginId = 1 };
+            category.AddSubEntry(entry);
+            SmartUtil.ProjectConfig.PreferenceCategories.Add(category);
+            try
+            {
+                steps(Tap(MainMenu() + app.Do("menu"), "menu-item \"Einstellungen\""));
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.PreferenceCategories.Remove(category);
+            }
+            Leave();
         }
 
         // Licence online, then with a pool number: the licence server stand-in refuses, the app shows it and
@@ -414,6 +440,39 @@ namespace QuasaRio.Tests
                 node.ScmPageId = pageId;
             }
             Leave();
+        }
+
+        // Settings > expert area, with the expert right given here to the demo user's role (in the columns isActive and
+        // rightValue that the rights check reads): the stock handling picked opens its screen with the edit entries of
+        // its capture mode's pages.
+        [Fact]
+        public void ExpertSettingsOpenThePickedStockHandling()
+        {
+            MainMenu();
+            var db = DataAccess.GetConnectionByTableType(typeof(CsUserRight));
+            db.Execute("ALTER TABLE CsUserRight ADD COLUMN isActive integer");
+            db.Execute("ALTER TABLE CsUserRight ADD COLUMN rightValue varchar");
+            var right = new CsUserRight { RightText = "Expert" };
+            DataAccess.Insert(right);
+            db.Execute("UPDATE CsUserRight SET isActive = 1, rightValue = 'de.seldanix.mobilesolutions.mde_warehouse.expert' WHERE id = ?", right.Id);
+            var item = new CsUserRoleItems { UserRoleId = SmartUtil.CurrentUser.RoleId.Value, UserRightId = right.Id };
+            DataAccess.Insert(item);
+            try
+            {
+                WithWarehouseSetting(new SPreferenceEntryExpert_Warehouse(), s =>
+                {
+                    s = Row(s, AppHost.Number(s, "] list"), "Expertenbereich*");
+                    s = Row(s, AppHost.Number(s, "] list", 2), "Charge");
+                    Assert.Contains("-- dialog: Chargennummerngeführte Artikel --", s);
+                    Assert.Contains("list (2 rows)", s.Substring(s.IndexOf("Chargennummerngeführte Artikel")));
+                    for (int i = 0; i < 3; i++) app.Do("key back");
+                });
+            }
+            finally
+            {
+                db.Execute("DELETE FROM CsUserRoleItems WHERE id = ?", item.Id);
+                db.Execute("DELETE FROM CsUserRight WHERE id = ?", right.Id);
+            }
         }
     }
 }

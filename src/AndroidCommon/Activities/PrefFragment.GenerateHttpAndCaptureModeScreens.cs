@@ -256,10 +256,25 @@ namespace AndroidCommon.Activities
                 Android.Preferences.Preference productManagementNormal = null;
                 Android.Preferences.Preference productManagementBatch = null;
                 Android.Preferences.Preference productManagementSerial = null;
+                // The entry of a stock-handling type is a screen with the edit entries of the main
+                // and the extra-position page of its capture mode.
+                PreferenceScreen generateProductManagementScreen(BaseMasterData.Shared.Enums.EProductManagement productManagement)
+                {
+                    PreferenceScreen productManagementScreen = PreferenceManager.CreatePreferenceScreen(this.Activity);
+                    productManagementScreen.Title = WarehouseUtil.GetDisplayValue(productManagement);
+                    BaseMasterData.Shared.Enums.ECaptureMode captureMode = WarehouseUtil.GetCaptureMode(productManagement, topCategory.PluginId, topCategory.ModuleId);
+                    productManagementScreen.AddPreference(this.GeneratePreferenceEntry(topCategory, prefEntry.GetSPreferenceEntrySControlsEdit(prefEntry.GetEditPageId(captureMode), productManagement)));
+                    productManagementScreen.AddPreference(this.GeneratePreferenceEntry(topCategory, prefEntry.GetSPreferenceEntrySControlsEdit(prefEntry.GetExtraPositionPageId(captureMode), productManagement)));
+                    return productManagementScreen;
+                }
                 // A click on the screen lets the activity choose a stock-handling type, which then
-                // opens the matching entry.
+                // opens the matching entry. The entries are built anew at each click, so they follow
+                // the capture modes as they are stored then.
                 screen.PreferenceClick += (sender, e) => 
                 {
+                    productManagementNormal = generateProductManagementScreen(BaseMasterData.Shared.Enums.EProductManagement.Normal);
+                    productManagementBatch = generateProductManagementScreen(BaseMasterData.Shared.Enums.EProductManagement.Batch);
+                    productManagementSerial = generateProductManagementScreen(BaseMasterData.Shared.Enums.EProductManagement.Serial);
                     preferenceActivity.PerformPrefForProductManagement((refProductManagement) =>
                     {
                         switch (refProductManagement)
