@@ -442,6 +442,21 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // Settings > target-quantity check: the picked method is stored as such, without going through the
+        // storage-bin closure, whose names it does not hold.
+        [Fact]
+        public void SettingsStoreTheTargetQuantityMethod()
+        {
+            WithWarehouseSetting(new SPreferenceEntryTargetQuantityMethod(), s =>
+            {
+                s = Row(s, AppHost.Number(s, "] list"), "Sollmengenprüfung");
+                s = Row(s, AppHost.Number(s, "] list", 1), "Warnung");
+                Assert.DoesNotContain("Requested value", s);
+                Assert.Equal("Warning", SmartUtil.CurrentSmartForm.GetPrefValue("targetQuantityMethod", "", 1, null));
+                SmartUtil.CurrentSmartForm.SetPrefValue("targetQuantityMethod;1", "NoTargetQuantity");
+            });
+        }
+
         // Settings > expert area, with the expert right given here to the demo user's role (in the columns isActive and
         // rightValue that the rights check reads): the stock handling picked opens its screen with the edit entries of
         // its capture mode's pages.

@@ -243,14 +243,13 @@ namespace AndroidCommon.Activities
                         return;
                     };
                 }
-                else if (prefEntry is SPreferenceEntryStorageMethod || prefEntry is SPreferenceEntryTargetQuantityMethod)
+                else if (prefEntry is SPreferenceEntryStorageMethod)
                 {
                     pref.PreferenceChange += (sender, args) =>
                     {
                         var newValue = (string)args.NewValue;
-                        // The storage-method handler is also used for the target-quantity entry,
-                        // so that entry's values must be names of EStorageMethod. Parsing ignores
-                        // case; a value that is not a name of the enum throws inside the handler.
+                        // Parsing ignores case; a value that is not a name of the enum throws
+                        // inside the handler.
                         SmartUtil.CurrentImageHandler.StorageMethod = (EStorageMethod)Enum.Parse(typeof(EStorageMethod), newValue, true);
                     };
                 }
