@@ -489,5 +489,46 @@ namespace QuasaRio.Tests
                 db.Execute("DELETE FROM CsUserRight WHERE id = ?", right.Id);
             }
         }
+
+        /// <summary>Runs the steps on the main menu, logged in anew while the background sending (a project list, set
+        /// here in memory) runs, and logs out.</summary>
+        void WithBackgroundSending(Action<string> steps)
+        {
+            var pc = SmartUtil.ProjectConfig;
+            var send = new BaseMasterData.Shared.SmartClasses.ActionClasses.SActionList { Id = 902, Name = "Send", ActionLists = pc.ProjectActionLists };
+            pc.ProjectActionLists.Add(send);
+            pc.SendDataToWsInBackgroundThread = true;
+            pc.SendDataToWsInBackgroundActionListId = send.Id;
+            try
+            {
+                MainMenu();
+                Leave();
+                var s = app.LoginAsDemo();
+                Assert.NotNull(SmartMenuActivity.BackgroundWsSending);
+                steps(s);
+            }
+            finally
+            {
+                pc.SendDataToWsInBackgroundThread = false;
+                pc.SendDataToWsInBackgroundActionListId = null;
+                pc.ProjectActionLists.Remove(send);
+            }
+            Leave();
+        }
+
+        // The options menu's settings stop the background sending while they are open; back on the main menu no
+        // waiting cursor is left in front of it.
+        [Fact]
+        public void SettingsLeaveNoWaitingCursorOnTheMainMenu()
+        {
+            WithBackgroundSending(s =>
+            {
+                Tap(s + app.Do("menu"), "menu-item \"Einstellungen\"");
+                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+                app.Do("key back");
+                app.Do("wait 1");
+                Assert.Empty(HostConsole.OpenDialogs);
+            });
+        }
     }
 }

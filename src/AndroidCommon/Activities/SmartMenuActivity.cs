@@ -581,8 +581,9 @@ namespace AndroidCommon.Activities
 				if (BackgroundImport.HasBeenStopped)
 					return true;
 
-				// The blocking dialog replaces the waiting cursor while the job winds down; the
-				// cursor is shown again afterwards.
+				// The blocking dialog replaces the waiting cursor while the job winds down; a
+				// cursor that was showing is shown again afterwards.
+				var waitingCursorWasShowing = IsWaitingCursorShowing();
 				HideWaitingCursor();
 				RunOnUiThread(() => waitForImportDialog.Show());
 				var stopping = true;
@@ -616,7 +617,8 @@ namespace AndroidCommon.Activities
 				}
 
 				RunOnUiThread(() => waitForImportDialog.Hide());
-				ShowWaitingCursor();
+				if (waitingCursorWasShowing)
+					ShowWaitingCursor();
 			}
 			else
 			{
@@ -638,6 +640,7 @@ namespace AndroidCommon.Activities
 				if (BackgroundWsSending.HasBeenStopped)
 					return true;
 
+				var waitingCursorWasShowing = IsWaitingCursorShowing();
 				HideWaitingCursor();
 				RunOnUiThread(() => waitForSendingDialog.Show());
 				var stopping = true;
@@ -665,7 +668,8 @@ namespace AndroidCommon.Activities
 				}
 
 				RunOnUiThread(() => waitForSendingDialog.Hide());
-				ShowWaitingCursor();
+				if (waitingCursorWasShowing)
+					ShowWaitingCursor();
 			}
 			else
 			{
@@ -687,6 +691,7 @@ namespace AndroidCommon.Activities
 				if (BackgroundCheckDocked.HasBeenStopped)
 					return true;
 
+				var waitingCursorWasShowing = IsWaitingCursorShowing();
 				HideWaitingCursor();
 				var stopping = true;
 				BackgroundCheckDocked.Stop(true);
@@ -712,7 +717,8 @@ namespace AndroidCommon.Activities
 					tries++;
 				}
 
-				ShowWaitingCursor();
+				if (waitingCursorWasShowing)
+					ShowWaitingCursor();
 			}
 			else
 			{
@@ -734,6 +740,7 @@ namespace AndroidCommon.Activities
 				if (BackgroundCheckAutoUpdate.HasBeenStopped)
 					return true;
 
+				var waitingCursorWasShowing = IsWaitingCursorShowing();
 				HideWaitingCursor();
 				var stopping = true;
 				BackgroundCheckAutoUpdate.Stop(true);
@@ -759,7 +766,8 @@ namespace AndroidCommon.Activities
 					tries++;
 				}
 
-				ShowWaitingCursor();
+				if (waitingCursorWasShowing)
+					ShowWaitingCursor();
 			}
 			else
 			{
