@@ -530,5 +530,30 @@ namespace QuasaRio.Tests
                 Assert.Empty(HostConsole.OpenDialogs);
             });
         }
+
+        // The options menu's user management (shown here in memory) opens no page in this app: the background
+        // sending that the menu stops for it runs again afterwards.
+        [Fact]
+        public void UserManagementLeavesTheBackgroundSendingRunning()
+        {
+            var options = SmartUtil.ProjectConfig.MainMenuOptions;
+            options.MenuUserManagementVisible = true;
+            try
+            {
+                WithBackgroundSending(s =>
+                {
+                    var sending = SmartMenuActivity.BackgroundWsSending;
+                    Tap(s + app.Do("menu"), "menu-item \"Benutzerverwaltung\"");
+                    for (int i = 0; i < 20 && SmartMenuActivity.BackgroundWsSending == sending; i++)
+                        app.Do("wait 0.5");
+                    app.Do("wait 1");
+                    Assert.NotNull(SmartMenuActivity.BackgroundWsSending);
+                });
+            }
+            finally
+            {
+                options.MenuUserManagementVisible = false;
+            }
+        }
     }
 }

@@ -407,8 +407,8 @@ namespace AndroidCommon.Activities
 					new Thread(async () =>
 					           {
 						           // Background jobs are stopped before the password prompt and
-						           // started again only if access is denied; when access is
-						           // granted the opened page is left to restart them.
+						           // started again if access is denied; when access is granted
+						           // the opened page is left to restart them.
 						           await StopBackgroundThreads(true);
 
 						           // User settings (id 5) never ask for a password.
@@ -448,6 +448,12 @@ namespace AndroidCommon.Activities
 								           intentUser.PutExtra("AccessLevel", "User");
 								           StartActivity(intentUser);
 								           LogUtil.WriteInfoToLog("Enter Preferences");
+								           break;
+
+							           case 7: // user management
+								           // The app holds no user management page, so no page opens
+								           // that would start the jobs again.
+								           StartBackgroundThreads(true);
 								           break;
 						           }
 					           }).Start();
