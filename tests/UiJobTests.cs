@@ -457,19 +457,15 @@ namespace QuasaRio.Tests
             });
         }
 
-        // Settings > expert area, with the expert right given here to the demo user's role (in the columns isActive and
-        // rightValue that the rights check reads): the stock handling picked opens its screen with the edit entries of
-        // its capture mode's pages.
+        // Settings > expert area, with the expert right given here to the demo user's role: the stock handling picked
+        // opens its screen with the edit entries of its capture mode's pages.
         [Fact]
         public void ExpertSettingsOpenThePickedStockHandling()
         {
             MainMenu();
             var db = DataAccess.GetConnectionByTableType(typeof(CsUserRight));
-            db.Execute("ALTER TABLE CsUserRight ADD COLUMN isActive integer");
-            db.Execute("ALTER TABLE CsUserRight ADD COLUMN rightValue varchar");
-            var right = new CsUserRight { RightText = "Expert" };
+            var right = new CsUserRight { RightText = "Expert", RightValue = "de.seldanix.mobilesolutions.mde_warehouse.expert", IsActive = true };
             DataAccess.Insert(right);
-            db.Execute("UPDATE CsUserRight SET isActive = 1, rightValue = 'de.seldanix.mobilesolutions.mde_warehouse.expert' WHERE id = ?", right.Id);
             var item = new CsUserRoleItems { UserRoleId = SmartUtil.CurrentUser.RoleId.Value, UserRightId = right.Id };
             DataAccess.Insert(item);
             try

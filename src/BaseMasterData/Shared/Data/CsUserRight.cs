@@ -7,5 +7,7 @@ namespace BaseMasterData.Shared.Data
     {
         public string RightText { get; set; }
         public bool? IsMdeRight { get; set; }
+        public string RightValue { get; set; }
+        public bool IsActive { get; set; }
     }
 }
