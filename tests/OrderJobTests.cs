@@ -302,6 +302,17 @@ namespace QuasaRio.Tests
             Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
             var order = new CsPurchaseOrder { WsId = "RW-1", OrderNo = "RW-1", Status = "110_0" };
             DataAccess.Insert(order);
+            OnPurchaseOrderTables(() =>
+            {
+                var error = Assert.ThrowsAny<System.Exception>(() => new ReleaseWarehouseOrder { OrderId = "RW-1", AskUserBeforeReleaseSingleOrder = false, IgnoreStatus20Warning = true }.Perform());
+                Assert.Contains("RW-1 wurde noch nicht bearbeitet", error.Message);
+            }, () => DataAccess.Delete(order));
+        }
+
+        /// <summary>Runs the steps on the capture page switched to the purchase order tables (by ChangePluginTables),
+        /// then switches back, logs in anew and cleans up.</summary>
+        private void OnPurchaseOrderTables(System.Action steps, System.Action cleanUp)
+        {
             var s = app.LoginAsDemo();
             app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
             var plugin = SmartUtil.CurrentPluginConfig;
@@ -309,14 +320,13 @@ namespace QuasaRio.Tests
             try
             {
                 new ChangePluginTables { OrderTable = EDataTable.CsPurchaseOrder, OrderItemTable = EDataTable.CsPurchaseOrderItem, CaptureTable = EDataTable.CsGoodsReceipt, ItemTable = EDataTable.CsGoodsReceiptItem, ItemImageTable = EDataTable.CsGoodsReceiptItemImage }.Perform();
-                var error = Assert.ThrowsAny<System.Exception>(() => new ReleaseWarehouseOrder { OrderId = "RW-1", AskUserBeforeReleaseSingleOrder = false, IgnoreStatus20Warning = true }.Perform());
-                Assert.Contains("RW-1 wurde noch nicht bearbeitet", error.Message);
+                steps();
             }
             finally
             {
                 tables.Perform();
                 app.LoginAsDemo();
-                DataAccess.Delete(order);
+                cleanUp();
             }
         }
 
@@ -437,23 +447,15 @@ namespace QuasaRio.Tests
             DataAccess.Insert(other);
             var otherItem = new CsPurchaseOrderItem { OrderId = other.Id, OrderWsId = "SW-1", WsId = "SW-11", InProgress = true, Processed = false };
             DataAccess.Insert(otherItem);
-            var s = app.LoginAsDemo();
-            app.Do("tap " + AppHost.Number(s, "\"Erfassung\""));
-            var plugin = SmartUtil.CurrentPluginConfig;
-            var tables = new ChangePluginTables { OrderTable = plugin.OrderTable, OrderItemTable = plugin.OrderItemTable, CaptureTable = plugin.CaptureTable, ItemTable = plugin.ItemTable, ItemImageTable = plugin.ItemImageTable };
-            try
+            OnPurchaseOrderTables(() =>
             {
-                new ChangePluginTables { OrderTable = EDataTable.CsPurchaseOrder, OrderItemTable = EDataTable.CsPurchaseOrderItem, CaptureTable = EDataTable.CsGoodsReceipt, ItemTable = EDataTable.CsGoodsReceiptItem, ItemImageTable = EDataTable.CsGoodsReceiptItemImage }.Perform();
                 new StartWarehouseOrder2().PrepareOrderItems(WarehouseUtil.GetOrdersFromDbByOrderWsIds("3001"));
                 Assert.False(DataAccess.GetConnectionByTableType(typeof(CsPurchaseOrderItem)).Query<CsPurchaseOrderItem>("SELECT * FROM CsPurchaseOrderItem WHERE id = ?", otherItem.Id).Single().Processed);
-            }
-            finally
+            }, () =>
             {
-                tables.Perform();
-                app.LoginAsDemo();
                 DataAccess.Delete(otherItem);
                 DataAccess.Delete(other);
-            }
+            });
         }
     }
 }
