@@ -463,7 +463,6 @@ namespace QuasaRio.Tests
         public void ExpertSettingsOpenThePickedStockHandling()
         {
             MainMenu();
-            var db = DataAccess.GetConnectionByTableType(typeof(CsUserRight));
             var right = new CsUserRight { RightText = "Expert", RightValue = "de.seldanix.mobilesolutions.mde_warehouse.expert", IsActive = true };
             DataAccess.Insert(right);
             var item = new CsUserRoleItems { UserRoleId = SmartUtil.CurrentUser.RoleId.Value, UserRightId = right.Id };
@@ -481,8 +480,8 @@ namespace QuasaRio.Tests
             }
             finally
             {
-                db.Execute("DELETE FROM CsUserRoleItems WHERE id = ?", item.Id);
-                db.Execute("DELETE FROM CsUserRight WHERE id = ?", right.Id);
+                DataAccess.Delete(item);
+                DataAccess.Delete(right);
             }
         }
 
