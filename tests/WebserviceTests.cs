@@ -103,6 +103,43 @@ namespace QuasaRio.Tests
             Assert.Throws<ZalraRixException>(() => new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-2802", ConnectionMode = EConnectionMode.NoConnection }.Perform());
         }
 
+        // Offline, a barcode or ean that is the gtin of a local variant finds the variant's own product and its stock line
+        // (WsUpdateLocalProductsByFilters, WsUpdateLocalStoragesByFilters); another product and its stock line do not
+        // answer for it.
+        [Fact]
+        public void ByFiltersOfflineAVariantGtinFindsOnlyTheVariantsProduct()
+        {
+            app.LoginAsDemo();
+            SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsStorage, EDataTable.CsStorageItem, EDataTable.CsProductVariant }.Except(SmartUtil.ProjectConfig.AdditionalUsedTables));
+            SmartUtil.InitDatabaseTables();
+            const string gtin = "4006381333962";
+            var variant = new CsProductVariant { Gtin = gtin, ProductWsId = "ws-2803" };
+            var other = new CsProduct { WsId = "ws-2804", ArticleNo = "WS-2804" };
+            var otherStock = new CsStorage { ProductWsId = "ws-2804", StorageBinCode = "WS-2804" };
+            var product = new CsProduct { WsId = "ws-2803", ArticleNo = "WS-2803" };
+            var stock = new CsStorage { ProductWsId = "ws-2803", StorageBinCode = "WS-2803" };
+            DataAccess.Insert(variant);
+            DataAccess.Insert(other);
+            DataAccess.Insert(otherStock);
+            try
+            {
+                Assert.Throws<ZalraRixException>(() => new WsUpdateLocalStoragesByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+                Assert.Throws<ZalraRixException>(() => new WsUpdateLocalProductsByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+                Assert.Throws<ZalraRixException>(() => new WsUpdateLocalProductsByFilters { Ean = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+
+                DataAccess.Insert(product);
+                DataAccess.Insert(stock);
+                Assert.True(new WsUpdateLocalStoragesByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+                Assert.True(new WsUpdateLocalProductsByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+                Assert.True(new WsUpdateLocalProductsByFilters { Ean = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+            }
+            finally
+            {
+                foreach (var row in new SDataClass[] { variant, other, otherStock, product, stock }.Where(x => x.Id != 0))
+                    DataAccess.Delete(row);
+            }
+        }
+
         private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
         {
             var before = (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture);

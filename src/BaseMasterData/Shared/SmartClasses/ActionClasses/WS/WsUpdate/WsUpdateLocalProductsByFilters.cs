@@ -56,7 +56,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                         FilterListCondition = "OR" 
                     });
                     
-                    where.Add($"(articleno = '{barcodeSql}' OR customerArticleNo = '{barcodeSql}' OR vendorArticleno = '{barcodeSql}' OR ean = '{barcodeSql}' OR '{barcodeSql}' IN (SELECT gtin FROM csproductvariant))");
+                    where.Add($"(articleno = '{barcodeSql}' OR customerArticleNo = '{barcodeSql}' OR vendorArticleno = '{barcodeSql}' OR ean = '{barcodeSql}' OR wsId IN (SELECT productWsId FROM csproductvariant WHERE gtin = '{barcodeSql}'))");
                 }
                 else
                 {
@@ -93,7 +93,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                         FilterListCondition = "OR" 
                     });
                     
-                    where.Add($"(ean = '{eanSql}' OR '{eanSql}' IN (SELECT gtin FROM csproductvariant))");
+                    where.Add($"(ean = '{eanSql}' OR wsId IN (SELECT productWsId FROM csproductvariant WHERE gtin = '{eanSql}'))");
                 }
                 else
                 {

@@ -380,7 +380,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                 string barcodeSql = barcode.Replace("'", "''");
                 string originalWhere = "articleno = '" + barcodeSql + "' OR customerArticleNo = '" + barcodeSql + "' OR vendorArticleno = '" + barcodeSql + "' OR ean = '" + barcodeSql + "'";
                 if (productVariantTableExists)
-                    originalWhere += " OR '" + barcodeSql + "' IN (SELECT gtin FROM csproductvariant)";
+                    originalWhere += " OR wsId IN (SELECT productWsId FROM csproductvariant WHERE gtin = '" + barcodeSql + "')";
 
                 // Locally the barcode is resolved to product WsIds first, because stock rows
                 // reference products only by productWsId.
