@@ -155,6 +155,39 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // A product picked in a list and confirmed (SetToCurrentProductAndFinish) becomes the current product, which the
+        // page resumed next puts into its Barcode field as if scanned, so that its Enter list runs for it.
+        [Fact]
+        public void PickedProductFillsTheBarcodeFieldOfThePageResumed()
+        {
+            var s = OpenPage();
+            var product = DataAccess.GetConnectionByTableType(typeof(CsProduct)).Query<CsProduct>("SELECT * FROM CsProduct WHERE ean = ?", Ean).First();
+            var activity = (AndroidCommon.SmartActivity)SmartUtil.CurrentSmartForm;
+            var adapter = (AndroidCommon.Adapters.SmartAdapter)activity.DataGrid.ListAdapter;
+            activity.RunOnUiThread(() =>
+            {
+                adapter.Items = new System.Collections.ObjectModel.ObservableCollection<SDataClass> { product };
+                adapter.SelectedPosition = 0;
+            });
+            app.Do("wait 0.1");
+            SmartUtil.CurrentProduct = null;
+            try
+            {
+                Assert.True(new SetToCurrentProductAndFinish().Perform());
+                Assert.Equal(product.Id, SmartUtil.CurrentProduct?.Id);
+                Tap(s, "\"Kamera\"");
+                s = app.Do("key back");
+                Assert.Contains("edit-auto \"JC-1\"", s);
+                Assert.Contains("Als Zusatzposition erfassen?", s);
+                app.Do("answer Nein");
+            }
+            finally
+            {
+                AndroidCommon.SmartActivity.LoadCurrentProduct = false;
+            }
+            Leave();
+        }
+
         // The Print button sends the captured items to the server's printer (printInventoryItems), which records the job.
         [Fact]
         public void PrintSendsTheItemsToTheServer()

@@ -6,7 +6,7 @@ using BaseMasterData.Shared.Util;
 namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 {
     [Serializable]
-    public class SetToCurrentProductAndFinish : IBaseSAction
+    public class SetToCurrentProductAndFinish : SetToCurrentProduct
     {
 
         public override bool Perform()
