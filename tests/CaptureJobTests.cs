@@ -207,18 +207,26 @@ namespace QuasaRio.Tests
 
         // An action that opened the data-capture transaction rolls it back when it fails, so nothing half-written stays
         // and later work is not held in an open transaction: stock-take sections when the insert of one fails (a
-        // database error), a shipment copy whose configured update names no column, and the parcels of a picklist
-        // whose shipment was deleted.
+        // database error), a shipment copy whose configured update names no column, the parcels of a picklist
+        // whose shipment was deleted, and the stock transfer items of a palette when the insert of one fails (a database
+        // error).
         [Fact]
         public void FailedActionsRollBackTheTransactionTheyOpened()
         {
             OpenPage();
-            foreach (var table in new[] { typeof(CsInventorySection), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsParcel), typeof(CsParcelItem) })
+            foreach (var table in new[] { typeof(CsInventorySection), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsParcel), typeof(CsParcelItem),
+                typeof(CsStockTransfer), typeof(CsStockTransferItem) })
                 DataAccess.CreateTable(table);
             var db = DataAccess.GetConnectionByTableType(typeof(CsInventorySection));
             db.Execute("CREATE TEMP TRIGGER jc_section_fails BEFORE INSERT ON CsInventorySection WHEN NEW.sectionNoInt = 9003 BEGIN SELECT RAISE(ABORT, 'database error'); END");
+            db.Execute("CREATE TEMP TRIGGER jc_transfer_item_fails BEFORE INSERT ON CsStockTransferItem WHEN NEW.productWsId = 'jc-p2' BEGIN SELECT RAISE(ABORT, 'database error'); END");
             var shipment = new CsShipment { ShipmentNo = "jc-t1" };
             DataAccess.Insert(shipment);
+            var rows = new SDataClass[]
+            {
+                new CsProduct { WsId = "jc-p1", ArticleNo = "JC-P1", Userdefined1 = "jc-pal" }, new CsProduct { WsId = "jc-p2", ArticleNo = "JC-P2", Userdefined1 = "jc-pal" },
+            };
+            foreach (var row in rows) DataAccess.Insert(row);
             var (capture, current) = (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment);
             try
             {
@@ -233,12 +241,19 @@ namespace QuasaRio.Tests
                 SmartUtil.CurrentCapture = new CsPicklist { ShipmentId = shipment.Id + 1000 };
                 Assert.Throws<System.NullReferenceException>(() => new GenerateShipmentWithParcelsForCurrentPicklist_FENMERO().Perform());
                 Assert.False(DataAccess.IsInTransaction());
+
+                SmartUtil.CurrentCapture = null;
+                Assert.ThrowsAny<SQLite.SQLiteException>(() => new GenerateStockTransferItemsFromCsProducts_SOLNEBEX { PaletteCode = "jc-pal" }.Perform());
+                Assert.False(DataAccess.IsInTransaction());
+                Assert.False(DataAccess.Exists(typeof(CsStockTransferItem), "productWsId = 'jc-p1'"));
             }
             finally
             {
                 if (DataAccess.IsInTransaction()) DataAccess.RollbackTransaction();
                 db.Execute("DROP TRIGGER jc_section_fails");
+                db.Execute("DROP TRIGGER jc_transfer_item_fails");
                 db.Execute("DELETE FROM CsShipment WHERE shipmentNo = 'jc-t1'");
+                foreach (var row in rows) DataAccess.Delete(row);
                 (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment) = (capture, current);
             }
             Leave();

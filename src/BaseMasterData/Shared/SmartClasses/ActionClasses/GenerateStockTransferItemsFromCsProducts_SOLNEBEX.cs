@@ -22,6 +22,8 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             {
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
+            try
+            {
             SDataClassCapture oldCapture = SmartUtil.CurrentCapture;
 
             Type typeCapture = typeof(CsStockTransfer);
@@ -69,6 +71,15 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                 item.WsId = null;
                 DataAccess.Insert(item);
 
+            }
+            }
+            catch
+            {
+                if (!_InTransactionOld_)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
+                throw;
             }
 
             if (!_InTransactionOld_)
