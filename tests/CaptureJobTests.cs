@@ -208,14 +208,14 @@ namespace QuasaRio.Tests
         // An action that opened the data-capture transaction rolls it back when it fails, so nothing half-written stays
         // and later work is not held in an open transaction: stock-take sections when the insert of one fails (a
         // database error), a shipment copy whose configured update names no column, the parcels of a picklist
-        // whose shipment was deleted, and the stock transfer items of a palette when the insert of one fails (a database
-        // error).
+        // whose shipment was deleted, the stock transfer items of a palette when the insert of one fails (a database
+        // error), and the transfer orders of a tour's shipments when one shipment names an unknown container product.
         [Fact]
         public void FailedActionsRollBackTheTransactionTheyOpened()
         {
             OpenPage();
             foreach (var table in new[] { typeof(CsInventorySection), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsParcel), typeof(CsParcelItem),
-                typeof(CsStockTransfer), typeof(CsStockTransferItem) })
+                typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsCustomerStorageLocation), typeof(CsTransferOrder), typeof(CsTransferOrderItem) })
                 DataAccess.CreateTable(table);
             var db = DataAccess.GetConnectionByTableType(typeof(CsInventorySection));
             db.Execute("CREATE TEMP TRIGGER jc_section_fails BEFORE INSERT ON CsInventorySection WHEN NEW.sectionNoInt = 9003 BEGIN SELECT RAISE(ABORT, 'database error'); END");
@@ -225,9 +225,12 @@ namespace QuasaRio.Tests
             var rows = new SDataClass[]
             {
                 new CsProduct { WsId = "jc-p1", ArticleNo = "JC-P1", Userdefined1 = "jc-pal" }, new CsProduct { WsId = "jc-p2", ArticleNo = "JC-P2", Userdefined1 = "jc-pal" },
+                new CsCustomerStorageLocation { CustomerWsId = "jc-c1", StorageLocationWsId = "jc-l1" }, new CsCustomerStorageLocation { CustomerWsId = "jc-c2", StorageLocationWsId = "jc-l2" },
+                new CsShipment { ShipmentNo = "jc-t2", CustomerWsId = "jc-c1", TourInstanceItemWsId = "jc-tour", ContainerProductId = "jc-1" },
+                new CsShipment { ShipmentNo = "jc-t2", CustomerWsId = "jc-c2", TourInstanceItemWsId = "jc-tour", ContainerProductId = "jc-none" },
             };
             foreach (var row in rows) DataAccess.Insert(row);
-            var (capture, current) = (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment);
+            var (capture, current, orderItem) = (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment, SmartUtil.CurrentOrderItem);
             try
             {
                 Assert.ThrowsAny<SQLite.SQLiteException>(() => new GenerateInventorySectionsFromRange { SectionNoFrom = "9001", SectionNoTo = "9003" }.Perform());
@@ -246,6 +249,12 @@ namespace QuasaRio.Tests
                 Assert.ThrowsAny<SQLite.SQLiteException>(() => new GenerateStockTransferItemsFromCsProducts_SOLNEBEX { PaletteCode = "jc-pal" }.Perform());
                 Assert.False(DataAccess.IsInTransaction());
                 Assert.False(DataAccess.Exists(typeof(CsStockTransferItem), "productWsId = 'jc-p1'"));
+
+                SmartUtil.CurrentOrderItem = new CsTourInstanceItem { CustomerWsId = "jc-c1" };
+                var error = Assert.ThrowsAny<System.Exception>(() => new GenerateTransferOrderItemsForShipments { ShipmentWhere = "shipmentNo = 'jc-t2'" }.Perform());
+                Assert.Contains("'jc-none' nicht gefunden", error.Message);
+                Assert.False(DataAccess.IsInTransaction());
+                Assert.False(DataAccess.Exists(typeof(CsTransferOrder), "referenceTableFk = 'jc-tour'"));
             }
             finally
             {
@@ -254,7 +263,7 @@ namespace QuasaRio.Tests
                 db.Execute("DROP TRIGGER jc_transfer_item_fails");
                 db.Execute("DELETE FROM CsShipment WHERE shipmentNo = 'jc-t1'");
                 foreach (var row in rows) DataAccess.Delete(row);
-                (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment) = (capture, current);
+                (SmartUtil.CurrentCapture, SmartUtil.CurrentShipment, SmartUtil.CurrentOrderItem) = (capture, current, orderItem);
             }
             Leave();
         }

@@ -40,14 +40,16 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             string sourceStorageLocationWsId = DataAccess.Get<CsCustomerStorageLocation>($"customerWsId = '{EscapeSql(item.CustomerWsId)}'").StorageLocationWsId;
             string tourInstanceItemWsId = shipments[0].TourInstanceItemWsId;
 
-            // Only a transaction opened here is committed here, so a caller's running transaction
-            // stays in the caller's hands.
+            // Only a transaction opened here is committed here, or rolled back if the action fails, so
+            // a caller's running transaction stays in the caller's hands.
             bool hadTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
             if (!hadTransaction)
             {
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
 
+            try
+            {
             foreach (string customerWsId in shipments.Select(x => x.CustomerWsId).Distinct())
             {
                 CsTransferOrder transferOrder = DataAccess.Get<CsTransferOrder>($"referenceTable = 'cstourinstanceitem' AND referenceTableFk = '{EscapeSql(tourInstanceItemWsId)}' AND customerWsId = '{EscapeSql(customerWsId)}'");
@@ -139,6 +141,15 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
                         DataAccess.Insert(orderItem);
                     }
                 }
+            }
+            }
+            catch
+            {
+                if (!hadTransaction)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
+                throw;
             }
 
             if (!hadTransaction)
