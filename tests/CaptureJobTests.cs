@@ -188,6 +188,41 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // The article filter set-up of an order page: with the page's article filter setting deactivated its link is hidden
+        // and the filter's condition on the picked articles is not set; with the simple filter the link shows without
+        // the multi filter's buttons and the condition is set.
+        [Fact]
+        public void DeactivatedArticleFilterHidesItsLinkAndSetsNoCondition()
+        {
+            OpenPage();
+            var activity = (AndroidCommon.SmartActivity)SmartUtil.CurrentSmartForm;
+            var link = new BaseMasterData.Shared.SmartClasses.LeafClasses.CustomAlphanumeric { Id = 9381 };
+            var filter = new BaseMasterData.Shared.SmartClasses.LeafClasses.AlphanumericFilter { Id = 9382 };
+            SmartUtil.CurrentScm.SControls.Add(link);
+            SmartUtil.CurrentScm.SControls.Add(filter);
+            var setup = new SetupArticleFilterSControl_Warehouse { ArticleFilterSControlId = 9381, FilteredOrderIdsSControlId = 9382 };
+            try
+            {
+                activity.SetPrefValueForCurrentPage("articleFilter", BaseMasterData.Shared.Enums.EArticleFilter.Deactivated);
+                Assert.True(setup.Perform());
+                Assert.False(link.IsVisible);
+                Assert.Null(filter.FilterCondition);
+
+                activity.SetPrefValueForCurrentPage("articleFilter", BaseMasterData.Shared.Enums.EArticleFilter.Simple);
+                Assert.True(setup.Perform());
+                Assert.True(link.IsVisible);
+                Assert.False(link.HasSControlButton);
+                Assert.Contains("cscustomitem", filter.FilterCondition);
+            }
+            finally
+            {
+                activity.SetPrefValueForCurrentPage("articleFilter", BaseMasterData.Shared.Enums.EArticleFilter.Deactivated);
+                SmartUtil.CurrentScm.SControls.Remove(link);
+                SmartUtil.CurrentScm.SControls.Remove(filter);
+            }
+            Leave();
+        }
+
         // The Print button sends the captured items to the server's printer (printInventoryItems), which records the job.
         [Fact]
         public void PrintSendsTheItemsToTheServer()

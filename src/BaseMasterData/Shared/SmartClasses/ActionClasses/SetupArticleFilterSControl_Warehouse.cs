@@ -24,13 +24,13 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
 
             var articleFilter = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<EArticleFilter>("articleFilter", EArticleFilter.Deactivated);
 
-            if (articleFilter == EArticleFilter.Deactivated)
+            if (articleFilter == EArticleFilter.Simple)
             {
                 uiLinkControl.Name = "Artikelfilter";
                 uiLinkControl.HasSControlButton = false;
                 uiLinkControl.HasSControlButton2 = false;
                 uiLinkControl.IsVisible = true;
-                // Deactivated and Multi set the same condition; they differ only in label and
+                // Simple and Multi set the same condition; they differ only in label and
                 // buttons.
                 filteredOrdersIdsSControl.FilterCondition = "{SELECT COUNT(*) FROM cscustomitem WHERE CustomString1 = '{CurrentPageIdQualified}'} > 0";
             }
@@ -44,7 +44,7 @@ namespace BaseMasterData.Shared.SmartClasses.ActionClasses
             }
             else
             {
-                // For any other filter mode the filter condition is left unchanged.
+                // With the filter deactivated the filter condition is left unchanged.
                 uiLinkControl.IsVisible = false;
             }
 
