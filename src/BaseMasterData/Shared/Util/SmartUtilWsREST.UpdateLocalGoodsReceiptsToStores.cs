@@ -459,9 +459,8 @@ namespace BaseMasterData.Shared.Util
                 };
 
                 // The first chunk that fails stops the loop and returns false, and chunks already
-                // synced stay applied. The count path here is the StorageLocationProposal one, not
-                // a Storage one.
-                if(!WsUpdateLocalByFilters<CsStorage>(action, "/Storage/byFilters", "/StandardOperations/ObjectsCount/StorageLocationProposal/byFilters", whereString, customFilter, syncCaptureParams: syncCaptureParams))
+                // synced stay applied.
+                if(!WsUpdateLocalByFilters<CsStorage>(action, "/Storage/byFilters", "/StandardOperations/ObjectsCount/Storage/byFilters", whereString, customFilter, syncCaptureParams: syncCaptureParams))
                 {
                     return false;
                 }
