@@ -234,11 +234,19 @@ namespace BaseMasterData.Shared.Util
                         // are only replaced, never pruned here.
                         if (wsCapture != null)
                         {
-                            // A server type without items only needs the capture hash skipped, so
-                            // the match is dropped from the insert list without a hash check.
+                            // A server type without items has only the capture hash to compare: an
+                            // unchanged match is dropped from the insert list, a changed capture is
+                            // deleted and inserted again below, as with items.
                             if (propItems == null)
                             {
-                                syncCapturesList.Remove(wsCapture);
+                                if (localCapture.Hash == null || localCapture.Hash.Equals(SmartUtilWs.GetMd5(wsCapture)))
+                                {
+                                    syncCapturesList.Remove(wsCapture);
+                                }
+                                else
+                                {
+                                    DataAccess.Delete(localCapture);
+                                }
                             }
                             else
                             {
