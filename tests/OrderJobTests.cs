@@ -295,6 +295,29 @@ namespace QuasaRio.Tests
             }
         }
 
+        // A complete but empty order list from the server, synced without naming the server's order type: the local
+        // order ES-1 in its scope is no longer on the server and is removed.
+        [Fact]
+        public void AnEmptyCompleteOrderListRemovesTheLocalOrders()
+        {
+            Prepare(EDataTable.CsPurchaseOrder, EDataTable.CsPurchaseOrderItem, EDataTable.CsGoodsReceipt, EDataTable.CsGoodsReceiptItem, EDataTable.CsGoodsReceiptItemImage);
+            var order = new CsPurchaseOrder { WsId = "ES-1", OrderNo = "ES-1" };
+            DataAccess.Insert(order);
+            try
+            {
+                Assert.True(SmartUtilWsSOAP.SyncOrders(null, new System.Collections.Generic.List<object>(), null, new SyncOrderParams
+                {
+                    OrderType = typeof(CsPurchaseOrder), OrderItemType = typeof(CsPurchaseOrderItem), CaptureType = typeof(CsGoodsReceipt), ItemType = typeof(CsGoodsReceiptItem),
+                    ItemImageType = typeof(CsGoodsReceiptItemImage), OrderWhere = "orderNo = 'ES-1'", ListIsComplete = true
+                }));
+                Assert.False(DataAccess.Exists(typeof(CsPurchaseOrder), "id = ?", order.Id));
+            }
+            finally
+            {
+                DataAccess.Delete(order);
+            }
+        }
+
         // Releasing purchase order RW-1, which is still open (status 110_0), is refused as not yet processed.
         [Fact]
         public void ReleasingAnOpenOrderIsRefused()

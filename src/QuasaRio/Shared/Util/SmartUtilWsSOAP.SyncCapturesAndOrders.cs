@@ -163,10 +163,10 @@ namespace BaseMasterData.Shared.Util
             Type captureTableType = syncParams.CaptureType ?? SmartUtil.CurrentPluginConfig.CaptureTableType;
             Type itemTableType = syncParams.ItemType ?? SmartUtil.CurrentPluginConfig.ItemTableType;
 
-            // When no type is given, the first list element supplies it, so an empty list with a
-            // null wsCaptureType throws here.
+            // When no type is given, the first list element supplies it; an empty list has no
+            // server fields to read, so plain object stands in.
             if (wsCaptureType == null)
-                wsCaptureType = syncCapturesList[0].GetType();
+                wsCaptureType = syncCapturesList.Count > 0 ? syncCapturesList[0].GetType() : typeof(object);
 
             string captureWhere = syncParams.CaptureWhere;
             bool excludeItems = syncParams.ExcludeItems;
@@ -482,8 +482,10 @@ namespace BaseMasterData.Shared.Util
             bool isNotInsertedInTransaction = action?.RunInsertParallel ?? false;
             bool isInTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
 
+            // When no type is given, the first list element supplies it; an empty list has no
+            // server fields to read, so plain object stands in.
             if (wsOrderType == null)
-                wsOrderType = syncOrderList[0].GetType();
+                wsOrderType = syncOrderList.Count > 0 ? syncOrderList[0].GetType() : typeof(object);
 
             MappingTable mappingTable = new MappingTable(orderTableType);
             string clientColumn = mappingTable.Client;
