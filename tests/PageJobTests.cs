@@ -55,6 +55,21 @@ namespace QuasaRio.Tests
                 });
         }
 
+        // A date field filled from a setting whose stored text is no date shows the error when the page opens, and
+        // the page stays open.
+        [Fact]
+        public void DateFieldFromAStoredTextThatIsNoDateShowsTheError()
+        {
+            SmartUtil.CurrentSmartForm.SetPrefValue("jcDate", "31.01.2020");
+            WithExtras(new List<SControl> { new CustomDate { Id = 299, Name = "Datum", PanelIndex = 99, IsOptional = true, DataSource = DataSource.Preference, DataSourceColumnName = "jcDate" } },
+                new List<SActionList>(), () =>
+                {
+                    Assert.Contains("-- dialog: Fehler --", OpenPage() + Settled());
+                    for (int i = 0; i < 3 && HostConsole.OpenDialogs.Count > 0; i++) app.Do("answer OK");
+                    Assert.Contains("== Erfassung ==", app.Screen);
+                }, () => SmartUtil.CurrentSmartForm.RemovePref("jcDate"));
+        }
+
         // A GS1 code that carries AI 30 but not AI 37 (both optional, both for the quantity) stores its quantity.
         [Fact]
         public void Gs1QuantityOfAi30IsStored()

@@ -654,69 +654,78 @@ public partial class SmartActivity : AppCompatActivity, ISmartForm // Must exten
             sc.CurrentInput != "" && !forceLoadDataSourceIfIsFilledOnce)
             return;
 
-        switch (sc.DataSource)
+        // A failure while loading, such as a stored date that does not parse, is shown as an
+        // error; in this async void method it would otherwise crash the app.
+        try
         {
-            case DataSource.Preference:
-                // Inside a module the preference key is built per module and page after filling in
-                // placeholders; outside one the raw column name is the key. A missing key clears
-                // the input.
-                if (!Prefs.All.TryGetValue(SmartUtil.CurrentPluginConfig != null ? GenerateGetKeyForPage(SmartUtil.ReplacePlaceholdersWithValues(sc.DataSourceColumnName), SmartUtil.CurrentPluginConfig.Id, Scm.ModuleId, Scm.PageId, true, true) : sc.DataSourceColumnName, out object objectValue))
-                {
-                    sc.CurrentInput = "";
-                }
-                else
-                {
-                    if (sc is SControlDate sControlDate)
+            switch (sc.DataSource)
+            {
+                case DataSource.Preference:
+                    // Inside a module the preference key is built per module and page after filling in
+                    // placeholders; outside one the raw column name is the key. A missing key clears
+                    // the input.
+                    if (!Prefs.All.TryGetValue(SmartUtil.CurrentPluginConfig != null ? GenerateGetKeyForPage(SmartUtil.ReplacePlaceholdersWithValues(sc.DataSourceColumnName), SmartUtil.CurrentPluginConfig.Id, Scm.ModuleId, Scm.PageId, true, true) : sc.DataSourceColumnName, out object objectValue))
                     {
-                        // Stored dates use the invariant pattern yyyy-MM-dd HH:mm:ss.fff, e.g.
-                        // "2020-01-31 08:05:00.000", and are shown in the control's own date
-                        // format.
-                        sc.CurrentInput = DateTime.ParseExact((string) objectValue, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture).ToString(sControlDate.DateFormat);
+                        sc.CurrentInput = "";
                     }
                     else
                     {
-                        sc.CurrentInput = objectValue.ToString();
+                        if (sc is SControlDate sControlDate)
+                        {
+                            // Stored dates use the invariant pattern yyyy-MM-dd HH:mm:ss.fff, e.g.
+                            // "2020-01-31 08:05:00.000", and are shown in the control's own date
+                            // format.
+                            sc.CurrentInput = DateTime.ParseExact((string) objectValue, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture).ToString(sControlDate.DateFormat);
+                        }
+                        else
+                        {
+                            sc.CurrentInput = objectValue.ToString();
+                        }
                     }
-                }
-                break;
+                    break;
 
-            default:
-                SmartUtil.LoadDataSource(sc, forceLoadDataSourceIfIsFilledOnce);
-                break;
-        }
+                default:
+                    SmartUtil.LoadDataSource(sc, forceLoadDataSourceIfIsFilledOnce);
+                    break;
+            }
 
-        // If the current value is not in the selection list, move it to the free text control and select "Freitext"
-        if (sControlIO != null && sControlIO.SelectionValuesMasterTableAddFreeText && SmartUtil.ProjectConfig.AppDesign != EAppDesign.MaterialDesignV2)
-        {
-            var view = (Spinner)FindViewByTag(sControlIO.Id + ";Control");
-            // A value missing from the spinner is moved to the free-text control and the spinner
-            // is set to the "Freitext" entry; this layout does not apply to MaterialDesignV2.
-            if (sc.CurrentInput != "" && !SpinnerContainsValue(view.Adapter as SpinnerAdapter, sc.CurrentInput))
+            // If the current value is not in the selection list, move it to the free text control and select "Freitext"
+            if (sControlIO != null && sControlIO.SelectionValuesMasterTableAddFreeText && SmartUtil.ProjectConfig.AppDesign != EAppDesign.MaterialDesignV2)
             {
-                var scToToggle = (SControlIO)SmartUtil.GetSControlById((int)sControlIO.SelectionValuesFreeTextSControlId);
-                if (sControlIO.SelectionValuesFreeTextSControlToggleVisibility)
+                var view = (Spinner)FindViewByTag(sControlIO.Id + ";Control");
+                // A value missing from the spinner is moved to the free-text control and the spinner
+                // is set to the "Freitext" entry; this layout does not apply to MaterialDesignV2.
+                if (sc.CurrentInput != "" && !SpinnerContainsValue(view.Adapter as SpinnerAdapter, sc.CurrentInput))
                 {
-                    scToToggle.IsHiding = false;
-                    scToToggle.IsVisible = true;
-                    UpdateSControlVisibility(scToToggle);
+                    var scToToggle = (SControlIO)SmartUtil.GetSControlById((int)sControlIO.SelectionValuesFreeTextSControlId);
+                    if (sControlIO.SelectionValuesFreeTextSControlToggleVisibility)
+                    {
+                        scToToggle.IsHiding = false;
+                        scToToggle.IsVisible = true;
+                        UpdateSControlVisibility(scToToggle);
+                    }
+
+                    // The free-text control takes the spinner's editability, so the moved value can be
+                    // edited only where the original could.
+                    scToToggle.IsEditable = sControlIO.IsEditable;
+                    SetSControlEditability(scToToggle, sControlIO.IsEditable);
+
+                    SelectSControl(scToToggle, true);
+                    scToToggle.CurrentInput = sControlIO.CurrentInput;
+                    sControlIO.CurrentInput = "Freitext";
                 }
+            }
 
-                // The free-text control takes the spinner's editability, so the moved value can be
-                // edited only where the original could.
-                scToToggle.IsEditable = sControlIO.IsEditable;
-                SetSControlEditability(scToToggle, sControlIO.IsEditable);
-
-                SelectSControl(scToToggle, true);
-                scToToggle.CurrentInput = sControlIO.CurrentInput;
-                sControlIO.CurrentInput = "Freitext";
+            // Validate is run only for auto-complete controls with a value, to load the sources that
+            // depend on it.
+            if (sControlIO is { UseAutoComplete: true } && !string.IsNullOrEmpty(sc.CurrentInput))
+            {
+                await Validate(sControlIO);
             }
         }
-
-        // Validate is run only for auto-complete controls with a value, to load the sources that
-        // depend on it.
-        if (sControlIO is { UseAutoComplete: true } && !string.IsNullOrEmpty(sc.CurrentInput))
+        catch (Exception ex)
         {
-            await Validate(sControlIO);
+            await ShowError(ex);
         }
     }
 
