@@ -218,6 +218,55 @@ namespace QuasaRio.Tests
             OpenMainMenu();
         }
 
+        // A survey whose last question is a photo question on the picture page (page 2, given here as a config of one's
+        // own has it): its Finish refuses while no photo is taken and, with a photo, saves the photo question's answer
+        // before the survey is finished and sent.
+        [Fact]
+        public void SurveyFinishedOnThePicturePageSavesThePhotoQuestion()
+        {
+            var plugin = Page.PluginConfig;
+            var picturePage = new SControlManager { PageId = 2, PageTitle = "Foto" };
+            picturePage.AddSControls(new List<SControl>
+            {
+                new CustomReadOnly { Id = 19, Name = "Frage", PanelIndex = 1 },
+                new SButton { Id = 20, Name = "Weiter", PanelIndex = 2 },
+                new SButton { Id = 21, Name = "Fertig", PanelIndex = 3 },
+            });
+            plugin.AddScm(picturePage);
+            var order = new CsSurveyOrder { WsId = "jc-s1" };
+            DataAccess.Insert(order);
+            var photo = new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Regal", Description = "Bitte das Regal fotografieren", ControlType = "image", Priority = 2 };
+            DataAccess.Insert(new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Bemerkung", ControlType = "textBox", Priority = 1 });
+            DataAccess.Insert(photo);
+            try
+            {
+                var s = Tap(OpenMainMenu(), "\"Umfragen\"");
+                app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "jc-s1"));
+                s = Tap(s, "\"Starten\"");
+                app.Do("type " + AppHost.Number(s, "] edit") + " Alles da");
+                s = Tap(s, "\"Weiter\"");
+                s = Tap(Settled(), "\"Abschließen\"") + Settled();
+                Assert.Contains("toast: Es wurden keine Fotos aufgenommen!", s);
+                Assert.DoesNotContain("Soll die Umfrage abgeschlossen werden?", s);
+                var image = new CsSurveyItemImage { OrderItemId = photo.Id, IsDeleted = false, ImagePath = Path.Combine(app.DataRoot, "jc-regal.jpg") };
+                File.WriteAllBytes(image.ImagePath, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+                DataAccess.Insert(image);
+                app.Do("wait 1");
+                Assert.Contains("Soll die Umfrage abgeschlossen werden?", Tap(app.Screen, "\"Abschließen\"") + Settled());
+                app.Do("answer Ja");
+                Settled();
+                Assert.True(DataAccess.Get<CsSurveyOrderItem>("id = " + photo.Id).Processed);
+                Assert.Equal(new[] { "Alles da", "" }, app.Server.Store.All("survey").Last()["items"].Select(x => (string)x["answerText"]).ToArray());
+            }
+            finally
+            {
+                plugin.RemoveScm(picturePage);
+                DataAccess.GetConnectionByTableType(typeof(CsSurveyOrderItem)).Execute("DELETE FROM CsSurveyOrderItem WHERE surveyOrderId = ?", "jc-s1");
+                DataAccess.Delete(order);
+            }
+            OpenMainMenu();
+        }
+
         // Order position: a booking above the position's target with the overdelivery split fills the position to
         // its target and books only the excess on the new position.
         [Fact]

@@ -357,7 +357,7 @@ namespace AndroidCommon.Activities
                 continueButton.IsVisible = true;
                 continueButton.Name = "lang:buttonFinish";
                 continueButton.ButtonImage = IMAGE_ICON_OK_APPLY;
-                continueButton.ButtonClickAction = FinishSurvey;
+                continueButton.ButtonClickAction = FinishOrder;
 
                 finishButton.IsVisible = false;
 
