@@ -218,9 +218,9 @@ namespace QuasaRio.Tests
             OpenMainMenu();
         }
 
-        // A survey whose last question is a photo question on the picture page (page 2, given here as a config of one's
-        // own has it): its Finish refuses while no photo is taken and, with a photo, saves the photo question's answer
-        // before the survey is finished and sent.
+        // A survey whose last question is a photo question without a description (as the server sends one) goes on to
+        // the picture page (page 2, given here as a config of one's own has it): its Finish refuses while no photo is
+        // taken and, with a photo, saves the photo question's answer before the survey is finished and sent.
         [Fact]
         public void SurveyFinishedOnThePicturePageSavesThePhotoQuestion()
         {
@@ -235,7 +235,7 @@ namespace QuasaRio.Tests
             plugin.AddScm(picturePage);
             var order = new CsSurveyOrder { WsId = "jc-s1" };
             DataAccess.Insert(order);
-            var photo = new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Regal", Description = "Bitte das Regal fotografieren", ControlType = "image", Priority = 2 };
+            var photo = new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Regal", ControlType = "image", Priority = 2 };
             DataAccess.Insert(new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Bemerkung", ControlType = "textBox", Priority = 1 });
             DataAccess.Insert(photo);
             try

@@ -433,7 +433,7 @@ namespace AndroidCommon.Activities
 
                 // An image question whose Description has no [..] file name is a photo-capture
                 // step, so it goes to the shared picture page and not to a new survey activity.
-                if (OrderItems[CurrentPage].ControlType == "image" && OrderItems[CurrentPage].Description.StartsWith("[") == false)
+                if (OrderItems[CurrentPage].ControlType == "image" && OrderItems[CurrentPage].Description?.StartsWith("[") != true)
                 {
                     SetOrderItemForCurrentPage();
                     var isLastOrderItem = IsLastOrderItem();
