@@ -395,6 +395,55 @@ namespace QuasaRio.Tests
             Leave();
         }
 
+        // A settings password with a '[' inside, typed key by key, is taken as typed: only a scanner's ']' ... '[' frame
+        // is read as a scan.
+        [Fact]
+        public void SettingsPasswordWithABracketIsTakenAsTyped()
+        {
+            var s = MainMenu();
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "Password");
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "ab[c");
+            try
+            {
+                s = Tap(s, "\"Einstellungen\"");
+                app.Do("type " + AppHost.Number(s, "] edit") + " ab");
+                var password = (Android.Widget.EditText)HostConsole.OpenDialogs.Last().CurrentFocus;
+                foreach (var key in new[] { "[", "c" })
+                {
+                    HostConsole.FrontActivity.RunOnUiThread(() => password.Append(key));
+                    HostConsole.WaitIdle();
+                }
+                Assert.Equal("ab[c", password.Text);
+                app.Do("answer OK");
+                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+            }
+            finally
+            {
+                SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "None");
+            }
+            Leave();
+        }
+
+        // A settings text with a '[' inside, typed key by key, is stored as typed.
+        [Fact]
+        public void SettingsTextWithABracketIsStoredAsTyped()
+        {
+            WithWarehouseSetting(new SEditTextPreferenceEntry { Title = "Kennung", Key = "jcText", Position = 1 }, s =>
+            {
+                s = Row(s, AppHost.Number(s, "] list"), "Kennung");
+                app.Do("type " + AppHost.Number(s, "] edit") + " ab");
+                var text = (Android.Widget.EditText)HostConsole.OpenDialogs.Last().CurrentFocus;
+                foreach (var key in new[] { "[", "c" })
+                {
+                    HostConsole.FrontActivity.RunOnUiThread(() => text.Append(key));
+                    HostConsole.WaitIdle();
+                }
+                Tap(app.Screen, "\"OK\"");
+                Assert.Equal("ab[c", SmartUtil.CurrentSmartForm.GetPrefValue("jcText", "", 1, null));
+                SmartUtil.CurrentSmartForm.RemovePref(SmartUtil.CurrentSmartForm.GenerateGetKeyForPage("jcText", 1, null, null));
+            });
+        }
+
         // Daten > "Daten importieren" without an import action list and with the import mode Both (set here in
         // memory) downloads the master data database over HTTP behind a progress dialog that cannot be cancelled; when
         // the download has ended (here it fails: the server stand-in has no such file) the dialog is closed again.

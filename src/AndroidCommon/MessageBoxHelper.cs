@@ -1242,10 +1242,9 @@ namespace AndroidCommon
                 return;
             }
 
-            // IndexOf returns -1 when there is no ']' at all, which is also less than e.Start. A
-            // '[' can therefore finish a scan even without an opening marker, as long as it is not
-            // the first character.
-            if (appendedText.IndexOf(']') < e.Start)
+            // Only a '[' after an opening ']' finishes a scan; a '[' typed without one stays part
+            // of the typed text.
+            if (appendedText.IndexOf(']') > -1 && appendedText.IndexOf(']') < e.Start)
             {
                 start = appendedText[e.Start];
                 if (start.Equals('[') && isScanComplete == false)

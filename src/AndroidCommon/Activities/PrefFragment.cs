@@ -78,9 +78,9 @@ namespace AndroidCommon.Activities
                 return;
             }
 
-            // Returns while the inserted text sits at or before the frame's opening ']', because a
-            // change there is not the end of a scan.
-            if (contentText.IndexOf(']') >= e.Start)
+            // Returns without an opening ']' or while the inserted text sits at or before it,
+            // because a change there is not the end of a scan.
+            if (contentText.IndexOf(']') == -1 || contentText.IndexOf(']') >= e.Start)
             {
                 return;
             }
