@@ -506,6 +506,27 @@ namespace QuasaRio.Tests
             });
         }
 
+        // Settings with a field editor for a page in a category of no plugin (as the config's own categories are) open
+        // with their other entries.
+        [Fact]
+        public void SettingsWithAFieldEditorOutsideAPluginOpen()
+        {
+            var category = new SPreferenceCategory { Id = 91, Title = "Felder", Position = 91 };
+            category.AddSubEntry(new SPreferenceEntrySControlsEdit { PageId = 200 });
+            SmartUtil.ProjectConfig.PreferenceCategories.Add(category);
+            try
+            {
+                var s = Tap(MainMenu() + app.Do("menu"), "menu-item \"Einstellungen\"");
+                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
+                Assert.Contains("Webservice", s);
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.PreferenceCategories.Remove(category);
+            }
+            Leave();
+        }
+
         // Settings > expert area, with the expert right given here to the demo user's role: the stock handling picked
         // opens its screen with the edit entries of its capture mode's pages.
         [Fact]

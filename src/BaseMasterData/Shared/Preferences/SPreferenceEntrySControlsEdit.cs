@@ -22,8 +22,8 @@ namespace BaseMasterData.Shared.Preferences
 
         /// <summary>
         /// Builds one category per control that is editable in preferences, numbered from 1 in
-        /// PanelIndex order. Category.PluginId must name a loaded plugin config, or the plugin
-        /// lookup below yields null.
+        /// PanelIndex order. When Category.PluginId names no loaded plugin config, the plugin
+        /// lookup below yields null, and a PageId then gives no categories.
         /// </summary>
         public List<SPreferenceCategory> GenerateCategrories(EProductManagement? productManagmenet = null)
         {
@@ -36,7 +36,7 @@ namespace BaseMasterData.Shared.Preferences
             // every Scm of this plugin and this category's module are used.
             if (PageId != null)
             {
-                var scms = plugin.Scms.Find(x => x.PageId == this.PageId);
+                var scms = plugin?.Scms.Find(x => x.PageId == this.PageId);
                 if (scms != null)
                 {
                 	scs = scms.SControls.Where(y => y.IsEditableInPreferences).ToList();
