@@ -212,6 +212,12 @@ namespace QuasaRio.Tests
 
             Assert.Equal(12, HIBCParser.Parse("+$$8123250531LOT1AB").Quantity);
             Assert.Equal("LOT1", HIBCParser.Parse("+$$8123250531LOT1AB").LOT);
+
+            // "+$$+" has the same expiry as "+$$", then the serial number.
+            var serial = HIBCParser.Parse("+$$+3250531SN42AB");
+            Assert.Equal("250531", serial.EXP);
+            Assert.Equal("SN42", serial.SN);
+            Assert.Equal("A", serial.L);
         }
 
         // Hiltes: an eight-digit 2 of 5 code whose first digit checks the other seven; a wrong check digit is refused.

@@ -203,7 +203,9 @@ namespace BaseMasterData.Shared.Util
             {
                 secondaryRegex += Regex.Escape("+$$+");
                 barcode = barcode.Substring("+$$+".Length);
-                secondaryRegex += GetExpRegex(barcode[0], ref returnValue);
+                // As with "+$$": flags 2 to 7 stand before the date, and the serial number follows it.
+                secondaryRegex += ("234567".IndexOf(barcode[0]) >= 0 ? barcode.Substring(0, 1) : "") + GetExpRegex(barcode[0], ref returnValue);
+                secondaryRegex += @"(?<SN>[0-9A-Z-,]{0,18})";
             }
             else if (barcode.StartsWith("+$+"))
             {
