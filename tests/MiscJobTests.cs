@@ -324,5 +324,31 @@ namespace QuasaRio.Tests
                 app.ToLoginPage();
             }
         }
+
+        // Capture: a barcode with two separate apostrophes finds its article (each quote doubled in the search), so the
+        // scan is captured as the article's line instead of failing the search with a syntax error.
+        [Fact]
+        public void CaptureFindsTheArticleOfABarcodeWithTwoApostrophes()
+        {
+            try
+            {
+                var s = app.LoginAsDemo();
+                if (!DataAccess.Exists(typeof(CsProduct), "wsId = ?", "q-78"))
+                    DataAccess.Insert(new CsProduct { WsId = "q-78", ArticleNo = "Q-78", Ean = "40'7'8", Text1 = "Quoted" });
+                s = Tap(s, "\"Erfassung\"");
+                Tap(s, "] edit-auto");
+                app.Do("scan 40'7'8");
+                s = app.Do("answer Ja");
+                app.Do("type " + AppHost.Number(s, "] edit", 1) + " 3");
+                app.Do("key enter");
+                Settled();
+                var db = DataAccess.GetConnectionByTableType(typeof(CsInventoryItem));
+                Assert.Equal(3, db.Query<CsInventoryItem>("SELECT * FROM CsInventoryItem WHERE articleno = ?", "Q-78").Single().Quantity);
+            }
+            finally
+            {
+                app.ToLoginPage();
+            }
+        }
     }
 }

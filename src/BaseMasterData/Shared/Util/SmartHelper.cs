@@ -90,10 +90,10 @@ namespace BaseMasterData.Shared.Util
         {
             if (input == null) return null;
 
-            // Quotes are doubled only when all of them form one unbroken run of odd length.
-            // "O'Neil" becomes "O''Neil", while "O''Neil" and "a'b'c" are returned with their
-            // quotes unchanged.
-            if (new Regex("^[^']*'('')*[^']*$").IsMatch(input))
+            // Quotes are doubled unless every run of them is already of even length, so an
+            // escaped value is not escaped twice. "O'Neil" becomes "O''Neil" and "a'b'c" becomes
+            // "a''b''c", while "O''Neil" is returned with its quotes unchanged.
+            if (input.Replace("''", "").Contains("'"))
             {
                 input = input.Replace("'", "''");
             }
