@@ -248,6 +248,55 @@ namespace QuasaRio.Tests
             }
         }
 
+        // FTP send with the default filter of a module whose ExportWhere picks some of its processed rows: the rows the file
+        // holds are deleted after the upload (to Debian's python3-pyftpdlib on 127.0.0.1), the processed rows it left out
+        // stay.
+        [Fact]
+        public void FtpSendDeletesOnlyTheRowsItsExportWhereSent()
+        {
+            var sent = new CsInventory { Processed = true };
+            var kept = new CsInventory { Processed = true };
+            DataAccess.Insert(sent);
+            DataAccess.Insert(kept);
+            DataAccess.Insert(new CsInventoryItem { CaptureId = sent.Id, Articleno = "A-3311", Quantity = 1, Processed = true });
+            DataAccess.Insert(new CsInventoryItem { CaptureId = kept.Id, Articleno = "A-3312", Quantity = 1, Processed = true });
+            var plugin = SmartUtil.ProjectConfig.PluginConfigs.First(x => x.ItemTableType == typeof(CsInventoryItem));
+            var form = SmartUtil.CurrentSmartForm;
+            var before = (SmartUtil.ProjectConfig.ExportType, plugin.ExportWhere, form.GetPrefValue<string>("ftpIpAddress", ""), form.GetPrefValue<string>("ftpPort", "21"));
+            (SmartUtil.ProjectConfig.ExportType, plugin.ExportWhere) = (EExportType.CSV, "processed = 1 AND articleno = 'A-3311'");
+            var root = Path.Combine(app.DataRoot, "ftp-export");
+            Directory.CreateDirectory(Path.Combine(root, "temp"));
+            var port = AppHost.FreePort();
+            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -w -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
+            try
+            {
+                for (int i = 0; i < 100 && !ftp.HasExited; i++)
+                {
+                    try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { System.Threading.Thread.Sleep(100); }
+                }
+                Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
+                app.LoginAsDemo();
+                form.SetPrefValue("ftpIpAddress", "127.0.0.1");
+                form.SetPrefValue("ftpPort", port.ToString());
+                var send = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpSendLocal(new FtpExportData { AskUserBeforeSending = false }, plugin, null, null, false));
+                Assert.True(send.Wait(TimeSpan.FromSeconds(30)) && send.Result, app.Screen);
+                Assert.Contains("A-3311", File.ReadAllText(Directory.GetFiles(root, "*.csv").Single()));
+                Assert.False(DataAccess.Exists(typeof(CsInventoryItem), "articleno = ?", "A-3311"));
+                Assert.True(DataAccess.Exists(typeof(CsInventoryItem), "articleno = ?", "A-3312"));
+                Assert.True(DataAccess.Exists(typeof(CsInventory), "id = ?", kept.Id));
+            }
+            finally
+            {
+                (SmartUtil.ProjectConfig.ExportType, plugin.ExportWhere) = (before.Item1, before.Item2);
+                form.SetPrefValue("ftpIpAddress", before.Item3);
+                form.SetPrefValue("ftpPort", before.Item4);
+                if (!ftp.HasExited) ftp.Kill();
+                ftp.Dispose();
+                app.ToLoginPage();
+            }
+        }
+
         // Data delete with the capture table set to None while attachments are stored: the items and their
         // attachments are deleted (the step that finds attachments skips the None table like the others).
         [Fact]

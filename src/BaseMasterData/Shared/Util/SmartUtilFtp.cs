@@ -46,9 +46,11 @@ namespace BaseMasterData.Shared.Util
 			string ftpConnectionType;
 			bool useTempDirectory = SmartUtil.CurrentSmartForm.GetPrefValue<bool>("ftpUseTempDirectory", true);
 
-			// The default filter exports only processed rows, limited to one module when a
-			// positive module id is given; a caller-supplied where is used unchanged, also for the
-			// deletion below.
+			// The default filter is the module's ExportWhere, which the export file uses too, else
+			// only processed rows, limited to one module when a positive module id is given; a
+			// caller-supplied where is used unchanged, also for the deletion below.
+			if (string.IsNullOrEmpty(where))
+				where = pluginConfig.ExportWhere;
 			if (string.IsNullOrEmpty(where))
 			{
 				where = "processed = 1";
