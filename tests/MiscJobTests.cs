@@ -40,6 +40,13 @@ namespace QuasaRio.Tests
             }
         }
 
+        /// <summary>
+        /// The paths of the last masterdata file that SmartUtilFtp keeps for the session (FTP file, local file), which an
+        /// import test sets back afterwards so that later imports find their own files.
+        /// </summary>
+        private static readonly System.Reflection.FieldInfo[] ImportPaths = new[] { "masterDataFtpImportFilePath", "masterDataLocalImportFilePath" }
+            .Select(x => typeof(SmartUtilFtp).GetField(x, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)).ToArray();
+
         /// <summary>Waits until no main action list runs any more.</summary>
         private void Idle()
         {
@@ -293,6 +300,36 @@ namespace QuasaRio.Tests
                 form.SetPrefValue("ftpPort", before.Item4);
                 if (!ftp.HasExited) ftp.Kill();
                 ftp.Dispose();
+                app.ToLoginPage();
+            }
+        }
+
+        // Local import of a masterdata database: with the import mode Local and the type DB, and no FTP download in the
+        // session, the archive masterdata.tar.gz that the user put into the import folder replaces the products.
+        [Fact]
+        public void LocalDatabaseImportTakesTheArchiveOfTheImportFolder()
+        {
+            var config = SmartUtil.ProjectConfig;
+            var before = (config.ImportMode, config.ImportType);
+            (config.ImportMode, config.ImportType) = (EImportMode.Local, EImportType.DB);
+            var paths = ImportPaths.Select(x => x.GetValue(null)).ToArray();
+            ImportPaths[0].SetValue(null, null);
+            var folder = Path.Combine(SmartUtil.MasterDataPluginDir, "import");
+            Directory.CreateDirectory(folder);
+            using (var web = new System.Net.WebClient())
+                web.DownloadFile(app.Server.BaseUrl + "/databases/masterdata/masterdata.tar.gz", Path.Combine(folder, "masterdata.tar.gz"));
+            try
+            {
+                app.LoginAsDemo();
+                DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-2" });
+                var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
+                Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
+                Assert.Equal(new[] { "A-1001", "A-1002", "A-1003" }, DataAccess.GetAll(DataAccess.CsProductType, null, "articleNo").Select(x => x.Get("ArticleNo")));
+            }
+            finally
+            {
+                (config.ImportMode, config.ImportType) = before;
+                for (int i = 0; i < paths.Length; i++) ImportPaths[i].SetValue(null, paths[i]);
                 app.ToLoginPage();
             }
         }

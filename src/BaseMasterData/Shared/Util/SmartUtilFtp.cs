@@ -496,7 +496,14 @@ namespace BaseMasterData.Shared.Util
 
 		private static bool ImportAsDb(ProgressBarBindingAdapter adapter)
 		{
-			masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
+			// Without a download in this session (local import mode) the file has the configured
+			// name, .tar.gz taken before .db as the FTP search does; with neither there the .tar.gz
+			// name is kept, so the unpacking fails before the current database is replaced.
+			string localImportFileName = Path.Combine(masterDataLocalImportPath, Path.GetFileName(SmartUtil.ProjectConfig.MasterDataImportFilename));
+			if (masterDataFtpImportFilePath == null)
+				masterDataLocalImportFilePath = localImportFileName + (File.Exists(localImportFileName + ".tar.gz") || !File.Exists(localImportFileName + ".db") ? ".tar.gz" : ".db");
+			else
+				masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
 
 			string masterdataTarGzFilename = Path.Combine(masterDataLocalImportPath, "masterdata.tar.gz");
 			string masterdataTarPath = Path.Combine(masterDataLocalImportPath, "masterdata.tar");
