@@ -41,6 +41,25 @@ namespace QuasaRio.Tests
         }
 
         /// <summary>
+        /// Starts Debian's python3-pyftpdlib (anonymous, with the given options) on a free port of 127.0.0.1 serving the
+        /// folder, and points the app's FTP settings at it; the caller restores them.
+        /// </summary>
+        private System.Diagnostics.Process StartFtpServer(string root, string options = "")
+        {
+            var port = AppHost.FreePort();
+            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib {options} -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
+            for (int i = 0; i < 100 && !ftp.HasExited; i++)
+            {
+                try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { System.Threading.Thread.Sleep(100); }
+            }
+            Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
+            return ftp;
+        }
+
+        /// <summary>
         /// The paths of the last masterdata file that SmartUtilFtp keeps for the session (FTP file, local file), which an
         /// import test sets back afterwards so that later imports find their own files.
         /// </summary>
@@ -273,19 +292,10 @@ namespace QuasaRio.Tests
             (SmartUtil.ProjectConfig.ExportType, plugin.ExportWhere) = (EExportType.CSV, "processed = 1 AND articleno = 'A-3311'");
             var root = Path.Combine(app.DataRoot, "ftp-export");
             Directory.CreateDirectory(Path.Combine(root, "temp"));
-            var port = AppHost.FreePort();
-            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -w -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
-            ftp.BeginErrorReadLine();
+            app.LoginAsDemo();
+            var ftp = StartFtpServer(root, "-w");
             try
             {
-                for (int i = 0; i < 100 && !ftp.HasExited; i++)
-                {
-                    try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { System.Threading.Thread.Sleep(100); }
-                }
-                Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
-                app.LoginAsDemo();
-                form.SetPrefValue("ftpIpAddress", "127.0.0.1");
-                form.SetPrefValue("ftpPort", port.ToString());
                 var send = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpSendLocal(new FtpExportData { AskUserBeforeSending = false }, plugin, null, null, false));
                 Assert.True(send.Wait(TimeSpan.FromSeconds(30)) && send.Result, app.Screen);
                 Assert.Contains("A-3311", File.ReadAllText(Directory.GetFiles(root, "*.csv").Single()));
@@ -330,6 +340,41 @@ namespace QuasaRio.Tests
             {
                 (config.ImportMode, config.ImportType) = before;
                 for (int i = 0; i < paths.Length; i++) ImportPaths[i].SetValue(null, paths[i]);
+                app.ToLoginPage();
+            }
+        }
+
+        // FTP import of a masterdata database: the archive found under the configured name (stammdaten.tar.gz, not
+        // masterdata.tar.gz) is downloaded into the import folder and that archive is unpacked and replaces the products.
+        [Fact]
+        public void FtpDatabaseImportUnpacksTheArchiveOfTheConfiguredName()
+        {
+            var root = Path.Combine(app.DataRoot, "ftp-masterdata-db");
+            Directory.CreateDirectory(root);
+            using (var web = new System.Net.WebClient())
+                web.DownloadFile(app.Server.BaseUrl + "/databases/masterdata/masterdata.tar.gz", Path.Combine(root, "stammdaten.tar.gz"));
+            var config = SmartUtil.ProjectConfig;
+            var form = SmartUtil.CurrentSmartForm;
+            var before = (config.ImportMode, config.ImportType, config.MasterDataImportFilename, form.GetPrefValue<string>("ftpIpAddress", ""), form.GetPrefValue<string>("ftpPort", "21"));
+            (config.ImportMode, config.ImportType, config.MasterDataImportFilename) = (EImportMode.FTP, EImportType.DB, "stammdaten");
+            var paths = ImportPaths.Select(x => x.GetValue(null)).ToArray();
+            app.LoginAsDemo();
+            var ftp = StartFtpServer(root);
+            try
+            {
+                DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-3" });
+                var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
+                Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
+                Assert.Equal(new[] { "A-1001", "A-1002", "A-1003" }, DataAccess.GetAll(DataAccess.CsProductType, null, "articleNo").Select(x => x.Get("ArticleNo")));
+            }
+            finally
+            {
+                (config.ImportMode, config.ImportType, config.MasterDataImportFilename) = (before.Item1, before.Item2, before.Item3);
+                for (int i = 0; i < paths.Length; i++) ImportPaths[i].SetValue(null, paths[i]);
+                form.SetPrefValue("ftpIpAddress", before.Item4);
+                form.SetPrefValue("ftpPort", before.Item5);
+                if (!ftp.HasExited) ftp.Kill();
+                ftp.Dispose();
                 app.ToLoginPage();
             }
         }

@@ -505,7 +505,7 @@ namespace BaseMasterData.Shared.Util
 			else
 				masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
 
-			string masterdataTarGzFilename = Path.Combine(masterDataLocalImportPath, "masterdata.tar.gz");
+			string masterdataTarGzFilename = masterDataLocalImportFilePath;
 			string masterdataTarPath = Path.Combine(masterDataLocalImportPath, "masterdata.tar");
 			string masterdataDbFilename = Path.Combine(masterdataTarPath, "masterdata.db");
 
