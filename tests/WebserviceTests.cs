@@ -140,6 +140,33 @@ namespace QuasaRio.Tests
             }
         }
 
+        // A stock download that brings stocks back stores them as captures (with their stock lines) under their products
+        // instead of failing: those of product 1001 over REST (POST /Storage/byFilters), those of serial number SN-0001
+        // over SOAP (getStoragesBySerialNo).
+        [Fact]
+        public void DownloadsStocksOverRestAndSoap()
+        {
+            var before = SmartUtil.ProjectConfig.Webservice;
+            try
+            {
+                SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsStorage, EDataTable.CsStorageItem }.Except(SmartUtil.ProjectConfig.AdditionalUsedTables));
+                SmartUtil.InitDatabaseTables();
+                SmartUtil.ProjectConfig.Webservice = EWebservice.REST;
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(new WsUpdateLocalStoragesByFilters { ProductWsId = "1001" }.Perform());
+                Assert.Equal(250, DataAccess.Get<CsStorage>("wsId = '601' AND productWsId = '1001'")?.InStock);
+
+                SmartUtil.ProjectConfig.Webservice = EWebservice.SOAP;
+                SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });
+                Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-0001" }.Perform());
+                Assert.Equal(40, DataAccess.Get<CsStorage>("wsId = '603' AND productWsId = '1003'")?.InStock);
+            }
+            finally
+            {
+                SmartUtil.ProjectConfig.Webservice = before;
+            }
+        }
+
         private void RoundTrip(EWebservice webservice, WsUpdateLocal download, double quantity)
         {
             var before = (SmartUtil.ProjectConfig.Webservice, SmartUtil.CurrentCapture);
