@@ -142,11 +142,12 @@ namespace QuasaRio.Tests
 
         // A stock download that brings stocks back stores them as captures (with their stock lines) under their products
         // instead of failing: those of product 1001 over REST (POST /Storage/byFilters), those of serial number SN-0001
-        // over SOAP (getStoragesBySerialNo).
+        // over SOAP (getStoragesBySerialNo); a stock changed on the server since replaces the one stored.
         [Fact]
         public void DownloadsStocksOverRestAndSoap()
         {
             var before = SmartUtil.ProjectConfig.Webservice;
+            var serverStock = app.Server.Store.FindById("storage", "603");
             try
             {
                 SmartUtil.ProjectConfig.AdditionalUsedTables.AddRange(new[] { EDataTable.CsStorage, EDataTable.CsStorageItem }.Except(SmartUtil.ProjectConfig.AdditionalUsedTables));
@@ -160,9 +161,15 @@ namespace QuasaRio.Tests
                 SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });
                 Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-0001" }.Perform());
                 Assert.Equal(40, DataAccess.Get<CsStorage>("wsId = '603' AND productWsId = '1003'")?.InStock);
+                lock (app.Server.Store.Lock)
+                    serverStock["inStock"] = 38;
+                Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-0001" }.Perform());
+                Assert.Equal(38, DataAccess.Get<CsStorage>("wsId = '603' AND productWsId = '1003'")?.InStock);
             }
             finally
             {
+                lock (app.Server.Store.Lock)
+                    serverStock["inStock"] = 40;
                 SmartUtil.ProjectConfig.Webservice = before;
             }
         }
