@@ -142,7 +142,7 @@ namespace QuasaRio.Tests
 
         // A stock download that brings stocks back stores them as captures (with their stock lines) under their products
         // instead of failing: those of product 1001 over REST (POST /Storage/byFilters), those of serial number SN-0001
-        // over SOAP (getStoragesBySerialNo); a stock changed on the server since replaces the one stored.
+        // over SOAP (getStoragesBySerialNo) with its storage; a stock changed on the server since replaces the one stored.
         [Fact]
         public void DownloadsStocksOverRestAndSoap()
         {
@@ -159,8 +159,10 @@ namespace QuasaRio.Tests
 
                 SmartUtil.ProjectConfig.Webservice = EWebservice.SOAP;
                 SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });
+                lock (app.Server.Store.Lock)
+                    serverStock["storage"] = "1";
                 Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-0001" }.Perform());
-                Assert.Equal(40, DataAccess.Get<CsStorage>("wsId = '603' AND productWsId = '1003'")?.InStock);
+                Assert.Equal(40, DataAccess.Get<CsStorage>("wsId = '603' AND productWsId = '1003' AND storage = '1'")?.InStock);
                 lock (app.Server.Store.Lock)
                     serverStock["inStock"] = 38;
                 Assert.True(new WsUpdateLocalStoragesBySerialNo { SerialNo = "SN-0001" }.Perform());
@@ -169,7 +171,10 @@ namespace QuasaRio.Tests
             finally
             {
                 lock (app.Server.Store.Lock)
+                {
                     serverStock["inStock"] = 40;
+                    serverStock.Remove("storage");
+                }
                 SmartUtil.ProjectConfig.Webservice = before;
             }
         }

@@ -403,7 +403,7 @@ namespace BaseMasterData.Shared.Util
                 object storage1 = SmartUtil.GetPropertyValue(capture, "storage1");
                 if (storage1 != null)
                 {
-                    localData.Set("Storage", SmartUtil.GetPropertyValue(storage1, "id"));
+                    localData.Set("Storage", storage1);
                 }
             }
 
