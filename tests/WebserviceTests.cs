@@ -105,7 +105,7 @@ namespace QuasaRio.Tests
 
         // Offline, a barcode or ean that is the gtin of a local variant finds the variant's own product and its stock line
         // (WsUpdateLocalProductsByFilters, WsUpdateLocalStoragesByFilters); another product and its stock line do not
-        // answer for it.
+        // answer for it. A stock line's container serial number finds its stock.
         [Fact]
         public void ByFiltersOfflineAVariantGtinFindsOnlyTheVariantsProduct()
         {
@@ -118,6 +118,7 @@ namespace QuasaRio.Tests
             var otherStock = new CsStorage { ProductWsId = "ws-2804", StorageBinCode = "WS-2804" };
             var product = new CsProduct { WsId = "ws-2803", ArticleNo = "WS-2803" };
             var stock = new CsStorage { ProductWsId = "ws-2803", StorageBinCode = "WS-2803" };
+            var line = new CsStorageItem { ContainerProductSerialNo1 = "SSCC-2803" };
             DataAccess.Insert(variant);
             DataAccess.Insert(other);
             DataAccess.Insert(otherStock);
@@ -130,12 +131,15 @@ namespace QuasaRio.Tests
                 DataAccess.Insert(product);
                 DataAccess.Insert(stock);
                 Assert.True(new WsUpdateLocalStoragesByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
+                line.CaptureId = stock.Id;
+                DataAccess.Insert(line);
+                Assert.True(new WsUpdateLocalStoragesByFilters { ContainerProductSerialNo1 = "SSCC-2803", ConnectionMode = EConnectionMode.NoConnection }.Perform());
                 Assert.True(new WsUpdateLocalProductsByFilters { Barcode = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
                 Assert.True(new WsUpdateLocalProductsByFilters { Ean = gtin, ConnectionMode = EConnectionMode.NoConnection }.Perform());
             }
             finally
             {
-                foreach (var row in new SDataClass[] { variant, other, otherStock, product, stock }.Where(x => x.Id != 0))
+                foreach (var row in new SDataClass[] { variant, other, otherStock, product, stock, line }.Where(x => x.Id != 0))
                     DataAccess.Delete(row);
             }
         }
