@@ -370,12 +370,13 @@ namespace QuasaRio.Tests
 
         // With a settings password (authPrefsMode Password, stored as the settings store it), the main menu's
         // "Einstellungen" node asks for it as the options menu does: a wrong one is refused, the right one opens the settings.
+        // A '[' typed key by key inside it is taken as typed: only a scanner's ']' ... '[' frame is read as a scan.
         [Fact]
         public void SettingsNodeAsksForTheSettingsPassword()
         {
             var s = MainMenu();
             SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "Password");
-            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "4711");
+            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "47[11");
             try
             {
                 s = Tap(s, "\"Einstellungen\"");
@@ -384,36 +385,8 @@ namespace QuasaRio.Tests
                 app.Do("answer OK");
                 Assert.IsType<SmartMainMenuActivity>(HostConsole.FrontActivity);
                 s = Tap(app.Screen, "\"Einstellungen\"");
-                s = app.Do("type " + AppHost.Number(s, "] edit") + " 4711");
-                app.Do("answer OK");
-                Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
-            }
-            finally
-            {
-                SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "None");
-            }
-            Leave();
-        }
-
-        // A settings password with a '[' inside, typed key by key, is taken as typed: only a scanner's ']' ... '[' frame
-        // is read as a scan.
-        [Fact]
-        public void SettingsPasswordWithABracketIsTakenAsTyped()
-        {
-            var s = MainMenu();
-            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsMode", "Password");
-            SmartUtil.CurrentSmartForm.SetPrefValue("authPrefsPassword", "ab[c");
-            try
-            {
-                s = Tap(s, "\"Einstellungen\"");
-                app.Do("type " + AppHost.Number(s, "] edit") + " ab");
-                var password = (Android.Widget.EditText)HostConsole.OpenDialogs.Last().CurrentFocus;
-                foreach (var key in new[] { "[", "c" })
-                {
-                    HostConsole.FrontActivity.RunOnUiThread(() => password.Append(key));
-                    HostConsole.WaitIdle();
-                }
-                Assert.Equal("ab[c", password.Text);
+                s = app.Do("type " + AppHost.Number(s, "] edit") + " 47");
+                Assert.Equal("47[11", TypeKeyByKey("[", "1", "1").Text);
                 app.Do("answer OK");
                 Assert.IsType<SmartPreferenceActivity>(HostConsole.FrontActivity);
             }
@@ -432,16 +405,24 @@ namespace QuasaRio.Tests
             {
                 s = Row(s, AppHost.Number(s, "] list"), "Kennung");
                 app.Do("type " + AppHost.Number(s, "] edit") + " ab");
-                var text = (Android.Widget.EditText)HostConsole.OpenDialogs.Last().CurrentFocus;
-                foreach (var key in new[] { "[", "c" })
-                {
-                    HostConsole.FrontActivity.RunOnUiThread(() => text.Append(key));
-                    HostConsole.WaitIdle();
-                }
+                TypeKeyByKey("[", "c");
                 Tap(app.Screen, "\"OK\"");
                 Assert.Equal("ab[c", SmartUtil.CurrentSmartForm.GetPrefValue("jcText", "", 1, null));
                 SmartUtil.CurrentSmartForm.RemovePref(SmartUtil.CurrentSmartForm.GenerateGetKeyForPage("jcText", 1, null, null));
             });
+        }
+
+        // Types each key into the focused field of the open dialog one at a time, as a keyboard does (the console's
+        // type command sets the whole text at once).
+        private static Android.Widget.EditText TypeKeyByKey(params string[] keys)
+        {
+            var field = (Android.Widget.EditText)HostConsole.OpenDialogs.Last().CurrentFocus;
+            foreach (var key in keys)
+            {
+                HostConsole.FrontActivity.RunOnUiThread(() => field.Append(key));
+                HostConsole.WaitIdle();
+            }
+            return field;
         }
 
         // Daten > "Daten importieren" without an import action list and with the import mode Both (set here in
