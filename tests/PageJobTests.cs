@@ -248,7 +248,7 @@ namespace QuasaRio.Tests
                 s = Tap(Settled(), "\"Abschließen\"") + Settled();
                 Assert.Contains("toast: Es wurden keine Fotos aufgenommen!", s);
                 Assert.DoesNotContain("Soll die Umfrage abgeschlossen werden?", s);
-                var image = new CsSurveyItemImage { OrderItemId = photo.Id, IsDeleted = false, ImagePath = Path.Combine(app.DataRoot, "jc-regal.jpg") };
+                var image = new CsSurveyItemImage { OrderItemId = photo.Id, ImagePath = Path.Combine(app.DataRoot, "jc-regal.jpg") };
                 File.WriteAllBytes(image.ImagePath, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
                 DataAccess.Insert(image);
                 app.Do("wait 1");

@@ -5,6 +5,6 @@ namespace BaseMasterData.Shared.Data
     /// </summary>
     public class CsSurveyItemImage : SDataClassImage
     {
-        public bool? IsDeleted { get; set; }
+        public bool IsDeleted { get; set; }
     }
 }
