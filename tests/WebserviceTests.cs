@@ -145,8 +145,9 @@ namespace QuasaRio.Tests
         }
 
         // A stock download that brings stocks back stores them as captures (with their stock lines) under their products
-        // instead of failing: those of product 1001 over REST (POST /Storage/byFilters), those of serial number SN-0001
-        // over SOAP (getStoragesBySerialNo) with its storage; a stock changed on the server since replaces the one stored.
+        // instead of failing: those of product 1001 over REST (POST /Storage/byFilters), also by its storage location 501,
+        // those of serial number SN-0001 over SOAP (getStoragesBySerialNo) with its storage; a stock changed on the server
+        // since replaces the one stored.
         [Fact]
         public void DownloadsStocksOverRestAndSoap()
         {
@@ -160,6 +161,8 @@ namespace QuasaRio.Tests
                 SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.REST, new CsUser { WsId = "demo", Password = "demo" });
                 Assert.True(new WsUpdateLocalStoragesByFilters { ProductWsId = "1001" }.Perform());
                 Assert.Equal(250, DataAccess.Get<CsStorage>("wsId = '601' AND productWsId = '1001'")?.InStock);
+                Assert.True(new WsUpdateLocalStoragesByFilters { StorageLocationWsId = "501" }.Perform());
+                Assert.Equal(250, DataAccess.Get<CsStorage>("wsId = '601' AND storageLocationWsId = '501'")?.InStock);
 
                 SmartUtil.ProjectConfig.Webservice = EWebservice.SOAP;
                 SmartUtil.CurrentUser = SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser { WsId = "demo", Password = "demo" });

@@ -14,6 +14,11 @@ namespace BaseMasterData.Shared.Data
         public string StorageBin { get; set; }
         public string StorageBinCode { get; set; }
         public string StorageSection { get; set; }
+
+        /// <summary>
+        /// storageLocationId of the storage in WS-Database
+        /// </summary>
+        [JsonProperty(PropertyName = "storageLocationId")]
         public string StorageLocationWsId { get; set; }
         public string Ean { get; set; }
         public string ArticleNo { get; set; }
