@@ -505,7 +505,6 @@ namespace BaseMasterData.Shared.Util
 			else
 				masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
 
-			string masterdataTarGzFilename = masterDataLocalImportFilePath;
 			string masterdataTarPath = Path.Combine(masterDataLocalImportPath, "masterdata.tar");
 			string masterdataDbFilename = Path.Combine(masterdataTarPath, "masterdata.db");
 
@@ -515,7 +514,7 @@ namespace BaseMasterData.Shared.Util
 			{
 				try
 				{
-					SmartUtil.ExtractDatabaseTarGz(masterdataTarGzFilename, masterdataTarPath);
+					SmartUtil.ExtractDatabaseTarGz(masterDataLocalImportFilePath, masterdataTarPath);
 				}
 				catch (Exception ex)
 				{
