@@ -66,6 +66,25 @@ namespace QuasaRio.Tests
             return port;
         }
 
+        /// <summary>
+        /// Starts Debian's python3-pyftpdlib (anonymous, with the given options) on a free port of 127.0.0.1 serving the
+        /// folder, and points the app's FTP settings at it.
+        /// </summary>
+        public static Process StartFtpServer(string root, string options = "")
+        {
+            var port = FreePort();
+            var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib {options} -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
+            for (int i = 0; i < 100 && !ftp.HasExited; i++)
+            {
+                try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { System.Threading.Thread.Sleep(100); }
+            }
+            Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
+            SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
+            return ftp;
+        }
+
         static string FindAppDir()
         {
             var env = Environment.GetEnvironmentVariable("QUASARIO_APP_DIR");

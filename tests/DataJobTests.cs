@@ -27,22 +27,6 @@ namespace QuasaRio.Tests
         }
 
         /// <summary>
-        /// Starts Debian's python3-pyftpdlib (anonymous) on a free port of 127.0.0.1 serving the folder, and points the
-        /// app's FTP settings at it.
-        /// </summary>
-        private System.Diagnostics.Process StartFtpServer(string root)
-        {
-            var port = AppHost.FreePort();
-            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
-            ftp.BeginErrorReadLine();
-            Until(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch { return ftp.HasExited; } });
-            Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
-            SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
-            SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
-            return ftp;
-        }
-
-        /// <summary>
         /// Stores a processed capture with one item of the article, then sends it from Daten > exportieren with the
         /// export mode and type; returns the screen once the sending is done.
         /// </summary>
@@ -216,7 +200,7 @@ namespace QuasaRio.Tests
             File.WriteAllText(Path.Combine(root, "masterdata.csv"), "Artikel;Text;Preis\nA-3211;Bolt M10;2,10\n");
             var config = SmartUtil.ProjectConfig;
             var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
-            using (var ftp = StartFtpServer(root))
+            using (var ftp = AppHost.StartFtpServer(root))
             {
                 try
                 {
@@ -259,7 +243,7 @@ namespace QuasaRio.Tests
             File.WriteAllText(Path.Combine(root, "masterdata.csv"), "Artikel;Text;Preis\nA-1621;Hinge;3,75\n");
             var config = SmartUtil.ProjectConfig;
             var before = (config.ImportMode, config.ImportType, config.ImportColumns, config.ImportIgnoreRows);
-            using (var ftp = StartFtpServer(root))
+            using (var ftp = AppHost.StartFtpServer(root))
             {
                 try
                 {

@@ -41,25 +41,6 @@ namespace QuasaRio.Tests
         }
 
         /// <summary>
-        /// Starts Debian's python3-pyftpdlib (anonymous, with the given options) on a free port of 127.0.0.1 serving the
-        /// folder, and points the app's FTP settings at it; the caller restores them.
-        /// </summary>
-        private System.Diagnostics.Process StartFtpServer(string root, string options = "")
-        {
-            var port = AppHost.FreePort();
-            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib {options} -i 127.0.0.1 -p {port} -d \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
-            ftp.BeginErrorReadLine();
-            for (int i = 0; i < 100 && !ftp.HasExited; i++)
-            {
-                try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { System.Threading.Thread.Sleep(100); }
-            }
-            Assert.False(ftp.HasExited, "python3 -m pyftpdlib did not start (Debian package python3-pyftpdlib)");
-            SmartUtil.CurrentSmartForm.SetPrefValue("ftpIpAddress", "127.0.0.1");
-            SmartUtil.CurrentSmartForm.SetPrefValue("ftpPort", port.ToString());
-            return ftp;
-        }
-
-        /// <summary>
         /// The paths of the last masterdata file that SmartUtilFtp keeps for the session (FTP file, local file), which an
         /// import test sets back afterwards so that later imports find their own files.
         /// </summary>
@@ -293,7 +274,7 @@ namespace QuasaRio.Tests
             var root = Path.Combine(app.DataRoot, "ftp-export");
             Directory.CreateDirectory(Path.Combine(root, "temp"));
             app.LoginAsDemo();
-            var ftp = StartFtpServer(root, "-w");
+            var ftp = AppHost.StartFtpServer(root, "-w");
             try
             {
                 var send = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpSendLocal(new FtpExportData { AskUserBeforeSending = false }, plugin, null, null, false));
@@ -359,7 +340,7 @@ namespace QuasaRio.Tests
             (config.ImportMode, config.ImportType, config.MasterDataImportFilename) = (EImportMode.FTP, EImportType.DB, "stammdaten");
             var paths = ImportPaths.Select(x => x.GetValue(null)).ToArray();
             app.LoginAsDemo();
-            var ftp = StartFtpServer(root);
+            var ftp = AppHost.StartFtpServer(root);
             try
             {
                 DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-3" });
