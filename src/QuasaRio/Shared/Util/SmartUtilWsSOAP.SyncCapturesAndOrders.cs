@@ -234,21 +234,8 @@ namespace BaseMasterData.Shared.Util
                         // are only replaced, never pruned here.
                         if (wsCapture != null)
                         {
-                            // A server type without items has only the capture hash to compare: an
-                            // unchanged match is dropped from the insert list, a changed capture is
-                            // deleted and inserted again below, as with items.
-                            if (propItems == null)
-                            {
-                                if (localCapture.Hash == null || localCapture.Hash.Equals(SmartUtilWs.GetMd5(wsCapture)))
-                                {
-                                    syncCapturesList.Remove(wsCapture);
-                                }
-                                else
-                                {
-                                    DataAccess.Delete(localCapture);
-                                }
-                            }
-                            else
+                            // A server type without items has only the capture hash to compare.
+                            if (propItems != null)
                             {
                                 if (!excludeItems && propItems.GetValue(wsCapture) != null)
                                 {
@@ -290,17 +277,17 @@ namespace BaseMasterData.Shared.Util
                                         ConvertListFromWsToDbSQLite(itemTableType, itemsList, wsCapture, localCapture.Id, true, null, isNotInsertedInTransaction);
                                     }
                                 }
+                            }
 
-                                // A changed capture is deleted here but stays in syncCapturesList,
-                                // so the loop below inserts it again with a new id.
-                                if (localCapture.Hash == null || localCapture.Hash.Equals(SmartUtilWs.GetMd5(wsCapture)))
-                                {
-                                    syncCapturesList.Remove(wsCapture);
-                                }
-                                else
-                                {
-                                    DataAccess.Delete(localCapture);
-                                }
+                            // A changed capture is deleted here but stays in syncCapturesList,
+                            // so the loop below inserts it again with a new id.
+                            if (localCapture.Hash == null || localCapture.Hash.Equals(SmartUtilWs.GetMd5(wsCapture)))
+                            {
+                                syncCapturesList.Remove(wsCapture);
+                            }
+                            else
+                            {
+                                DataAccess.Delete(localCapture);
                             }
                         }
                     }
