@@ -218,6 +218,11 @@ namespace QuasaRio.Tests
             Assert.Equal("250531", serial.EXP);
             Assert.Equal("SN42", serial.SN);
             Assert.Equal("A", serial.L);
+
+            // A primary merged with its secondary keeps the secondary's expiry and quantity.
+            var merged = HIBCParser.Parse("+A999123450A").Merge(HIBCParser.Parse("+$$8123250531LOT1AB"));
+            Assert.Equal(new DateTime(2025, 5, 31), merged.GetExpDateTime());
+            Assert.Equal(12, merged.Quantity);
         }
 
         // Hiltes: an eight-digit 2 of 5 code whose first digit checks the other seven; a wrong check digit is refused.

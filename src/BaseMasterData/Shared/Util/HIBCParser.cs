@@ -84,8 +84,8 @@ namespace BaseMasterData.Shared.Util
 
             /// <summary>
             /// For reference types, this instance's non-null values take priority over the other
-            /// code's values. Value-type properties (HIBCType, EXPFlag, Quantity) are never null,
-            /// so they always come from this instance.
+            /// code's values. EXPFlag and Quantity come from the secondary code, and HIBCType is
+            /// Merged, whichever of the two codes this instance is.
             /// </summary>
             public HIBCBarcode Merge(HIBCBarcode otherHIBCBarcode)
             {
@@ -102,6 +102,8 @@ namespace BaseMasterData.Shared.Util
                 merge.HIBCType = EHIBCType.Merged;
                 var primary = this.HIBCType == EHIBCType.Primary ? this : otherHIBCBarcode;
                 var secondary = this.HIBCType == EHIBCType.Secondary ? this : otherHIBCBarcode;
+                merge.EXPFlag = secondary.EXPFlag;
+                merge.Quantity = secondary.Quantity;
 
                 // The raw text joins three parts: the primary without its last character, then
                 // "/", then the secondary without its leading '+' and last two characters. The
