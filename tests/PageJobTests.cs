@@ -267,6 +267,32 @@ namespace QuasaRio.Tests
             OpenMainMenu();
         }
 
+        // A survey whose first question is a photo question without a description opens on that question's page, with
+        // the picture button of a question that requires a photo, whose Continue refuses while no photo is taken.
+        [Fact]
+        public void SurveyStartingWithAPhotoQuestionWithoutDescriptionOpensItsPage()
+        {
+            var order = new CsSurveyOrder { WsId = "jc-s1" };
+            DataAccess.Insert(order);
+            DataAccess.Insert(new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Regal", ControlType = "image", IsImageRequired = true, Priority = 1 });
+            DataAccess.Insert(new CsSurveyOrderItem { SurveyOrderId = "jc-s1", Title = "Bemerkung", ControlType = "textBox", Priority = 2 });
+            try
+            {
+                var s = Tap(OpenMainMenu(), "\"Umfragen\"");
+                app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "jc-s1"));
+                s = Tap(s, "\"Starten\"");
+                Assert.Contains("\"1) Regal\"", s);
+                Assert.Contains("\"Foto\"", s);
+                Assert.Contains("toast: Es wurden keine Fotos aufgenommen!", Tap(s, "\"Weiter\"") + Settled());
+            }
+            finally
+            {
+                DataAccess.GetConnectionByTableType(typeof(CsSurveyOrderItem)).Execute("DELETE FROM CsSurveyOrderItem WHERE surveyOrderId = ?", "jc-s1");
+                DataAccess.Delete(order);
+            }
+            OpenMainMenu();
+        }
+
         // Order position: a booking above the position's target with the overdelivery split fills the position to
         // its target and books only the excess on the new position.
         [Fact]

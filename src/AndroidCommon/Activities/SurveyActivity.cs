@@ -542,8 +542,8 @@ namespace AndroidCommon.Activities
                 case "image":
 
                     // Removes the brackets to get the file name. For example, [logo.png] gives
-                    // logo.png.
-                    CaptureBox.AddView(GenerateNewImageView(OrderItem.Description.Trim(new[] { '[', ']' })));
+                    // logo.png. A question without a description has no file name.
+                    CaptureBox.AddView(GenerateNewImageView(OrderItem.Description?.Trim(new[] { '[', ']' })));
                     break;
 
                 case "button":
