@@ -295,10 +295,11 @@ namespace QuasaRio.Tests
             }
         }
 
-        // Local import of a masterdata database: with the import mode Local and the type DB, and no FTP download in the
-        // session, the archive masterdata.tar.gz that the user put into the import folder replaces the products.
+        // Local import of masterdata: with the import mode Local and no FTP download in the session, the file that the user
+        // put into the import folder replaces the products, masterdata.xml.gz for the type XML (not the archive that an
+        // earlier import left as the path), then the archive masterdata.tar.gz for the type DB.
         [Fact]
-        public void LocalDatabaseImportTakesTheArchiveOfTheImportFolder()
+        public void LocalImportTakesTheFileOfTheImportFolder()
         {
             var config = SmartUtil.ProjectConfig;
             var before = (config.ImportMode, config.ImportType);
@@ -312,8 +313,17 @@ namespace QuasaRio.Tests
             try
             {
                 app.LoginAsDemo();
-                DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-2" });
+                config.ImportType = EImportType.XML;
+                ImportPaths[1].SetValue(null, Path.Combine(folder, "masterdata.tar.gz"));
+                using (var xml = new StreamWriter(new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(File.Create(Path.Combine(folder, "masterdata.xml.gz")))))
+                    xml.Write("<csproducts count=\"2\"><csproduct><articleNo>X-1</articleNo></csproduct><csproduct><articleNo>X-2</articleNo></csproduct></csproducts>");
                 var import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
+                Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
+                Assert.Equal(new[] { "X-1", "X-2" }, DataAccess.GetAll(DataAccess.CsProductType, null, "articleNo").Select(x => x.Get("ArticleNo")));
+
+                config.ImportType = EImportType.DB;
+                DataAccess.Insert(new CsProduct { ArticleNo = "LOCAL-2" });
+                import = System.Threading.Tasks.Task.Run(() => SmartUtilFtp.FtpImportMasterdata(SmartUtil.CurrentSmartForm, false));
                 Assert.True(import.Wait(TimeSpan.FromSeconds(30)) && import.Result, app.Screen);
                 Assert.Equal(new[] { "A-1001", "A-1002", "A-1003" }, DataAccess.GetAll(DataAccess.CsProductType, null, "articleNo").Select(x => x.Get("ArticleNo")));
             }

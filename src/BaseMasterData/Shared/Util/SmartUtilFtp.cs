@@ -314,11 +314,16 @@ namespace BaseMasterData.Shared.Util
 			int recordCount = 0;
 			string recordElementName = DataAccess.CsProductType.Name.ToLower();
 
+			// Without a download in this session (local import mode) the file has the configured
+			// name with .xml.gz, as the FTP search names it; otherwise it is the downloaded file.
+			if (masterDataFtpImportFilePath == null)
+				masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(SmartUtil.ProjectConfig.MasterDataImportFilename)) + ".xml.gz";
+
 			using (FileStream inputFileStream = new FileStream(masterDataLocalImportFilePath, FileMode.Open))
 			using (GZipInputStream gzipInputStream = new GZipInputStream(inputFileStream))
 			using (XmlTextReader reader = new XmlTextReader(gzipInputStream))
 			{
-				// Clearing the resolver keeps external entities and DTDs in the downloaded file
+				// Clearing the resolver keeps external entities and DTDs in the import file
 				// from being fetched.
 				reader.XmlResolver = null;
 				reader.Read();
