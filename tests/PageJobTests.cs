@@ -40,6 +40,13 @@ namespace QuasaRio.Tests
 
         private static SActionList List(int id, params IBaseSAction[] actions) => new SActionList { Id = id, Actions = actions.ToList() };
 
+        /// <summary>Picks the survey order with the given WsId in the survey list on the screen and starts it.</summary>
+        private string StartSurvey(string s, string wsId)
+        {
+            app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == wsId));
+            return Tap(s, "\"Starten\"");
+        }
+
         // Typing into a field runs its TextChanged list, a click on a check box its CheckBoxClicked list.
         [Fact]
         public void TextChangedAndCheckBoxClickedListsRun()
@@ -203,8 +210,7 @@ namespace QuasaRio.Tests
             s = Tap(s, "\"Laden\"");
             s = Settled();
             Assert.True(DataAccess.Exists(typeof(CsSurveyOrderItem), "wsId = '70011'"));
-            app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "7001"));
-            s = Tap(s, "\"Starten\"");
+            s = StartSurvey(s, "7001");
             Assert.Contains("\"1) Is the shelf tidy?\"", s);
             Tap(s, "\"Yes\"");
             s = Tap(app.Screen, "\"Weiter\"");
@@ -241,8 +247,7 @@ namespace QuasaRio.Tests
             try
             {
                 var s = Tap(OpenMainMenu(), "\"Umfragen\"");
-                app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "jc-s1"));
-                s = Tap(s, "\"Starten\"");
+                s = StartSurvey(s, "jc-s1");
                 app.Do("type " + AppHost.Number(s, "] edit") + " Alles da");
                 s = Tap(s, "\"Weiter\"");
                 s = Tap(Settled(), "\"Abschließen\"") + Settled();
@@ -279,8 +284,7 @@ namespace QuasaRio.Tests
             try
             {
                 var s = Tap(OpenMainMenu(), "\"Umfragen\"");
-                app.Do("row " + AppHost.Number(s, "] list") + " " + DataAccess.GetAll<CsSurveyOrder>().FindIndex(x => x.WsId == "jc-s1"));
-                s = Tap(s, "\"Starten\"");
+                s = StartSurvey(s, "jc-s1");
                 Assert.Contains("\"1) Regal\"", s);
                 Assert.Contains("\"Foto\"", s);
                 Assert.Contains("toast: Es wurden keine Fotos aufgenommen!", Tap(s, "\"Weiter\"") + Settled());
